@@ -1,0 +1,1 @@
+namespace Teigha.Aec.Structural.DatabaseServices {}

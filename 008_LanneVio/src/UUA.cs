@@ -1,0 +1,7 @@
+namespace LanneVio
+{
+	public static class UUA
+	{
+        public static string ZH10CC = "";
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  [Wrapper("OdDbHomeView")]
+  public class DbHomeView : DisposableWrapper, ICloneable
+  {
+    public DbHomeView(nint unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    public virtual object Clone()
+    {
+      return (object) null;
+    }
+
+    protected override void DeleteUnmanagedObject()
+    {
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool Equals(object obj)
+    {
+      return obj as DbHomeView != (DbHomeView) null && (object) this == obj;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool operator ==(DbHomeView lhvw, DbHomeView rhvw)
+    {
+      return false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool operator !=(DbHomeView lhvm, DbHomeView rhvw)
+    {
+      return false;
+    }
+
+    public void ToggleDefaultSettings()
+    {
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using System;
+using Teigha.Runtime;
+using Teigha.BoundaryRepresentation;
+using Teigha.Geometry;
+using Teigha.GraphicsInterface;
+
+namespace Teigha.DatabaseServices
+{
+  /// <summary>
+  /// Managed representation of the OdDbMTextFragment class.
+  /// </summary>
+  [Wrapper("OdDbMTextFragment")]
+  public sealed class MTextFragment : DisposableWrapper
+  {
+    internal unsafe OdDbMTextFragment* GetImpObj()
+    {
+      return (OdDbMTextFragment*)UnmanagedObject.ToPointer();
+    }
+
+    #region Constructors
+    internal MTextFragment(IntPtr buffer)
+      : base(buffer, true)
+    {
+    }
+    #endregion
+  }
+}

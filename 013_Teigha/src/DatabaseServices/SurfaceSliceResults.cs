@@ -1,0 +1,42 @@
+using System;
+
+namespace Teigha.DatabaseServices
+{
+  public struct SurfaceSliceResults
+  {
+    internal Surface m_negativeHalfSurface;
+    internal Surface m_newSurface;
+
+    public SurfaceSliceResults(Surface negativeHalfSurface, Surface newSurface)
+    {
+      m_negativeHalfSurface = negativeHalfSurface;
+      m_newSurface = newSurface;
+    }
+
+    public Surface NegativeHalfSurface
+    {
+      get
+      {
+        return m_negativeHalfSurface;
+      }
+      set
+      {
+        if (!object.ReferenceEquals(value, m_negativeHalfSurface))
+          throw new Teigha.Runtime.Exception();
+      }
+    }
+
+    public Surface NewSurface
+    {
+      get
+      {
+        return m_newSurface;
+      }
+      set
+      {
+        if (!object.ReferenceEquals(value, m_newSurface))
+          throw new Teigha.Runtime.Exception();
+      }
+    }
+  }
+}

@@ -1,0 +1,12 @@
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  [Wrapper("OdDbMLeaderStyle::TextAngleType")]
+  public enum TextAngleType
+  {
+    InsertAngle,
+    HorizontalAngle,
+    AlwaysRightReadingAngle
+  }
+}

@@ -1,0 +1,13 @@
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  [Wrapper("OdDb::TextVertMode")]
+  public enum TextVerticalMode
+  {
+    TextBase,
+    TextBottom,
+    TextVerticalMid,
+    TextTop
+  }
+}

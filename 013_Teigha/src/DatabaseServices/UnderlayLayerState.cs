@@ -1,0 +1,11 @@
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  [Wrapper("OdUnderlayLayer::State")]
+  public enum UnderlayLayerState
+  {
+    Off,
+    On
+  }
+}

@@ -1,0 +1,8 @@
+namespace Teigha.DatabaseServices
+{
+  public enum UpdateDirection
+  {
+    SourceToData = 1,
+    DataToSource = 2
+  }
+}

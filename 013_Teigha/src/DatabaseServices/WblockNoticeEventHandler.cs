@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void WblockNoticeEventHandler(object sender, WblockNoticeEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void XrefBeginOperationEventHandler(object sender, XrefBeginOperationEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void XrefComandeeredEventHandler(object sender, XrefComandeeredEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void XrefRedirectedEventHandler(object sender, XrefRedirectedEventArgs e);
+}

@@ -1,0 +1,12 @@
+namespace Teigha.DatabaseServices
+{
+  public enum XrefStatus
+  {
+    NotAnXref = 0,
+    Resolved = 1,
+    Unloaded = 2,
+    Unreferenced = 3,
+    FileNotFound = 4,
+    Unresolved = 5
+  }
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void XrefSubCommandAbortedEventHandler(object sender, XrefSubCommandEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void XrefSubCommandEndEventHandler(object sender, XrefSubCommandEventArgs e);
+}

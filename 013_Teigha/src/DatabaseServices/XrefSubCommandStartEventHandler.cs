@@ -1,0 +1,4 @@
+namespace Teigha.DatabaseServices
+{
+  public delegate void XrefSubCommandStartEventHandler(object sender, XrefVetoableSubCommandEventArgs e);
+}

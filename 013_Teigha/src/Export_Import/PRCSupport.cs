@@ -1,0 +1,12 @@
+using Teigha.Runtime;
+
+namespace Teigha.Export_Import 
+{
+  [Wrapper("PDFExportParams::PRCSupport")]
+  public enum PRCSupport
+  {
+    Disabled,
+    AsBrep,
+    AsMesh
+  }
+}

@@ -1,0 +1,11 @@
+using Teigha.Runtime;
+
+namespace Teigha.Geometry
+{
+  public enum OffsetCurveExtensionType
+  {
+    Fillet,
+    Chamfer,
+    Extend
+  }
+}

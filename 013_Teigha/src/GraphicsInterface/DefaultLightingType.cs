@@ -1,0 +1,10 @@
+using Teigha.Runtime;
+
+namespace Teigha.GraphicsInterface
+{
+  public enum DefaultLightingType
+  {
+    OneDistantLight,
+    TwoDistantLights
+  }
+}

@@ -1,0 +1,10 @@
+using Teigha.Runtime;
+
+namespace Teigha.GraphicsInterface
+{
+  public enum DiagnosticBSPMode
+  {
+    Depth,
+    Size
+  }
+}

@@ -1,0 +1,11 @@
+using Teigha.Runtime;
+
+namespace Teigha.GraphicsInterface
+{
+  public enum ImageSource
+  {
+    FromDwg,
+    FromOleObject,
+    FromRender
+  }
+}

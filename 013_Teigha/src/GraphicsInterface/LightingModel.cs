@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+  public enum LightingModel
+  {
+    Invisible,
+    Constant,
+    Phong,
+    Gooch
+  }
+}

@@ -1,0 +1,9 @@
+namespace Teigha.GraphicsInterface
+{
+  public enum LightingQuality
+  {
+    NoLighting,
+    PerFaceLighting,
+    PerVertexLighting
+  }
+}

@@ -1,0 +1,11 @@
+using Teigha.Runtime;
+
+namespace Teigha.GraphicsInterface
+{
+  [Wrapper("OdGiMaterialColor::Method")]
+  public enum Method
+  {
+    Inherit,
+    Override
+  }
+}

@@ -1,0 +1,9 @@
+using Teigha.Runtime;
+
+namespace Teigha.GraphicsInterface
+{
+  public enum NormalMapMethod
+  {
+    TangentSpaceNormalMap,
+  }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Teigha.GraphicsInterface
+{
+  [StructLayout(LayoutKind.Sequential, Size=16)]
+  [NativeCppClass]
+  unsafe struct OdMgLightTraits
+  {
+    private long nativeData;
+  }
+}

@@ -1,0 +1,10 @@
+namespace Teigha.GraphicsInterface
+{
+  public enum ShadowDisplayType
+  {
+        None,
+        GroundPlane,
+        Full,
+        FullAndGround
+  }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+
+namespace Teigha.GraphicsSystem
+{
+  using OdInt32 = System.Int32;
+  using OdInt64 = System.Int64;
+
+  /// <summary>
+  /// Size fixes the struct at 24 bytes, and its lone Int64 field supplies 8-byte alignment.
+  /// </summary>
+  [StructLayout(LayoutKind.Sequential, Size = 24)]
+  [NativeCppClassAttribute]
+  internal struct EnumeratorConverter
+  {
+    private System.Int64 alignment;
+  }
+}

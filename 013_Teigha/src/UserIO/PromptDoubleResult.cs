@@ -1,0 +1,35 @@
+using System;
+
+namespace Teigha.UserIO
+{
+  public class PromptDoubleResult : PromptResult
+  {
+    private double m_value;
+
+    public double Value
+    {
+      get
+      {
+        return this.m_value;
+      }
+      set
+      {
+        this.m_value = value;
+      }
+    }
+
+    public string ToString(IFormatProvider provider)
+    {
+      return string.Format(provider, "({0},{1})", (object) base.ToString(provider), (object) this.m_value);
+    }
+
+    public override string ToString()
+    {
+      return this.ToString((IFormatProvider) null);
+    }
+
+    public PromptDoubleResult()
+    {
+    }
+  }
+}

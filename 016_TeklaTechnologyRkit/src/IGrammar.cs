@@ -1,0 +1,10 @@
+using System.Collections;
+
+namespace Tekla.Technology.Rkit
+{
+    public interface IGrammar
+    {
+        Hashtable Objects { get; } 
+        void Init();
+    }
+}
