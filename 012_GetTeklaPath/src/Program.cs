@@ -10,7 +10,7 @@ namespace GetTeklaPath
         static void Main(string[] args)
         {
             string currentPath = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            currentPath = currentPath.Substring(0, currentPath.LastIndexOf("\\"));
+            currentPath = Path.GetDirectoryName(currentPath);
             registered(currentPath);
         }
         static string GetTeklaPath()
@@ -49,7 +49,7 @@ namespace GetTeklaPath
             }
             else
             {
-                FileStream fs = new FileStream(path_exe+"\\pathtxt.txt", FileMode.Open, FileAccess.Write);
+                FileStream fs = new FileStream(path_exe+"\\pathtxt.txt", FileMode.Truncate, FileAccess.Write);
                 File.SetAttributes(path_exe + "\\pathtxt.txt", FileAttributes.Hidden);
                 StreamWriter sw = new StreamWriter(fs);
                 string data = GetTeklaPath();

@@ -303,7 +303,7 @@ namespace Z.UserLib.Domain
                     SB.Append("              if (Secondaries.Count > 8)" + System.Environment.NewLine);
                     SB.Append("                C9 = new YGPart(Secondaries[8].ID);" + System.Environment.NewLine);
                 }
-                if (this.YGPluginType == 1)
+                if (this.YGPluginType == 1 || this.JointSecParts < 1 || this.JointSecParts > 3)
                     SB.Append("                UUA.ZH10CC = Z.JMXC截面型材;" + System.Environment.NewLine);
                 else
                     SB.Append("                UUA.ZH10CC = C1.JMXC截面型材;" + System.Environment.NewLine);

@@ -1,0 +1,36 @@
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Tests.GetTeklaPath
+{
+    public class GetTeklaPathTests
+    {
+        static string Run(string exe)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process p = Process.Start(start)) p.WaitForExit(30000);
+            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(exe), "pathtxt.txt"));
+        }
+
+        [Fact]
+        public void WritesTheRunningHostsPluginFolderOverALongerOldPath()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "GetTeklaPathTest", "exe");
+            string host = Path.Combine(Path.GetTempPath(), "GetTeklaPathTest", "h");
+            Directory.CreateDirectory(dir);
+            Directory.CreateDirectory(host);
+            string exe = Path.Combine(dir, "GetTeklaPath.exe");
+            File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "GetTeklaPath.exe"), exe, true);
+            File.WriteAllText(Path.Combine(dir, "pathtxt.txt"), new string('x', 300));
+            Assert.Equal("\n", Run(exe));
+            File.Copy("/bin/sleep", Path.Combine(host, "TeklaStructures.exe"), true);
+            using (Process fake = Process.Start(Path.Combine(host, "TeklaStructures.exe"), "30"))
+            {
+                try { Assert.Equal(Path.Combine(host, "plugins") + "\n", Run(exe)); }
+                finally { fake.Kill(); }
+            }
+        }
+    }
+}
