@@ -449,14 +449,14 @@ namespace Tekla.Structures.Geometry3d
     public static class MatrixFactory
     {
         public static st t = GetPath.asmT.GetType("Tekla.Structures.Geometry3d.MatrixFactory");
-        public static double ByCoordinateSystems(CoordinateSystem CoordSys1, CoordinateSystem CoordSys2)
+        public static Matrix ByCoordinateSystems(CoordinateSystem CoordSys1, CoordinateSystem CoordSys2)
         {
             s.Reflection.MethodInfo MethodInfo1;
             MethodInfo1 = t.GetMethod("ByCoordinateSystems");
             object[] arguments1 = new object[2];
             arguments1[0] = CoordSys1.ob;
             arguments1[1] = CoordSys2.ob;
-            return (Double)MethodInfo1.Invoke(null, arguments1);
+            return new Matrix(MethodInfo1.Invoke(null, arguments1));
         }
         public static Matrix FromCoordinateSystem(CoordinateSystem CoordSys)
         {
@@ -487,16 +487,16 @@ namespace Tekla.Structures.Geometry3d
     public static class Parallel
     {
         public static st t = GetPath.asmT.GetType("Tekla.Structures.Geometry3d.Parallel");
-        public static Double LineSegmentToLineSegment(LineSegment LineSegment1, LineSegment LineSegment2)
+        public static Boolean LineSegmentToLineSegment(LineSegment LineSegment1, LineSegment LineSegment2)
         {
             s.Reflection.MethodInfo MethodInfo1;
             MethodInfo1 = t.GetMethod("LineSegmentToLineSegment", new st[] { LineSegment1.ob.GetType(), LineSegment2.ob.GetType() });
             object[] arguments1 = new object[2];
             arguments1[0] = LineSegment1.ob;
             arguments1[1] = LineSegment2.ob;
-            return (Double)MethodInfo1.Invoke(null, arguments1);
+            return (Boolean)MethodInfo1.Invoke(null, arguments1);
         }
-        public static Double LineSegmentToLineSegment(LineSegment LineSegment1, LineSegment LineSegment2, Double Tolerance)
+        public static Boolean LineSegmentToLineSegment(LineSegment LineSegment1, LineSegment LineSegment2, Double Tolerance)
         {
             s.Reflection.MethodInfo MethodInfo1;
             MethodInfo1 = t.GetMethod("LineSegmentToLineSegment", new st[] { LineSegment1.ob.GetType(), LineSegment2.ob.GetType(), typeof(double) });
@@ -504,7 +504,7 @@ namespace Tekla.Structures.Geometry3d
             arguments1[0] = LineSegment1.ob;
             arguments1[1] = LineSegment2.ob;
             arguments1[2] = Tolerance;
-            return (Double)MethodInfo1.Invoke(null, arguments1);
+            return (Boolean)MethodInfo1.Invoke(null, arguments1);
         }
         public static Boolean LineSegmentToPlane(LineSegment LineSegment, GeometricPlane Plane)
         {

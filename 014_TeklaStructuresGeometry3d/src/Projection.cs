@@ -9,11 +9,11 @@ namespace Tekla.Structures.Geometry3d
             return new LineSegment(m.Invoke(null, p));
         }
 
-        public static LineSegment LineToPlane(Line Line, GeometricPlane Plane)
+        public static Line LineToPlane(Line Line, GeometricPlane Plane)
         {
             var m = t.GetMethod("LineToPlane");
             object[] p = { Line.ob, Plane.ob };
-            return new LineSegment(m.Invoke(null, p));
+            return new Line(m.Invoke(null, p));
         }
 
         public static Point PointToLine(Point Point, Line Line)

@@ -8,7 +8,7 @@ namespace Tekla.Structures.Model
     {
         public static class Operation
         {
-            public static System.Type t = Tekla.Structures.GetPath.asmM.GetType("Tekla.Structures.Model.Operations.Operation");
+            public static System.Type t = Tekla.GetPath.asmM.GetType("Tekla.Structures.Model.Operations.Operation");
             public enum MISExportTypeEnum
             {
                 DSTV,
@@ -137,7 +137,7 @@ namespace Tekla.Structures.Model
 
                 // define parameters
                 argums = new object[2];
-                argums[0] = MISType;
+                argums[0] = System.Enum.ToObject(methodInfo.GetParameters()[0].ParameterType, MISType);
                 argums[1] = FileName;
                 return (bool)methodInfo.Invoke(null, argums);
             }
@@ -153,7 +153,7 @@ namespace Tekla.Structures.Model
 
                 // define parameters
                 argums = new object[2];
-                argums[0] = MISType;
+                argums[0] = System.Enum.ToObject(methodInfo.GetParameters()[0].ParameterType, MISType);
                 argums[1] = FileName;
                 return (bool)methodInfo.Invoke(null, argums);
             }

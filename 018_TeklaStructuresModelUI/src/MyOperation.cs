@@ -17,5 +17,9 @@ namespace Tekla.Structures.Model.UI
             }
             return output;
         }
+        public static object SetPoints_ob(object ob)
+        {
+            return ((Tekla.Structures.Geometry3d.Point)ob).ob;
+        }
     }
 }

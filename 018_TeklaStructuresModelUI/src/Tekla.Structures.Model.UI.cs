@@ -317,7 +317,7 @@ namespace Tekla.Structures.Model.UI
         }
         public bool Select(ArrayList ModelObjects)
         {
-            MethodInfo methodInfo = t.GetMethod("Select");
+            MethodInfo methodInfo = t.GetMethod("Select", new Type[]{typeof(ArrayList)});
             ArrayList ModelObjects_ob=new ArrayList();
             foreach (object item in ModelObjects)
             {
@@ -429,7 +429,7 @@ namespace Tekla.Structures.Model.UI
             ArrayList pickline=new ArrayList();
             foreach (var item in pickline_ob)
             {
-                pickline.Add(new Tekla.Structures.Geometry3d.Line(item));
+                pickline.Add(new Tekla.Structures.Geometry3d.Point(item));
             }
             return (pickline);
         }
@@ -441,32 +441,32 @@ namespace Tekla.Structures.Model.UI
             ArrayList pickline=new ArrayList();
             foreach (var item in pickline_ob)
             {
-                pickline.Add(new Tekla.Structures.Geometry3d.Line(item));
+                pickline.Add(new Tekla.Structures.Geometry3d.Point(item));
             }
             return (pickline);
         }
         public ModelObject PickObject(PickObjectEnum Enum)
         {
             MethodInfo methodInfo = t.GetMethod("PickObject", new Type[]{t_PickObjectEnum});
-            object[] args = new object[1]{Enum};
+            object[] args = new object[1]{System.Enum.ToObject(t_PickObjectEnum, Enum)};
             return (Tekla.Structures.Model.MyOperation.SetModelObject(methodInfo.Invoke(ob, args)));
         }
         public ModelObject PickObject(PickObjectEnum Enum,string Prompt)
         {
             MethodInfo methodInfo = t.GetMethod("PickObject", new Type[]{t_PickObjectEnum,typeof(System.String)});
-            object[] args = new object[2]{Enum,Prompt};
+            object[] args = new object[2]{System.Enum.ToObject(t_PickObjectEnum, Enum),Prompt};
             return (Tekla.Structures.Model.MyOperation.SetModelObject(methodInfo.Invoke(ob, args)));
         }
         public ModelObjectEnumerator PickObjects(PickObjectsEnum Enum)
         {
             MethodInfo methodInfo = t.GetMethod("PickObjects", new Type[]{t_PickObjectsEnum});
-            object[] args = new object[1]{Enum};
+            object[] args = new object[1]{System.Enum.ToObject(t_PickObjectsEnum, Enum)};
             return (new ModelObjectEnumerator(methodInfo.Invoke(ob, args)));
         }
         public ModelObjectEnumerator PickObjects(PickObjectsEnum Enum,string Prompt)
         {
             MethodInfo methodInfo = t.GetMethod("PickObjects", new Type[]{t_PickObjectsEnum,typeof(System.String)});
-            object[] args = new object[2]{Enum,Prompt};
+            object[] args = new object[2]{System.Enum.ToObject(t_PickObjectsEnum, Enum),Prompt};
             return (new ModelObjectEnumerator(methodInfo.Invoke(ob, args)));
         }
         public Point PickPoint()
@@ -484,7 +484,7 @@ namespace Tekla.Structures.Model.UI
         public ArrayList PickPoints(PickPointEnum Enum)
         {
             MethodInfo methodInfo = t.GetMethod("PickPoints", new Type[]{t_PickPointEnum});
-            object[] args = new object[1]{Enum};
+            object[] args = new object[1]{System.Enum.ToObject(t_PickPointEnum, Enum)};
             var pickpoints_ob=((ArrayList)methodInfo.Invoke(ob, args));
             ArrayList pickpoints=new ArrayList();
             foreach (var item in pickpoints_ob)
@@ -496,7 +496,7 @@ namespace Tekla.Structures.Model.UI
         public ArrayList PickPoints(PickPointEnum Enum,string Prompt)
         {
             MethodInfo methodInfo = t.GetMethod("PickPoints", new Type[]{t_PickPointEnum,typeof(System.String)});
-            object[] args = new object[2]{Enum,Prompt};
+            object[] args = new object[2]{System.Enum.ToObject(t_PickPointEnum, Enum),Prompt};
             var pickpoints_ob=((ArrayList)methodInfo.Invoke(ob, args));
             ArrayList pickpoints=new ArrayList();
             foreach (var item in pickpoints_ob)
@@ -648,7 +648,7 @@ namespace Tekla.Structures.Model.UI
             }
             set
             {
-                t.GetProperty("ViewProjection").SetValue(ob, value, null);
+                t.GetProperty("ViewProjection").SetValue(ob, System.Enum.ToObject(t.GetProperty("ViewProjection").PropertyType, value), null);
             }
         }
         public ViewRenderingType ViewRendering
@@ -659,7 +659,7 @@ namespace Tekla.Structures.Model.UI
             }
             set
             {
-                t.GetProperty("ViewRendering").SetValue(ob, value, null);
+                t.GetProperty("ViewRendering").SetValue(ob, System.Enum.ToObject(t.GetProperty("ViewRendering").PropertyType, value), null);
             }
         }
         public AABB WorkArea

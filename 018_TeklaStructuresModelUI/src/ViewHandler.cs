@@ -6,7 +6,7 @@ namespace Tekla.Structures.Model.UI
 {
     public sealed class ViewHandler
     {
-        public static System.Type t = Tekla.Structures.GetPath.asmM.GetType("Tekla.Structures.Model.UI.ViewHandler");
+        public static System.Type t = Tekla.GetPath.asmM.GetType("Tekla.Structures.Model.UI.ViewHandler");
         public object ob;
         public ViewHandler()
         {

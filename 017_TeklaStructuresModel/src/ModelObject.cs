@@ -1,0 +1,55 @@
+namespace Tekla.Structures.Model
+{
+    public class Object
+    {
+        public object ob;
+        public Object(object ob)
+        {
+            this.ob = ob;
+        }
+    }
+    public class ModelObject : Object
+    {
+        public ModelObject(object ob) : base(ob) { }
+    }
+    public class Part : ModelObject
+    {
+        public Part(object ob) : base(ob) { }
+    }
+    public class Beam : Part
+    {
+        public Beam(object ob) : base(ob) { }
+    }
+    public class ContourPlate : Part
+    {
+        public ContourPlate(object ob) : base(ob) { }
+    }
+    public class RebarGroup : ModelObject
+    {
+        public RebarGroup(object ob) : base(ob) { }
+    }
+    public class SingleRebar : ModelObject
+    {
+        public SingleRebar(object ob) : base(ob) { }
+    }
+    public class RebarMesh : ModelObject
+    {
+        public RebarMesh(object ob) : base(ob) { }
+    }
+    public class Polygon
+    {
+        public object ob;
+        public Polygon(object ob)
+        {
+            this.ob = ob;
+        }
+    }
+    public class ModelObjectEnumerator
+    {
+        public object ob;
+        public ModelObjectEnumerator(object ob)
+        {
+            this.ob = ob;
+        }
+    }
+}
