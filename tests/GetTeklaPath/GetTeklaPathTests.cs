@@ -28,6 +28,7 @@ namespace Tests.GetTeklaPath
             File.Copy("/bin/sleep", Path.Combine(host, "TeklaStructures.exe"), true);
             using (Process fake = Process.Start(Path.Combine(host, "TeklaStructures.exe"), "30"))
             {
+                System.Threading.Thread.Sleep(500);
                 try { Assert.Equal(Path.Combine(host, "plugins") + "\n", Run(exe)); }
                 finally { fake.Kill(); }
             }
