@@ -339,7 +339,7 @@ namespace LanneVio
                                 }
                                 else
                                 {
-                                    OneSideSupport(C4MP.Y, D2, D1, B8_XLX, ref B81, ref B82, ref B83, ref B84, B7_XLX, ref B71, ref B72, ref B73, ref B74);
+                                    OneSideSupport(B4YK.Y, D2, D1, B8_XLX, ref B81, ref B82, ref B83, ref B84, B7_XLX, ref B71, ref B72, ref B73, ref B74);
                                 }
                                 DL1.Add(B73); DL1.Add(B74); DL1.Add(B83); DL1.Add(B84);
                                 DL2.Add(B63); DL2.Add(B64);

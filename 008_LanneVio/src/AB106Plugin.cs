@@ -5,14 +5,12 @@ using UI = Tekla.Structures.Model.UI;
 using PRO = Tekla.Structures.Model.Operations;
 using Tekla.Structures.Model;
 using Tekla.Structures;
-using Tekla.Structures.Solid;
 using Tekla.Structures.Model.UI;
 using Tekla.Structures.Plugins;
 using System.Windows.Forms;
 using VGTekla;
 using Component = Tekla.Structures.Model.Component;
 using Operation = Tekla.Structures.Model.Operations.Operation;
-using Shape = Tekla.Structures.Model.Shape;
 using System.Diagnostics;
 using Process = System.Diagnostics.Process;
 

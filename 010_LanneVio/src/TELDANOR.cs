@@ -14,7 +14,6 @@ using TSG = Tekla.Structures.Geometry3d;
 #endregion
 using Tekla.Structures.Dialog;
 using Component = Tekla.Structures.Model.Component;
-using Face = Tekla.Structures.Model.Face;
 using Picture = System.Drawing.Image;
 using VGTekla;
 

@@ -9,7 +9,6 @@ using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
-using Tekla.Structures.Solid;
 using Tekla.Structures.Geometry3d;
 using Point = System.Drawing.Point;
 using SCOM;

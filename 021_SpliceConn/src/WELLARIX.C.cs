@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
-using Tekla.Structures.Catalogs;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Plugins;
 using Tekla.Structures.Dialog;
@@ -12,10 +11,7 @@ using Line6 = Tekla.Structures.Geometry3d.Line;
 using Offset6 = Tekla.Structures.Geometry3d.Line;
 using Point6 = Tekla.Structures.Geometry3d.Point;
 using Vector6 = Tekla.Structures.Geometry3d.Vector;
-using StraightDimensionSet7 = Tekla.Structures.Model.UI.StraightDimensionSet;
 using ModelObject8 = Tekla.Structures.Model.ModelObject;
-using Plane9 = Tekla.Structures.Geometry3d.Plane;
-using Tekla.Structures.Datatype;
 
 public partial class WELLARIX : PluginFormBase
 {

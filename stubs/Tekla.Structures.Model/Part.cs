@@ -122,6 +122,13 @@ namespace Tekla.Structures.Model
                     new Point(cy + h / 2, cz + b / 2), new Point(cy + h / 2 - tf, cz + b / 2), new Point(cy + h / 2 - tf, cz + tw / 2),
                     new Point(cy - h / 2 + tf, cz + tw / 2), new Point(cy - h / 2 + tf, cz + b / 2), new Point(cy - h / 2, cz + b / 2),
                 };
+            if (s.Type == "U" && tw > 0 && tf > 0 && tw < b && 2 * tf < h)
+                polygon = new List<Point>   // a channel (U) section: the web on the part's -Z side, the flanges towards +Z
+                {
+                    new Point(cy - h / 2, cz - b / 2), new Point(cy - h / 2, cz + b / 2), new Point(cy - h / 2 + tf, cz + b / 2),
+                    new Point(cy - h / 2 + tf, cz - b / 2 + tw), new Point(cy + h / 2 - tf, cz - b / 2 + tw), new Point(cy + h / 2 - tf, cz + b / 2),
+                    new Point(cy + h / 2, cz + b / 2), new Point(cy + h / 2, cz - b / 2),
+                };
             // piece frame: X = part Y, Y = part Z, extrusion along the member
             solid.Add(new CoordinateSystem(start, y, z), polygon, 0, Distance.PointToPoint(start, end));
         }

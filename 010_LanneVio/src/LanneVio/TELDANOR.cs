@@ -8,10 +8,9 @@ using Tekla.Structures.Dialog;
 using Tekla.Structures.Model;
 using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Model.UI;
-using Tekla.Structures.Datatype;
 using Tekla.Structures.Plugins;
-namespace LanneVio
-{
+using LanneVio;
+
 	public partial class TELDANOR : PluginFormBase
 	{
         private TabControl tabControl1;
@@ -247,10 +246,321 @@ namespace LanneVio
             this.ToggleSelection();
         }
 
+        private void MCaB1_SelectClicked(object sender, EventArgs e)
+        {
+            MCaB1.SelectedMaterial = TxtB1_M.Text;
+        }
+
+        private void MCaB1_SelectionDone(object sender, EventArgs e)
+        {
+            TxtB1_M.Text = MCaB1.SelectedMaterial;
+            SetAttributeValue(TxtB1_M, MCaB1.SelectedMaterial);
+        }
+
+        private void MCaB2_SelectClicked(object sender, EventArgs e)
+        {
+            MCaB2.SelectedMaterial = TxtB2_M.Text;
+        }
+
+        private void MCaB2_SelectionDone(object sender, EventArgs e)
+        {
+            TxtB2_M.Text = MCaB2.SelectedMaterial;
+            SetAttributeValue(TxtB2_M, MCaB2.SelectedMaterial);
+        }
+
+        private void MCaB4_SelectClicked(object sender, EventArgs e)
+        {
+            MCaB4.SelectedMaterial = TxtB4_M.Text;
+        }
+
+        private void MCaB4_SelectionDone(object sender, EventArgs e)
+        {
+            TxtB4_M.Text = MCaB4.SelectedMaterial;
+            SetAttributeValue(TxtB4_M, MCaB4.SelectedMaterial);
+        }
+
+        private void MCaB5_SelectClicked(object sender, EventArgs e)
+        {
+            MCaB5.SelectedMaterial = TxtB5_M.Text;
+        }
+
+        private void MCaB5_SelectionDone(object sender, EventArgs e)
+        {
+            TxtB5_M.Text = MCaB5.SelectedMaterial;
+            SetAttributeValue(TxtB5_M, MCaB5.SelectedMaterial);
+        }
+
+        private void MCaB6_SelectClicked(object sender, EventArgs e)
+        {
+            MCaB6.SelectedMaterial = TxtB6_M.Text;
+        }
+
+        private void MCaB6_SelectionDone(object sender, EventArgs e)
+        {
+            TxtB6_M.Text = MCaB6.SelectedMaterial;
+            SetAttributeValue(TxtB6_M, MCaB6.SelectedMaterial);
+        }
+
+        private void MCaB7_SelectClicked(object sender, EventArgs e)
+        {
+            MCaB7.SelectedMaterial = TxtB7_M.Text;
+        }
+
+        private void MCaB7_SelectionDone(object sender, EventArgs e)
+        {
+            TxtB7_M.Text = MCaB7.SelectedMaterial;
+            SetAttributeValue(TxtB7_M, MCaB7.SelectedMaterial);
+        }
+
+        //插板布置方式: 1、3 有垫板, 2、3 有封板倒角与上翼缘水平板
+        private void imageComboBox1_ImageCBSelectedIndexChanged(object sender, EventArgs e)
+        {
+            panel3.Visible = imageComboBox1.SelectedIndex == 1 || imageComboBox1.SelectedIndex == 3;
+            bool chamfer = imageComboBox1.SelectedIndex == 2 || imageComboBox1.SelectedIndex == 3;
+            panel2.Visible = chamfer;
+            ChkD3.Enabled = chamfer;
+            TxtD3.Enabled = chamfer;
+            ChkD14.Enabled = chamfer;
+            TxtD14.Enabled = chamfer;
+        }
+
+        //是否创建坡口
+        private void CboXL10_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            groupBox3.Enabled = CboXL10.SelectedIndex == 1;
+        }
+
+        //表格中每个勾选的参数一列
+        private void ModifyColumns_CheckedChanged(object sender, EventArgs e)
+        {
+            CheckBox box = (CheckBox)sender;
+            string name = structuresExtender.GetAttributeName(box);
+            if (box.Checked)
+            {
+                if (!dataGridView1.Columns.Contains(name))
+                {
+                    dataGridView1.Columns.Add(name, box.Tag.ToString().Split('|')[0] + box.Text);
+                }
+            }
+            else if (dataGridView1.Columns.Contains(name))
+            {
+                dataGridView1.Columns.Remove(name);
+            }
+        }
+
+        private Control FindAttributeControl(Control parent, string name)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (!(c is CheckBox) && structuresExtender.GetAttributeName(c) == name)
+                {
+                    return c;
+                }
+                Control found = FindAttributeControl(c, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        //批量生成属性文件: 每行第0列为属性文件名, 其余各列为对应参数的值
+        private void OutButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                foreach (DataGridViewRow row in dataGridView1.Rows)
+                {
+                    if (row.IsNewRow || row.Cells[0].Value == null)
+                    {
+                        continue;
+                    }
+                    for (int col = 1; col < dataGridView1.ColumnCount; col++)
+                    {
+                        Control target = FindAttributeControl(this, dataGridView1.Columns[col].Name);
+                        object value = row.Cells[col].Value;
+                        if (target == null || value == null)
+                        {
+                            continue;
+                        }
+                        SetAttributeValue(target, value.ToString());
+                    }
+                    Apply();
+                    SaveValues(row.Cells[0].Value.ToString().Replace("*", "-"));
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        private static string SecondaryProfile(Connection connection)
+        {
+            string profile = "standard";
+            (connection.GetSecondaryObjects()[0] as Part).GetReportProperty("PROFILE", ref profile);
+            return profile;
+        }
+
+        //修改相同节点: 与选中节点次梁截面相同的节点
+        private void button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Modify();
+                SaveValues("standard");
+                SaveValues(UUA.ZH10CC.Replace("*", "-"));
+                Model model = new Model();
+                Tekla.Structures.Model.UI.ModelObjectSelector selector = new Tekla.Structures.Model.UI.ModelObjectSelector();
+                ModelObjectEnumerator selected = selector.GetSelectedObjects();
+                while (selected.MoveNext())
+                {
+                    Connection current = selected.Current as Connection;
+                    if (current == null || current.Name != "TELDANOR")
+                    {
+                        continue;
+                    }
+                    string profile = SecondaryProfile(current);
+                    System.Collections.ArrayList same = new System.Collections.ArrayList();
+                    ModelObjectEnumerator all = model.GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.CONNECTION);
+                    while (all.MoveNext())
+                    {
+                        Connection item = all.Current as Connection;
+                        if (item != null && item.Name == current.Name && SecondaryProfile(item) == profile)
+                        {
+                            same.Add(item);
+                        }
+                    }
+                    selector.Select(same);
+                    Modify();
+                    model.CommitChanges();
+                    break;
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        //批量修改同类节点: 各节点读取以其次梁截面命名的属性文件
+        private void Btn_ModifySameComs_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Model model = new Model();
+                ModelObjectEnumerator all = model.GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.CONNECTION);
+                while (all.MoveNext())
+                {
+                    Connection item = all.Current as Connection;
+                    if (item == null || item.Name != "TELDANOR")
+                    {
+                        continue;
+                    }
+                    string file = SecondaryProfile(item).Replace("*", "-");
+                    if (!System.IO.File.Exists(System.IO.Path.Combine(model.GetInfo().ModelPath, "attributes", file + ".TELDANOR")))
+                    {
+                        continue;
+                    }
+                    LoadValues(file);
+                    new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new System.Collections.ArrayList { item });
+                    Modify();
+                }
+                model.CommitChanges();
+            }
+            catch
+            {
+
+            }
+        }
+
+        //批量创建: 选主梁, 再选多根次梁, 每根次梁创建一个节点, 再以对话框的参数修改
+        private void button1_Click_1(object sender, EventArgs e)
+        {
+            try
+            {
+                Picker picker = new Picker();
+                ModelObject primary = picker.PickObject(Picker.PickObjectEnum.PICK_ONE_PART, "选择主梁");
+                ModelObjectEnumerator secondaries = picker.PickObjects(Picker.PickObjectsEnum.PICK_N_PARTS, "选择次梁");
+                System.Collections.ArrayList created = new System.Collections.ArrayList();
+                while (secondaries.MoveNext())
+                {
+                    Connection connection = new Connection();
+                    connection.Name = "TELDANOR";
+                    connection.SetPrimaryObject(primary);
+                    connection.SetSecondaryObject(secondaries.Current);
+                    if (connection.Insert())
+                    {
+                        created.Add(connection);
+                    }
+                }
+                new Tekla.Structures.Model.UI.ModelObjectSelector().Select(created);
+                Modify();
+                new Model().CommitChanges();
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.V)
+            {
+                粘贴选中的ExcelToolStripMenuItem_Click(sender, e);
+            }
+            else if (e.KeyCode == Keys.Delete)
+            {
+                删除选定行ToolStripMenuItem_Click(sender, e);
+            }
+        }
+
+        private void 删除选定行ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow row in dataGridView1.SelectedRows)
+            {
+                if (!row.IsNewRow)
+                {
+                    dataGridView1.Rows.Remove(row);
+                }
+            }
+        }
+
+        private void 清空ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            dataGridView1.Rows.Clear();
+        }
+
+        //从当前单元格起粘贴Excel中复制的单元格(行以换行分隔, 列以制表符分隔)
+        private void 粘贴选中的ExcelToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string text = Clipboard.GetText();
+            if (string.IsNullOrEmpty(text))
+            {
+                return;
+            }
+            int row = dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.RowIndex;
+            int col = dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex;
+            foreach (string line in text.TrimEnd('\r', '\n').Split('\n'))
+            {
+                if (row >= dataGridView1.Rows.Count - 1)
+                {
+                    dataGridView1.Rows.Add();
+                }
+                string[] cells = line.TrimEnd('\r').Split('\t');
+                for (int i = 0; i < cells.Length && col + i < dataGridView1.ColumnCount; i++)
+                {
+                    dataGridView1.Rows[row].Cells[col + i].Value = cells[i];
+                }
+                row++;
+            }
+        }
+
 		protected override void Dispose(bool disposing)
 		{
 			if ( disposing && components != null ) components.Dispose();
 			base.Dispose(disposing);
 		}
 	}
-}

@@ -233,7 +233,7 @@ namespace LanneVio
                 Dian lastPoint = sectionPoints[sectionPoints.Count - 1];
                 double sectionLength = firstPoint.Juli(lastPoint);
                 double boltWidth = LuoS1.Length_X() + LuoS1.左边距 + LuoS1.右边距;
-                double boltHeight = LuoS1.Length_Y() + LuoS1.上边距 + LuoS1.上边距;
+                double boltHeight = LuoS1.Length_Y() + LuoS1.上边距 + LuoS1.下边距;
                 double farX = 1500;
                 double beamWidth = beam.B宽度;
                 double beamHeight = beam.H高度;

@@ -13,6 +13,11 @@ namespace Teigha.Colors
     {
       return (OdCmColor*)this.UnmanagedObject.ToPointer();
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+    }
     internal Color(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete) { }
     public bool IsByPen 
     {

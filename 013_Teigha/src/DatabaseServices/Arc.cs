@@ -83,7 +83,7 @@ namespace Teigha.DatabaseServices
         if (res> 2.0*Math.PI)
           do
           {
-            res-=4.0*Math.PI;
+            res-=2.0*Math.PI;
           }
         while (res>2.0*Math.PI);
         return res;

@@ -10,6 +10,11 @@ namespace Teigha.DatabaseServices
       return (OdDbAuditInfo*)(UnmanagedObject.ToPointer());
     }
 
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+    }
+
     public AuditPass AuditPass
     {
       get

@@ -45,5 +45,10 @@ namespace Teigha.DatabaseServices
     {
       return ( OdDbGraphNode* )( this.UnmanagedObject.ToPointer() );
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+    }
   }
 }

@@ -5,7 +5,7 @@ using Teigha.Geometry;
 namespace Teigha.DatabaseServices
 {
   [Wrapper("AcDbDimStyleTableRecord")]
-  public class DimStyleTableRecord : SymbolTableRecord
+  public partial class DimStyleTableRecord : SymbolTableRecord
   {
     internal unsafe OdDbDimStyleTableRecord* GetImpObj()
     {

@@ -17,6 +17,11 @@ namespace Teigha.DatabaseServices
       return (OdDbDimData*)UnmanagedObject.ToPointer();
     }
 
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.odDbDimData_delete(GetImpObj());
+    }
+
     public static DynamicDimensionData Create(
       nint unmanagedPointer,
       [MarshalAs(UnmanagedType.U1)] bool autoDelete)

@@ -268,5 +268,10 @@ namespace Teigha.DatabaseServices
       : base(unmanagedPointer, autoDelete)
     {
     }
+
+    public override unsafe String FindFile(String fileName, Database database, FindFileHint hint)
+    {
+      return TD_Db.odDbHostAppServices_findFile(GetImpObj(), fileName, database == null ? null : database.GetImpObj(), (int)hint);
+    }
   }
 }

@@ -12,7 +12,7 @@ namespace Teigha.DatabaseServices
   /// </summary>
   [Wrapper("AcDbLine")]
   [TypeDescriptionProvider("Teigha.ComponentModel.TypeDescriptionProvider`1[[Teigha.DatabaseServices.Line, TD_Mgd]], TD_Mgd")]
-  public class Line : Curve
+  public partial class Line : Curve
   {
     protected internal Line(IntPtr unmanagedObjPtr, bool autoDelete)
       : base(unmanagedObjPtr, autoDelete)

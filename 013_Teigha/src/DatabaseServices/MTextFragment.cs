@@ -1,6 +1,5 @@
 using System;
 using Teigha.Runtime;
-using Teigha.BoundaryRepresentation;
 using Teigha.Geometry;
 using Teigha.GraphicsInterface;
 
@@ -15,6 +14,11 @@ namespace Teigha.DatabaseServices
     internal unsafe OdDbMTextFragment* GetImpObj()
     {
       return (OdDbMTextFragment*)UnmanagedObject.ToPointer();
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
     }
 
     #region Constructors

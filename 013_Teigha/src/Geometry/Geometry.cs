@@ -25,8 +25,8 @@ namespace Teigha.Geometry
     public bool IsEqualTo(Matrix2dInfo a, Tolerance tolerance)
     {
       return isMirror == a.isMirror
-          && Geometry.OdZero(scale - a.scale, tolerance.m_equalVector)
-          && Geometry.OdZero(angle - a.angle, tolerance.m_equalVector)
+          && Module1.OdZero(scale - a.scale, tolerance.m_equalVector)
+          && Module1.OdZero(angle - a.angle, tolerance.m_equalVector)
           && reflex.IsEqualTo(a.reflex, tolerance);
     }
 

@@ -79,6 +79,16 @@ public partial class IntPtrCollection : IList {
       this[index] = num;
     }
   }
+  int IList.Add(object value) => Add((IntPtr)value);
+
+  bool IList.Contains(object value) => Contains((IntPtr)value);
+
+  int IList.IndexOf(object value) => IndexOf((IntPtr)value);
+
+  void IList.Insert(int index, object value) => Insert(index, (IntPtr)value);
+
+  void IList.Remove(object value) => Remove((IntPtr)value);
+
   public virtual int IndexOf(IntPtr value) {
     int num = 0;
     int num2 = m_count;

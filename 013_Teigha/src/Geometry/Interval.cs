@@ -32,6 +32,11 @@ namespace Teigha.Geometry
       IntPtr impObjPtr = UnmanagedObject;
       return ( OdGeInterval*) impObjPtr.ToPointer();
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+    }
     
     #endregion // Internal functions
 

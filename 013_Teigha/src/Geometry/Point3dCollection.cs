@@ -137,7 +137,10 @@ namespace Teigha.Geometry
       {
         return this[index];
       }
-
+      set
+      {
+        this[index] = (Point3d)value;
+      }
     }
 
     /// <summary>

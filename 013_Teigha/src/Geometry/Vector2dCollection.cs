@@ -169,7 +169,21 @@ namespace Teigha.Geometry
       {
         return this[index];
       }
+      set
+      {
+        this[index] = (Vector2d)value;
+      }
     }
+
+    int System.Collections.IList.Add(object value) => Add((Vector2d)value);
+
+    bool System.Collections.IList.Contains(object value) => Contains((Vector2d)value);
+
+    int System.Collections.IList.IndexOf(object value) => IndexOf((Vector2d)value);
+
+    void System.Collections.IList.Insert(int index, object value) => Insert(index, (Vector2d)value);
+
+    void System.Collections.IList.Remove(object value) => Remove((Vector2d)value);
 
     public int IndexOf(Vector2d value)
     {

@@ -137,9 +137,8 @@ namespace Teigha.Geometry
 
     public Vector3d ProjectTo(Vector3d planeNormal, Vector3d projectDirection)
     {
-      Vector3d vec;
-      vec.m_x = vec.m_y = vec.m_z = 0.0;
-      return vec;
+      // Moves the vector along projectDirection until it lies in the plane of planeNormal.
+      return this - projectDirection * (DotProduct(planeNormal) / projectDirection.DotProduct(planeNormal));
     }
 
     /// <summary>

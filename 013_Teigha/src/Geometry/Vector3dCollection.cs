@@ -139,7 +139,21 @@ namespace Teigha.Geometry
             return IEnumerable_GetEnumerator();
         }
 
-        object System.Collections.IList.this[int index] => this[index];
+        object System.Collections.IList.this[int index]
+        {
+            get => this[index];
+            set => this[index] = (Vector3d)value;
+        }
+
+        int System.Collections.IList.Add(object value) => Add((Vector3d)value);
+
+        bool System.Collections.IList.Contains(object value) => Contains((Vector3d)value);
+
+        int System.Collections.IList.IndexOf(object value) => IndexOf((Vector3d)value);
+
+        void System.Collections.IList.Insert(int index, object value) => Insert(index, (Vector3d)value);
+
+        void System.Collections.IList.Remove(object value) => Remove((Vector3d)value);
 
         public int IndexOf(Vector3d value)
         {

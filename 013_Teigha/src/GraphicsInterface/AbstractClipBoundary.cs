@@ -16,5 +16,10 @@ namespace Teigha.GraphicsInterface
         {
             return (OdGiAbstractClipBoundary*)UnmanagedObject.ToPointer();
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+        }
     }
 }

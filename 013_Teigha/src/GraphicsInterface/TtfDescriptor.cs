@@ -14,5 +14,14 @@ namespace Teigha.GraphicsInterface
     internal TtfDescriptor(IntPtr unmanagedPointer, bool autoDelete)
       : base(unmanagedPointer, autoDelete)
     { }
+
+    public unsafe TtfDescriptor()
+      : base((IntPtr)TD_Db.odTtfDescriptor_new(), true)
+    { }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+    }
   }
 }

@@ -24,7 +24,7 @@ namespace Teigha.GraphicsInterface
         }
     }
 
-    internal class ImpWorldGeometry : WorldGeometry
+    internal partial class ImpWorldGeometry : WorldGeometry
     {
         public ImpWorldGeometry(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
             : base(unmanagedPointer, autoDelete)

@@ -20,6 +20,11 @@ namespace Teigha.Runtime
       return (OdDbHostAppProgressMeter*)(UnmanagedObject.ToPointer());
     }
 
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      TD_Db.operator_delete((void*)GetImpObj(), 8UL);
+    }
+
     public virtual void MeterProgress() { }
 
     public virtual void SetLimit(int max) { }

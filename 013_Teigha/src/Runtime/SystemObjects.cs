@@ -27,7 +27,7 @@ namespace Teigha.Runtime
       {
         if (m_dynamicLinker == null)
         {
-          IntPtr ptr = new IntPtr(odrxDynamicLinker());
+          IntPtr ptr = new IntPtr(TD_Db.odrxDynamicLinker());
           m_dynamicLinker = new DynamicLinker(ptr, false);
         }
         return m_dynamicLinker;

@@ -71,6 +71,11 @@ namespace Teigha.UserIO
     public class PromptCornerOptions : PromptEditorOptions
     {
         private Point3d m_basePoint;
+
+        public PromptCornerOptions(string message)
+            : base(message)
+        {
+        }
     }
 
     public delegate void PromptDistanceOptionsEventHandler(object sender, PromptDistanceOptionsEventArgs e);
@@ -123,6 +128,13 @@ namespace Teigha.UserIO
         OK = 0,
         NoChange = 1,
         Cancel = 2,
+    }
+
+    /// <summary>
+    /// How an object came into a selection set.
+    /// </summary>
+    public enum SelectionMethod
+    {
     }
 
     public delegate void SelectionAddedEventHandler(object sender, SelectionAddedEventArgs e);

@@ -17,7 +17,7 @@ namespace LanneVio
     [Plugin("AB230")]
     [PluginUserInterface("AB230")]
     [SecondaryType(ConnectionBase.SecondaryType.SECONDARYTYPE_TWO)]
-    [AutoDirectionType(TS.AutoDirectionTypeEnum.AUTODIRECTION_BASIC)]
+    [AutoDirectionType(TS.AutoDirectionTypeEnum.AUTODIR_BASIC)]
     [PositionType(TS.PositionTypeEnum.MIDDLE_PLANE)]
 
     public class RaldaRaPlugin : ConnectionBase

@@ -7,8 +7,6 @@ using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
 
 
-namespace ClassLibrary6
-{
     
     public partial class WELLARIX : PluginFormBase
     {
@@ -1165,4 +1163,3 @@ namespace ClassLibrary6
             InitializeComponentPart6();
         }
     }
-}

@@ -5,15 +5,12 @@ using Tekla;
 using Tekla.Structures;
 using Tekla.Structures.Dialog;
 using Tekla.Structures.Model;
-using Tekla.Structures.Solid;
 using Tekla.Structures.Model.UI;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Dialog.UIControls;
 using Microsoft.VisualBasic;
 using System.Drawing;
 
-namespace PluginsCS
-{
     public partial class WELLARIX
 	{		
 		//======================================================================================
@@ -1275,4 +1272,3 @@ namespace PluginsCS
             imageList1.Images.SetKeyName(1, "后边.jpg");
         }
 	}
-  }

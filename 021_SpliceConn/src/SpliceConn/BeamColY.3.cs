@@ -917,6 +917,7 @@ namespace SpliceConn
 
         private void CreateFitting(Beam Beam, Point Point1, Point Point2)//构件端部配合切割
         {
+            if (Beam == null) return;
             Fitting Fit = new Fitting();
             Fit.Plane = new Plane();
             Fit.Plane.Origin = Point1;
@@ -926,7 +927,7 @@ namespace SpliceConn
             Fit.Plane.AxisX = vx;
             Fit.Plane.AxisY = vx.Cross(vz);
             Fit.Father = Beam;
-            if (Beam != null) Fit.Insert();
+            Fit.Insert();
         }
     }
 

@@ -6,14 +6,11 @@ using System.Windows.Forms;
 
 using Autodesk.AutoCAD.Interop;
 
-using Tekla.Structures.Datatype;
 using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
-using Tekla.Structures.Filtering;
-using Tekla.Structures.Filtering.Categories;
 using TeklaStructuresSettings = Tekla.Structures.Model.UI.ModelObjectSelector;
 using System.IO;
 
@@ -21,8 +18,6 @@ using Autodesk.AutoCAD.Interop.Common;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 
-namespace WELLARIX
-{
     public partial class WELLARIX : PluginFormBase
     {
         private void materialCatalog7_SelectionDone_1(object sender, EventArgs e)
@@ -477,7 +472,7 @@ namespace WELLARIX
                 {
                     DirInf.Create();
                 }
-                string path = DirInf + @"\YG4.txt";
+                string path = System.IO.Path.Combine(DirInf.FullName, "YG4.txt");
 
                 System.IO.StreamWriter sw = System.IO.File.CreateText(path);
 
@@ -754,4 +749,3 @@ namespace WELLARIX
             base.Dispose(disposing);
         }
     }
-}
