@@ -66,10 +66,10 @@ namespace Tekla.Structures.Model
         /// </summary>
         internal bool StoreAndRun(bool insert)
         {
+            BaseComponent old = insert ? null : ModelStore.GetGlobal(Identifier) as BaseComponent;
             if (!(insert ? ModelStore.Insert(this) : ModelStore.Modify(this))) return false;
-            BaseComponent stored = (BaseComponent)ModelStore.GetGlobal(Identifier);
-            foreach (int child in stored.Children.ToArray()) ModelStore.Delete(child);
-            stored.Children.Clear();
+            if (old != null) foreach (int child in old.Children) ModelStore.Delete(child);
+            ((BaseComponent)ModelStore.GetGlobal(Identifier)).Children.Clear();
             BaseComponent outer = ModelStore.RunningComponent;
             TransformationPlane plane = ModelStore.CurrentPlane;
             ModelStore.RunningComponent = this;

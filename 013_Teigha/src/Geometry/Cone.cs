@@ -5,7 +5,7 @@ using Teigha.Runtime;
 namespace Teigha.Geometry
 {
     [Wrapper("OdGeCone")]
-    public sealed class Cone : Surface
+    public sealed partial class Cone : Surface
     {
         internal unsafe NativeRecord29* GetImpStoragePtr()
         {

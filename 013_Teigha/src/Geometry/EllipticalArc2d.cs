@@ -6,7 +6,7 @@ using Teigha.Runtime;
 namespace Teigha.Geometry
 {
     [Wrapper("OdGeEllipArc2d")]
-    public sealed class EllipticalArc2d : Curve2d
+    public sealed partial class EllipticalArc2d : Curve2d
     {
         internal unsafe NativeRecord38* GetImpStoragePtr()
         {
