@@ -1,0 +1,19 @@
+using Teigha.Geometry;
+
+namespace Teigha.DatabaseServices
+{
+  public partial class Line
+  {
+    public unsafe Point3d StartPoint
+    {
+      get { return TD_Db.odDbLine_startPoint(GetImpObj()); }
+      set { TD_Db.odDbLine_setStartPoint(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d EndPoint
+    {
+      get { return TD_Db.odDbLine_endPoint(GetImpObj()); }
+      set { TD_Db.odDbLine_setEndPoint(GetImpObj(), value); }
+    }
+  }
+}

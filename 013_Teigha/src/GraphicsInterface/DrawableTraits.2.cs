@@ -1,0 +1,12 @@
+namespace Teigha.GraphicsInterface
+{
+  public abstract partial class DrawableTraits
+  {
+    /// <summary>
+    /// For traits implemented in managed code.
+    /// </summary>
+    protected DrawableTraits()
+    {
+    }
+  }
+}
