@@ -5,7 +5,6 @@ namespace Tekla.Structures
     {
         AUTODIR_NA = 0,
         AUTODIR_BASIC = 1,
-        AUTODIRECTION_BASIC = 1,
         AUTODIR_DETAIL = 2,
         AUTODIR_FROM_ATTRIBUTE_FILE = 3,
     }

@@ -1,0 +1,127 @@
+// Tests of the RaldaRa plug-ins AB228, AB216, AB230 and their dialogs, run through the ModelHost runner (each plug-in assembly loaded by path).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Tekla.Structures.Geometry3d;
+using Tekla.Structures.Model;
+using Xunit;
+
+namespace RaldaRaPlugins.Tests
+{
+    [Collection("Model")]
+    public class RaldaRaPluginsTests
+    {
+        private static string Root
+        {
+            get
+            {
+                foreach (string start in new[] { Path.GetDirectoryName(typeof(RaldaRaPluginsTests).Assembly.Location), Environment.CurrentDirectory })
+                    for (string d = start; d != null; d = Path.GetDirectoryName(d))
+                        if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
+                throw new DirectoryNotFoundException("repository root");
+            }
+        }
+
+        private static string Dll(string folder, string name) { return Path.Combine(Root, folder, "bin", "Debug", name + ".dll"); }
+
+        // A new model folder (attribute files go to its attributes/ folder).
+        public RaldaRaPluginsTests()
+        {
+            Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "raldara-" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        private static string Run(string folder, string name, params string[] extraLines)
+        {
+            string file = Path.Combine(Model.ModelPath, "input.txt");
+            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Root, "examples", "RaldaRa", name + ".txt")).Concat(extraLines));
+            string output = ModelHost.Host.Run(Dll(folder, name), file, null);
+            Assert.Contains("plug-in " + name + " ran: True", output);
+            Assert.DoesNotContain("MessageBox", output);
+            return output;
+        }
+
+        private static List<string> Lines(string output, string kind, string with = "")
+        {
+            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ") && l.Contains(with)).ToList();
+        }
+
+        // The first coordinate (0 x, 1 y, 2 z) of each point the line lists.
+        private static List<double> Coordinates(string line, int axis)
+        {
+            return Regex.Matches(line, @"\(([-\d.]+), ([-\d.]+), ([-\d.]+)\)").Cast<Match>()
+                .Select(m => double.Parse(m.Groups[axis + 1].Value, CultureInfo.InvariantCulture)).ToList();
+        }
+
+        [Fact]
+        public void AB228_BraceWithGussetsOnBothSidesOfIt()
+        {
+            string output = Run("015_LanneVio", "AB228");
+            string brace = Lines(output, "Beam", "name=斜撑 profile=HN200*100*5.5*8").Single();
+            Assert.Equal(2, Lines(output, "Fitting").Count);
+            List<string> plates = Lines(output, "ContourPlate", "profile=PL12");
+            Assert.Equal(8, plates.Count);
+            Assert.Equal(8, Lines(output, "Weld").Count);
+            // the beam's gussets lie on both sides of the brace's end on the beam (x), the column's on both sides of its end on the column (z),
+            // each mirrored across the web (y)
+            List<double> x = plates.Take(4).Select(p => Coordinates(p, 0)[0]).ToList(), z = plates.Skip(4).Select(p => Coordinates(p, 2)[0]).ToList();
+            Assert.True(x.Min() < Coordinates(brace, 0)[0] && Coordinates(brace, 0)[0] < x.Max());
+            Assert.True(z.Min() < Coordinates(brace, 2)[1] && Coordinates(brace, 2)[1] < z.Max());
+            Assert.All(plates, p => Assert.Contains(Coordinates(p, 1)[0], new[] { -4.0, 4.0, -5.0, 5.0 }));
+        }
+
+        [Fact]
+        public void AB216_SeatPlateAndMirroredStiffenersAsThickAsTheWeb()
+        {
+            string output = Run("019_LanneVio", "AB216");
+            Assert.Single(Lines(output, "Beam", "name=座板 profile=PL20*400"));
+            List<string> stiffeners = Lines(output, "ContourPlate", "name=加劲板 profile=PL8 ");
+            Assert.Equal(8, stiffeners.Count);
+            Assert.Equal(4, stiffeners.Count(s => Coordinates(s, 1)[0] > 0));
+            Assert.Equal(9, Lines(output, "Weld").Count);
+        }
+
+        [Fact]
+        public void AB230_PlateBoltedAtBothRodsAndRodsCut()
+        {
+            string output = Run("020_LanneVio", "AB230");
+            Assert.Single(Lines(output, "Beam", "name=板 profile=PL6*60"));
+            Assert.Single(Lines(output, "Weld"));
+            Assert.Equal(2, Coordinates(Lines(output, "BoltArray").Single(), 0).Count);
+            Assert.Equal(2, Lines(output, "Fitting").Count);
+        }
+
+        [Fact]
+        public void AB228_DialogApplyFeedsTheNextRun_AndModifiesTheSameConnections()
+        {
+            string dll = Dll("015_LanneVio", "AB228");
+            Run("015_LanneVio", "AB228");
+            // a second joint of the same kind elsewhere in the model
+            var column = new Beam(new Point(10000, 0, 0), new Point(10000, 0, 4000)) { Name = "柱" };
+            var beam = new Beam(new Point(10150, 0, 3000), new Point(16000, 0, 3000)) { Name = "梁" };
+            column.Profile.ProfileString = "HW300*300*10*15";
+            beam.Profile.ProfileString = "HN400*200*8*13";
+            column.Insert();
+            beam.Insert();
+            var second = new Connection { Name = "AB228" };
+            second.SetPrimaryObject(column);
+            second.SetSecondaryObject(beam);
+            second.Insert();
+            using (var form = ModelHost.Host.OpenDialog(dll, "AB228"))
+            {
+                form.Show();
+                form.Controls.Find("textBoxD1", true)[0].Text = "500";
+                form.Apply();
+                ((Button)form.Controls.Find("button1", true)[0]).PerformClick();
+            }
+            var braces = new List<Beam>();
+            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.BEAM);
+            while (all.MoveNext()) if (((Beam)all.Current).Name == "斜撑") braces.Add((Beam)all.Current);
+            Assert.Equal(new[] { 650.0, 10650.0 }, braces.Select(b => b.StartPoint.X).OrderBy(x => x));
+            Assert.Contains("points=(650, 0, 2800)", Run("015_LanneVio", "AB228", "attributes standard"));
+        }
+    }
+}
