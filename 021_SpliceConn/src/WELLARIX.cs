@@ -513,7 +513,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
             Model myModel = new Model();
             dataGridView1.Rows.Clear();
             //根据项目中的数据库转换为实际路径
-            string FilePath = System.IO.Path.Combine(myModel.GetInfo().ModelPath, "attributes", "YG4.txt");
+            string FilePath = System.IO.Path.Combine(myModel.GetInfo().ModelPath + "\\attributes\\", "YG4.txt");
             System.IO.StreamReader JJ = System.IO.File.OpenText(FilePath);
             int k1 = 0;
             int Coloumn = 0;

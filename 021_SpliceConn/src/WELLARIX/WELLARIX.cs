@@ -472,7 +472,7 @@ using System.Diagnostics;
                 {
                     DirInf.Create();
                 }
-                string path = System.IO.Path.Combine(DirInf.FullName, "YG4.txt");
+                string path = DirInf + @"\YG4.txt";
 
                 System.IO.StreamWriter sw = System.IO.File.CreateText(path);
 

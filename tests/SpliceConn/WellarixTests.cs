@@ -1,0 +1,285 @@
+// Tests of the WELLARIX plug-in (SpliceConn.BeamColY) and its dialog, through the ModelHost runner.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Tekla.Structures.Dialog;
+using Tekla.Structures.Dialog.UIControls;
+using Tekla.Structures.Model;
+using Xunit;
+
+namespace SpliceConn.Tests
+{
+    [Collection("Model")]
+    public class WellarixTests
+    {
+        private static string Root
+        {
+            get
+            {
+                foreach (string start in new[] { Path.GetDirectoryName(typeof(WellarixTests).Assembly.Location), Environment.CurrentDirectory })
+                    for (string d = start; d != null; d = Path.GetDirectoryName(d))
+                        if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
+                throw new DirectoryNotFoundException("repository root");
+            }
+        }
+
+        private static string Dll { get { return Path.Combine(Root, "021_SpliceConn", "bin", "Debug", "SpliceConn.dll"); } }
+
+        private static string Example { get { return Path.Combine(Root, "examples", "SpliceConn", "WELLARIX.txt"); } }
+
+        // Runs the example with extra input lines (replacing a part line when given one) in a fresh model folder.
+        private static string Run(params string[] extraLines)
+        {
+            Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "wellarix-" + Guid.NewGuid().ToString("N"))).FullName;
+            string[] lines = File.ReadAllLines(Example);
+            foreach (string extra in extraLines.Where(l => l.StartsWith("part column")))
+                lines = lines.Select(l => l.StartsWith("part column") ? extra : l).ToArray();
+            string file = Path.Combine(Model.ModelPath, "input.txt");
+            File.WriteAllLines(file, lines.Concat(extraLines.Where(l => !l.StartsWith("part column"))));
+            return ModelHost.Host.Run(Dll, file, null);
+        }
+
+        private static List<string> Lines(string output, string kind, string name = null)
+        {
+            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ") && (name == null || l.Contains(" name=" + name + " "))).ToList();
+        }
+
+        private static int Positions(string line) { return Regex.Matches(line.Substring(line.IndexOf("positions=")), @"\(").Count; }
+
+        private static List<Connection> Connections()
+        {
+            var list = new List<Connection>();
+            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.CONNECTION);
+            while (all.MoveNext()) list.Add((Connection)all.Current);
+            return list;
+        }
+
+        [Fact]
+        public void Run_HColumnAndBeam_MakesPlateBoltedToBeamWeldedToColumn()
+        {
+            string output = Run();
+            Assert.Contains("plug-in WELLARIX ran: True", output);
+            string plate = Assert.Single(Lines(output, "ContourPlate", "节点板"));
+            string id = plate.Split(' ')[0];
+            string bolts = Assert.Single(Lines(output, "BoltXYList"));
+            Assert.Contains("to=" + id + " bolted=#2", bolts);
+            Assert.Equal(4, Positions(bolts));
+            Assert.Contains(Lines(output, "Weld"), l => l.Contains("main=#1 secondary=" + id));
+            Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2"));
+        }
+
+        // ZH30: 0 end plate only, 1 bracket with plate flanges, 2 bracket with a bent flange, 3 none, 4 bracket without end plate.
+        [Theory]
+        [InlineData(0, 1, 0, null)]
+        [InlineData(1, 1, 1, "ContourPlate")]
+        [InlineData(2, 1, 1, "PolyBeam")]
+        [InlineData(3, 0, 0, null)]
+        [InlineData(4, 0, 1, "ContourPlate")]
+        public void Run_BracketKinds(int kind, int endPlates, int bracketWebs, string bracketFlange)
+        {
+            string output = Run("attr ZH30 " + kind);
+            Assert.Equal(endPlates, Lines(output, "ContourPlate", "节点板").Count);
+            Assert.Equal(endPlates, Lines(output, "BoltXYList").Count);
+            Assert.Equal(bracketWebs, Lines(output, "ContourPlate", "牛腿腹板").Count);
+            Assert.Equal(bracketFlange == "ContourPlate" ? 1 : 0, Lines(output, "ContourPlate", "牛腿翼缘板").Count);
+            Assert.Equal(bracketFlange == "PolyBeam" ? 1 : 0, Lines(output, "PolyBeam", "牛腿翼缘板").Count);
+        }
+
+        // ZH39 0 (no beam flange pads): the column's branch (H: four stiffeners; box "M": two and the pads) comes after them.
+        [Fact]
+        public void Run_BoxColumn_MakesTwoStiffenersAndFlangePads()
+        {
+            string h = Run("attr ZH39 0");
+            string box = Run("part column B300*300*20 Q345B -150 0 -2000 -150 0 2000 COLUMN", "attr ZH39 0");
+            Assert.Equal(4, Lines(h, "ContourPlate", "加劲板").Count);
+            Assert.Empty(Lines(h, "Beam", "牛腿翼缘垫板"));
+            Assert.Equal(2, Lines(box, "ContourPlate", "加劲板").Count);
+            Assert.Equal(8, Lines(box, "Beam", "牛腿翼缘垫板").Count);
+        }
+
+        [Fact]
+        public void Run_DeletedBolts_AreLeftOutOfTheGroup()
+        {
+            Assert.Equal(2, Positions(Assert.Single(Lines(Run("attr DelBolt 1 4"), "BoltXYList"))));
+        }
+
+        // ---- the dialog, as ModelHost opens it ----
+
+        private static Form Open()
+        {
+            Form form = ModelHost.Host.OpenDialog(Dll, "WELLARIX");
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls) { yield return c; foreach (Control d in All(c)) yield return d; }
+        }
+
+        // The value control (not the filter check box) bound to an attribute.
+        private static Control Bound(Form form, string attribute)
+        {
+            var extender = (StructuresExtender)typeof(PluginFormBase).GetField("structuresExtender", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return All(form).First(c => extender.GetAttributeName(c) == attribute && !extender.GetIsFilter(c));
+        }
+
+        private static void Click(Form form, string name) { Field<Control>(form, name).GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Control>(form, name), new object[] { EventArgs.Empty }); }
+
+        private static int Attribute(Connection connection, string name) { int value = 0; connection.GetAttribute(name, ref value); return value; }
+
+        [Fact]
+        public void Dialog_ModifyRunsTheSelectedConnectionAgain_GetReadsItsValues()
+        {
+            Run();
+            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList(Connections()));
+            Form form = Open();
+            Bound(form, "Bolt1NumX").Text = "3";
+            Click(form, "button3");
+            Assert.Equal(new[] { 6 }, BoltCounts());
+            Bound(form, "Bolt1NumX").Text = "";
+            Click(form, "button2");
+            Assert.Equal("3", Bound(form, "Bolt1NumX").Text);
+            form.Dispose();
+        }
+
+        // The numbers of bolts of the bolt groups in the model.
+        private static List<int> BoltCounts()
+        {
+            var counts = new List<int>();
+            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjects();
+            while (all.MoveNext()) if (all.Current is BoltGroup bolts) counts.Add(bolts.BoltPositions.Count);
+            return counts;
+        }
+
+        [Fact]
+        public void Dialog_Cancel_ClosesAndSavesValuesUnderTheBeamProfile()
+        {
+            Run();
+            Form form = Open();
+            Click(form, "button14");
+            Assert.False(form.Visible);
+            Assert.True(File.Exists(AttributeFile.PathOf("HN400-200-8-13", "WELLARIX")));
+        }
+
+        [Fact]
+        public void Dialog_SelectAll_TogglesEveryFilterBox()
+        {
+            Run();
+            Form form = Open();
+            CheckBox filter = Field<CheckBox>(form, "checkBox58");
+            Click(form, "checkBox127");
+            Assert.False(filter.Checked);
+            Click(form, "checkBox127");
+            Assert.True(filter.Checked);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Dialog_ModifySameConnections_ReRunsThoseWhoseBeamHasTheSameProfile()
+        {
+            Run();
+            Connection first = Connections().Single();
+            foreach (string profile in new[] { "HN400*200*8*13", "HN300*150*6.5*9" })
+            {
+                var column = new Beam(new Tekla.Structures.Geometry3d.Point(-150, 5000, -2000), new Tekla.Structures.Geometry3d.Point(-150, 5000, 2000));
+                column.Profile.ProfileString = "HW300*300*10*15";
+                column.Insert();
+                var beam = new Beam(new Tekla.Structures.Geometry3d.Point(0, 5000, 0), new Tekla.Structures.Geometry3d.Point(4000, 5000, 0));
+                beam.Profile.ProfileString = profile;
+                beam.Insert();
+                var connection = new Connection { Name = "WELLARIX" };
+                connection.SetPrimaryObject(column);
+                connection.SetSecondaryObjects(new ArrayList { beam });
+                connection.SetAttribute("Plate04Width", 110.0);
+                connection.Insert();
+            }
+            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList { first });
+            Form form = Open();
+            Bound(form, "Bolt1NumX").Text = "3";
+            Click(form, "button5");
+            Assert.Equal(new[] { 3, 3, 0 }, Connections().Select(c => Attribute(c, "Bolt1NumX")).ToArray());
+            Assert.Equal(new[] { 4, 6, 6 }, BoltCounts().OrderBy(n => n));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Dialog_Table_LoadsYG4_BatchOutputWritesOneFilePerProfile_ClearEmpties_CloseSaves()
+        {
+            Run();
+            string yg4 = Path.Combine(Model.ModelPath, "attributes", "YG4.txt");
+            string[] row = { "HN500*200*10*16", "61", "62", "63", "64", "65", "66", "67", "68", "69", "24", "HS10.9", "25" };
+            Directory.CreateDirectory(Path.GetDirectoryName(yg4));
+            File.WriteAllLines(yg4, row.Concat(Enumerable.Repeat("", row.Length)));
+            Form form = Open();
+            DataGridView grid = Field<DataGridView>(form, "dataGridView1");
+            Assert.Equal(row, Enumerable.Range(0, row.Length).Select(i => grid.Rows[0].Cells[i].Value as string).ToArray());
+            Click(form, "button15");
+            Dictionary<string, string> values = AttributeFile.Read(AttributeFile.PathOf("HN500-200-10-16", "WELLARIX"));
+            Assert.Equal("61", values["ZH7"]);
+            Assert.Equal("25", values["Plate1Prof"]);
+            form.Close();
+            Assert.Equal(File.ReadAllLines(yg4).Take(row.Length), row);
+            form = Open();
+            Field<ToolStripMenuItem>(form, "清空ToolStripMenuItem").PerformClick();
+            Assert.Equal(0, Field<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Dialog_MaterialAndProfilePickers_FillTheirFields()
+        {
+            Run();
+            Form form = Open();
+            var answer = new Timer { Interval = 50 };
+            string text = null;
+            answer.Tick += (s, e) =>
+            {
+                Form picker = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "MaterialCatalog" || f.Text == "ProfileCatalog");
+                if (picker == null) return;
+                picker.Controls.OfType<TextBox>().Single().Text = text;
+                picker.Controls.OfType<Button>().Single().PerformClick();
+            };
+            answer.Start();
+            text = "Q390B";
+            Click(form, "materialCatalog16");
+            text = "L125*10";
+            Click(form, "profileCatalog2");
+            answer.Dispose();
+            Assert.Equal("Q390B", Bound(form, "Plate1Mat").Text);
+            Assert.Equal("Q390B", Bound(form, "Plate7Mat").Text);
+            Assert.Equal("L125*10", Bound(form, "AAH2").Text);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Dialog_ImageCombos_ShowTheInputsOfTheChosenKind()
+        {
+            Run();
+            Form form = Open();
+            Control top = Field<Control>(form, "LiutuiTYPE1"), profile = Field<Control>(form, "textBox5");
+            var tabs = Field<TabControl>(form, "tabControl1");
+            tabs.SelectedTab = (TabPage)top.Parent;
+            Field<ImageComboBox>(form, "ImageComboBox1").SelectedIndex = 1;
+            Assert.True(top.Visible);
+            Field<ImageComboBox>(form, "ImageComboBox1").SelectedIndex = 3;
+            Assert.False(top.Visible);
+            tabs.SelectedTab = (TabPage)profile.Parent;
+            Assert.False(profile.Visible);
+            Field<ImageComboBox>(form, "imageComboBox2").SelectedIndex = 3;
+            Assert.True(profile.Visible);
+            form.Dispose();
+        }
+    }
+}
