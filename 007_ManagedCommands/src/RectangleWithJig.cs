@@ -4,6 +4,7 @@ using Teigha.DatabaseServices;
 using Teigha.Geometry;
 using Teigha.GraphicsInterface;
 using Teigha.UserIO;
+using Polyline = Teigha.DatabaseServices.Polyline;
 
 namespace ManagedCommands
 {

@@ -1,13 +1,11 @@
 // Stand-in for the native CAD kernel's geometry functions that kept Teigha geometry classes call
 // (the tolerance-taking queries of curves, lines and surfaces). No kernel is here: they answer
-// null, false, zero or empty.
+// null, false, zero or empty; the plane's functions are in InMemoryDatabase.cs.
 internal static unsafe partial class NativeMethods
 {
   internal static void OdGeCurveCurveInt2d_set(NativeObjectBase* pInt, NativeObjectBase* pCurve1, NativeObjectBase* pCurve2, OdGeInterval* pRange1, OdGeInterval* pRange2, Teigha.Geometry.Tolerance tolerance) { }
   internal static void OdGeCurveCurveInt3d_set(NativeObjectBase* pInt, NativeObjectBase* pCurve1, NativeObjectBase* pCurve2, OdGeInterval* pRange1, OdGeInterval* pRange2, Teigha.Geometry.Vector3d planeNormal, Teigha.Geometry.Tolerance tolerance) { }
-  internal static Teigha.Geometry.CoordinateSystem3d OdGePlanarEnt_getCoordSystem(NativeObjectBase* pEnt) { return new Teigha.Geometry.CoordinateSystem3d(); }
   internal static OdGeInterval* OdGeInterval_new() { return null; }
-  internal static string OdGeEntity3d_className(NativeObjectBase* pEnt) { return null; }
   internal static NativeObjectBase* OdGeCurve3dPtr_get(NativeObjectBase* pCurvePtr, bool autoDelete) { return null; }
   internal static NativeObjectBase* OdGePointOnCurve3d_curve(NativeObjectBase* pPoint) { return null; }
   internal static NativeObjectBase* OdGeOffsetCurve3d_curve(NativeObjectBase* pCurve) { return null; }
@@ -45,7 +43,6 @@ internal static unsafe partial class NativeMethods
   internal static bool OdGeSurface_IsClosedInU(NativeObjectBase* pEnt, Teigha.Geometry.Tolerance tolerance) { return false; }
   internal static bool OdGeSurface_IsClosedInV(NativeObjectBase* pEnt, Teigha.Geometry.Tolerance tolerance) { return false; }
   internal static bool OdGeSurface_IsOn(NativeObjectBase* pEnt, Teigha.Geometry.Point3d point, out Teigha.Geometry.Point2d parameterPoint, Teigha.Geometry.Tolerance tolerance) { parameterPoint = new Teigha.Geometry.Point2d(); return false; }
-  internal static Teigha.Geometry.Point2d OdGeSurface_ParameterOf(NativeObjectBase* pEnt, Teigha.Geometry.Point3d point, Teigha.Geometry.Tolerance tolerance) { return new Teigha.Geometry.Point2d(); }
   internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_ClosestPointToLinearEntity(NativeObjectBase* pEnt, NativeObjectBase* pLine, Teigha.Geometry.Tolerance tolerance) { return new Teigha.Geometry.Point3d[0]; }
   internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_ClosestPointToPlanarEntity(NativeObjectBase* pEnt, Teigha.Geometry.PlanarEntity otherPlane, Teigha.Geometry.Tolerance tolerance) { return new Teigha.Geometry.Point3d[0]; }
   internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_IntersectWith(NativeObjectBase* pEnt, NativeObjectBase* pLinearEntity, Teigha.Geometry.Tolerance tolerance) { return new Teigha.Geometry.Point3d[0]; }

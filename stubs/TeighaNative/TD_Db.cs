@@ -1,15 +1,11 @@
 // Stand-in for the native CAD kernel's database functions (TD_Db) that kept Teigha files call.
-// No kernel is here: they keep no objects yet, so objects come back null, counts zero and
-// iterations end at once.
+// The functions the drawing commands reach are in InMemoryDatabase.cs, backed by memory; those
+// here reach nothing the stand-in keeps, so objects come back null, counts zero and iterations end.
 internal static unsafe partial class TD_Db
 {
-  internal static void operator_delete(void* p, ulong size) { }
 
-  internal static string odrxObject_className(OdRxObject* pObj) { return null; }
-  internal static void odrxObject_release(OdRxObject* pObj) { }
   internal static OdRxObject* odrxObject_clone(OdRxObject* pObj) { return null; }
 
-  internal static OdDbObject* odDbObjectId_openObject(OdDbStub* id, int mode, bool openErased, bool forceOpenOnLockedLayer) { return null; }
 
   internal static MeshEdge* odDbDimDataPtrArray_new() { return null; }
   internal static int odDbDimDataPtrArray_length(MeshEdge* pArray) { return 0; }
@@ -23,11 +19,6 @@ internal static unsafe partial class TD_Db
   internal static void odDbSymbolTableIterator_step(OdDbSymbolTableIterator* pIter, bool skipDeleted) { }
   internal static bool odDbSymbolTableIterator_done(OdDbSymbolTableIterator* pIter) { return true; }
 
-  internal static OdDbObjectIterator* odDbBlockTableRecord_newIterator(OdDbBlockTableRecord* pRecord) { return null; }
-  internal static OdDbStub* odDbObjectIterator_objectId(OdDbObjectIterator* pIter) { return null; }
-  internal static void odDbObjectIterator_start(OdDbObjectIterator* pIter, bool skipDeleted) { }
-  internal static void odDbObjectIterator_step(OdDbObjectIterator* pIter, bool skipDeleted) { }
-  internal static bool odDbObjectIterator_done(OdDbObjectIterator* pIter) { return true; }
 
   internal static OdRxObject* odRxObjectPtrArray_getAt(UnmanagedObjectCollection* pArray, int index) { return null; }
   internal static void odRxObjectPtrArray_setAt(UnmanagedObjectCollection* pArray, int index, OdRxObject* pObj) { }
@@ -48,9 +39,7 @@ internal static unsafe partial class TD_Db
   internal static ObjectIdArrayImpl* odDbIdMapping_keys(OdDbIdMapping* pMapping) { return null; }
   internal static bool odDbIdMapping_compute(OdDbIdMapping* pMapping, Teigha.DatabaseServices.IdPair* pair) { return false; }
 
-  internal static OdDbDatabase* odTransaction_database(OdTransaction* pTransaction) { return null; }
   internal static OdMgOpenCloseTransaction* odMgOpenCloseTransaction_new() { return null; }
-  internal static OdTransaction* odDbTransactionManager_topTransaction(OdDbTransactionManager* pManager) { return null; }
 
   internal static string odDbHostAppServices_findFile(OdDbHostAppServices* pServices, string fileName, OdDbDatabase* pDb, int hint) { return null; }
 
@@ -61,7 +50,6 @@ internal static unsafe partial class TD_Db
   internal static Teigha.DatabaseServices.OdMgObjectReactor* odMgObjectReactor_attach(OdDbObject* pObj, Teigha.DatabaseServices.DBObjectEventExtender extender) { return null; }
   internal static void odMgObjectReactor_detach(Teigha.DatabaseServices.OdMgObjectReactor* pReactor) { }
 
-  internal static OdDbStub* odDbObject_objectId(OdDbObject* pObj) { return null; }
   internal static OdDbStub* odDbObject_getField(OdDbObject* pObj, string propertyName) { return null; }
   internal static OdDbStub* odDbObject_setField(OdDbObject* pObj, string propertyName, OdDbField* pField) { return null; }
   internal static OdDbStub* odDbObject_removeField(OdDbObject* pObj, string propertyName) { return null; }
@@ -74,7 +62,6 @@ internal static unsafe partial class TD_Db
   internal static void odDbField_setData(OdDbField* pField, string key, object data, bool recursive) { }
   internal static void odDbField_setFieldCode(OdDbField* pField, string fieldCode, int flags, OdDbField*[] children) { }
 
-  internal static OdDbTransactionManager* odDbDatabase_transactionManager(OdDbDatabase* pDb) { return null; }
   internal static void odDbDatabase_readFile(OdDbDatabase* pDb, string fileName, int shareMode, bool allowCPConversion, string password, bool partialLoad) { }
   internal static void odDbDatabase_writeFile(OdDbDatabase* pDb, string fileName, int fileType, int version, bool saveThumbnailImage, int dxfPrecision) { }
   internal static void odDbDatabase_writeStream(OdDbDatabase* pDb, OdStreamBuf* pStream, int fileType, int version, bool saveThumbnailImage, int dxfPrecision) { }
@@ -93,10 +80,6 @@ internal static unsafe partial class TD_Db
   internal static uint odCmColor_entityColor(OdCmColor* pColor) { return 0; }
   internal static OdCmColor* odCmColor_copy(OdCmColor* pColor) { return null; }
 
-  internal static Teigha.Geometry.Point3d odDbLine_startPoint(OdDbLine* pLine) { return new Teigha.Geometry.Point3d(); }
-  internal static void odDbLine_setStartPoint(OdDbLine* pLine, Teigha.Geometry.Point3d point) { }
-  internal static Teigha.Geometry.Point3d odDbLine_endPoint(OdDbLine* pLine) { return new Teigha.Geometry.Point3d(); }
-  internal static void odDbLine_setEndPoint(OdDbLine* pLine, Teigha.Geometry.Point3d point) { }
 
   internal static OdDbCurve* odDbCurve_createFromOdGeCurve(NativeObjectBase* pGeCurve, Teigha.Geometry.Vector3d* pNormal, Teigha.Geometry.Tolerance tol) { return null; }
   internal static NativeObjectBase* odDbCurve_getOdGeCurve(OdDbCurve* pCurve, Teigha.Geometry.Tolerance tol) { return null; }
@@ -119,7 +102,6 @@ internal static unsafe partial class NativeMethods
 {
   internal static void OdGeEntity2d_delete(NativeObjectBase* pEnt) { }
   internal static NativeObjectBase* OdGeEntity2d_copy(NativeObjectBase* pEnt) { return null; }
-  internal static void OdGeEntity3d_delete(NativeObjectBase* pEnt) { }
   internal static NativeObjectBase* OdGeEntity3d_copy(NativeObjectBase* pEnt) { return null; }
 
   internal static MarkerKey* OdGePoint3dArray_new() { return null; }

@@ -16,6 +16,11 @@ namespace Teigha.DatabaseServices
     internal BlockTable( IntPtr unmanagedPointer, bool autoDelete )
       : base( unmanagedPointer, autoDelete )
     { }
+
+    public unsafe ObjectId this[string key]
+    {
+      get { return new ObjectId(TD_Db.odDbBlockTable_getAt(GetImpObj(), key)); }
+    }
   }
 
   [Wrapper( "OdDbObjectIterator" )]

@@ -42,6 +42,11 @@ namespace Teigha.DatabaseServices
 
   public partial class BlockTableRecord
   {
+    public unsafe ObjectId AppendEntity(Entity entity)
+    {
+      return new ObjectId(TD_Db.odDbBlockTableRecord_appendOdDbEntity(GetImpObj(), entity.GetImpObj()));
+    }
+
     public unsafe BlockTableRecordEnumerator GetEnumerator()
     {
       return new BlockTableRecordEnumerator((IntPtr)TD_Db.odDbBlockTableRecord_newIterator(GetImpObj()), true, m_bSkipDeleted);

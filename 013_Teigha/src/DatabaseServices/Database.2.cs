@@ -7,6 +7,21 @@ namespace Teigha.DatabaseServices
 {
   public sealed partial class Database
   {
+    public unsafe Database()
+      : this((IntPtr)TD_Db.odDbDatabase_new(), true)
+    {
+    }
+
+    public unsafe ObjectId BlockTableId
+    {
+      get { return new ObjectId(TD_Db.odDbDatabase_getBlockTableId(GetImpObj())); }
+    }
+
+    public unsafe ObjectId CurrentSpaceId
+    {
+      get { return new ObjectId(TD_Db.odDbDatabase_getActiveLayoutBTRId(GetImpObj())); }
+    }
+
     public unsafe void ReadDwgFile(String fileName, FileShare fileSharing, bool allowCPConversion, String password, bool partialLoad)
     {
       TD_Db.odDbDatabase_readFile(GetImpObj(), fileName, (int)fileSharing, allowCPConversion, password, partialLoad);

@@ -6,6 +6,17 @@ namespace Teigha.DatabaseServices
 {
   public abstract partial class HostApplicationServices
   {
+    private static Database s_workingDatabase;
+
+    /// <summary>
+    /// The database that commands work on; the host sets it.
+    /// </summary>
+    public static Database WorkingDatabase
+    {
+      get { return s_workingDatabase; }
+      set { s_workingDatabase = value; }
+    }
+
     /// <summary>
     /// Lets the host's font services read the font file and fill the descriptor.
     /// </summary>

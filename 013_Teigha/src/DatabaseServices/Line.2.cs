@@ -4,6 +4,13 @@ namespace Teigha.DatabaseServices
 {
   public partial class Line
   {
+    public unsafe Line(Point3d pointer1, Point3d pointer2)
+      : this((System.IntPtr)TD_Db.odDbLine_createObject(), true)
+    {
+      StartPoint = pointer1;
+      EndPoint = pointer2;
+    }
+
     public unsafe Point3d StartPoint
     {
       get { return TD_Db.odDbLine_startPoint(GetImpObj()); }

@@ -11,6 +11,21 @@ namespace Teigha.DatabaseServices
     {
       get { return TransactionManager.GetTransactionManager(TD_Db.odTransaction_database(GetImpObj())); }
     }
+
+    public virtual unsafe void AddNewlyCreatedDBObject(DBObject obj, bool add)
+    {
+      TD_Db.odTransaction_addNewlyCreatedDBObject(GetImpObj(), obj.GetImpObj(), add);
+    }
+
+    public virtual unsafe void Commit()
+    {
+      TD_Db.odTransaction_commit(GetImpObj());
+    }
+
+    public virtual unsafe void Abort()
+    {
+      TD_Db.odTransaction_abort(GetImpObj());
+    }
   }
 
   public partial class TransactionManager
@@ -26,6 +41,11 @@ namespace Teigha.DatabaseServices
     public virtual DBObject GetObject(ObjectId id, OpenMode mode, bool openErased, bool forceOpenOnLockedLayer)
     {
       return id.openObjectAndCheckLayer(mode, openErased, forceOpenOnLockedLayer, this);
+    }
+
+    public virtual unsafe Transaction StartTransaction()
+    {
+      return new Transaction((IntPtr)TD_Db.odDbTransactionManager_startTransaction(GetImpObj()), true);
     }
 
     public virtual unsafe Transaction TopTransaction

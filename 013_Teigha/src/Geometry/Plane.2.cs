@@ -4,6 +4,11 @@ namespace Teigha.Geometry
 {
   public sealed partial class Plane
   {
+    public unsafe Plane(Point3d origin, Vector3d normal)
+      : base((IntPtr)NativeMethods.OdGePlane_new(origin, normal))
+    {
+    }
+
     public unsafe Line3d IntersectWith(Plane otherPlane, Tolerance tolerance)
     {
       return (Line3d)Entity3d.Create((IntPtr)NativeMethods.OdGePlane_IntersectWith(GetImpObj(), otherPlane.GetImpObj(), tolerance));

@@ -38,6 +38,16 @@ namespace Teigha.UserIO
       set { commandDefaultParameters = value; }
     }
     public Point3d currentJigMousePosition = new Teigha.Geometry.Point3d();
+
+    private Matrix3d currentUserCoordinateSystem = Matrix3d.Identity;
+    /// <summary>
+    /// The user coordinate system points are given in, as a transform to world coordinates.
+    /// </summary>
+    public virtual Matrix3d CurrentUserCoordinateSystem
+    {
+      get { return currentUserCoordinateSystem; }
+      set { currentUserCoordinateSystem = value; }
+    }
     #endregion
     #region Methods
 
