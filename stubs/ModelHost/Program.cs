@@ -209,12 +209,15 @@ namespace ModelHost
             return data;
         }
 
-        // The work plane the host sets for a connection's run: the origin where the secondary's axis comes nearest the primary's,
-        // X along the secondary away from the primary (no secondary: at the primary's end, X into the primary), Y the global Z across X
+        // The work plane the host sets for a connection's run: the origin where the secondary's axis comes nearest the primary's
+        // (a COLLISION_PLANE plug-in whose secondary comes along the primary's height, at a flange: where that axis, coming from
+        // the secondary's far end, meets the primary's solid; at a web it stays on the web's middle plane), X along the secondary
+        // away from the primary (no secondary: at the primary's end, X into the primary), Y the global Z across X
         // (the global X when X is vertical), Z = X x Y.
-        private static CoordinateSystem ConnectionSystem(Connection connection)
+        private static CoordinateSystem ConnectionSystem(Connection connection, bool collisionPlane)
         {
-            ArrayList p = ((Part)connection.GetPrimaryObject()).GetCenterLine(false);
+            Part primary = (Part)connection.GetPrimaryObject();
+            ArrayList p = primary.GetCenterLine(false);
             Point origin = (Point)p[p.Count - 1], away = (Point)p[0];
             if (connection.GetSecondaryObjects().Count > 0)
             {
@@ -223,6 +226,11 @@ namespace ModelHost
                 LineSegment nearest = Intersection.LineToLine(new Line(s1, s2), new Line((Point)p[0], origin));
                 origin = nearest == null ? s1 : nearest.Point1;
                 away = Distance.PointToPoint(origin, s1) > Distance.PointToPoint(origin, s2) ? s1 : s2;
+                CoordinateSystem cs = primary.GetCoordinateSystem();
+                Vector along = new Vector(away - origin);
+                bool atFlange = Math.Abs(Vector.Dot(along, cs.AxisY.GetNormal())) > Math.Abs(Vector.Dot(along, cs.AxisX.Cross(cs.AxisY).GetNormal()));
+                ArrayList face = collisionPlane && atFlange ? primary.GetSolid().Intersect(away, origin) : new ArrayList();
+                if (face.Count > 0) origin = (Point)face[0];
             }
             Vector x = new Vector(away - origin).GetNormal();
             Vector up = Math.Abs(x.Z) > 0.999 ? new Vector(1, 0, 0) : new Vector(0, 0, 1);
@@ -246,7 +254,9 @@ namespace ModelHost
                     var connection = (Connection)component;
                     connectionBase.Primary = connection.GetPrimaryObject().Identifier;
                     foreach (ModelObject secondary in connection.GetSecondaryObjects()) connectionBase.Secondaries.Add(secondary.Identifier);
-                    new Model().GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane(ConnectionSystem(connection)));
+                    new Model().GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane());
+                    bool collisionPlane = type.GetCustomAttributes(typeof(PositionTypeAttribute), false).Cast<PositionTypeAttribute>().Any(a => a.Type == PositionTypeEnum.COLLISION_PLANE);
+                    new Model().GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane(ConnectionSystem(connection, collisionPlane)));
                     result = connectionBase.Run();
                 }
                 else

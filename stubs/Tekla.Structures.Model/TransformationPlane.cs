@@ -8,14 +8,18 @@ namespace Tekla.Structures.Model
         public Matrix TransformationMatrixToGlobal { get; private set; }
         public Matrix TransformationMatrixToLocal { get; private set; }
 
-        public TransformationPlane() : this(new CoordinateSystem()) { }
+        /// <summary>The global plane.</summary>
+        public TransformationPlane() { Set(new CoordinateSystem()); }
 
-        public TransformationPlane(CoordinateSystem cs)
+        /// <summary>A plane whose system is given in the current work plane.</summary>
+        public TransformationPlane(CoordinateSystem cs) { Set(ModelStore.Transform(ModelStore.CurrentPlane.TransformationMatrixToGlobal, cs)); }
+
+        public TransformationPlane(Point origin, Vector axisX, Vector axisY) : this(new CoordinateSystem(origin, axisX, axisY)) { }
+
+        private void Set(CoordinateSystem cs)
         {
             TransformationMatrixToGlobal = MatrixFactory.FromCoordinateSystem(cs);
             TransformationMatrixToLocal = MatrixFactory.ToCoordinateSystem(cs);
         }
-
-        public TransformationPlane(Point origin, Vector axisX, Vector axisY) : this(new CoordinateSystem(origin, axisX, axisY)) { }
     }
 }

@@ -251,6 +251,7 @@ namespace VGTekla
 
         public static void GuiHuanMoxingZBX(ZuoBX zbx)
         {
+            DaoMoXing();
             MoXing.Model.GetWorkPlaneHandler().SetCurrentTransformationPlane(new TransformationPlane(new CoordinateSystem(MoXing.P(zbx.Origin), MoXing.V(zbx.AxisX), MoXing.V(zbx.AxisY))));
         }
 

@@ -70,7 +70,10 @@ namespace SpliceConn.Tests
             Assert.Contains("to=" + id + " bolted=#2", bolts);
             Assert.Equal(4, Positions(bolts));
             Assert.Contains(Lines(output, "Weld"), l => l.Contains("main=#1 secondary=" + id));
-            Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2"));
+            // the beam is fitted ZH1 (6) off the column's face (x 0), and the run goes through to the column's stiffeners
+            Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2 plane=(6, 0, 0)"));
+            Assert.Equal(4, Lines(output, "ContourPlate", "加劲板").Count);
+            Assert.DoesNotContain("MessageBox", output);
         }
 
         // ZH30: 0 end plate only, 1 bracket with plate flanges, 2 bracket with a bent flange, 3 none, 4 bracket without end plate.
