@@ -14,27 +14,16 @@ namespace LanneVio.Tests
 {
     public class LanneVioTests
     {
-        private static string Root
-        {
-            get
-            {
-                foreach (string start in new[] { Path.GetDirectoryName(typeof(LanneVioTests).Assembly.Location), Environment.CurrentDirectory })
-                    for (string d = start; d != null; d = Path.GetDirectoryName(d))
-                        if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
-                throw new DirectoryNotFoundException("repository root");
-            }
-        }
-
-        private static string Dll { get { return Path.Combine(Root, "003_LanneVio", "bin", "Debug", "LanneVio.dll"); } }
+        private static string Dll { get { return Path.Combine(Repo.Root, "003_LanneVio", "bin", "Debug", "LanneVio.dll"); } }
 
         private static string Run(string input, params string[] extraLines)
         {
             Tekla.Structures.Model.Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lannevio-" + Guid.NewGuid().ToString("N"))).FullName;
-            string file = Path.Combine(Root, input);
+            string file = Path.Combine(Repo.Root, input);
             if (extraLines.Length > 0)
             {
                 file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
-                File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Root, input)).Concat(extraLines));
+                File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
             }
             return ModelHost.Host.Run(Dll, file, null);
         }

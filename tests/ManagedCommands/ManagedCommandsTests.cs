@@ -11,22 +11,11 @@ namespace ManagedCommands.Tests
 {
   public class ManagedCommandsTests
   {
-    private static string Root
-    {
-      get
-      {
-        foreach (string start in new[] { Path.GetDirectoryName(typeof(ManagedCommandsTests).Assembly.Location), Environment.CurrentDirectory })
-          for (string d = start; d != null; d = Path.GetDirectoryName(d))
-            if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
-        throw new DirectoryNotFoundException("repository root");
-      }
-    }
-
     private static string Run(string command, string pointsFile)
     {
       StringWriter output = new StringWriter();
-      string input = File.ReadAllText(Path.Combine(Root, "examples", "ManagedCommands", pointsFile));
-      Assert.True(CadHost.Host.Run(Path.Combine(Root, "007_ManagedCommands", "bin", "Debug", "ManagedCommands.dll"), command, new StringReader(input), output));
+      string input = File.ReadAllText(Path.Combine(Repo.Root, "examples", "ManagedCommands", pointsFile));
+      Assert.True(CadHost.Host.Run(Path.Combine(Repo.Root, "007_ManagedCommands", "bin", "Debug", "ManagedCommands.dll"), command, new StringReader(input), output));
       return output.ToString();
     }
 

@@ -15,18 +15,7 @@ namespace RaldaRaPlugins.Tests
     [Collection("Model")]
     public class RaldaRaPluginsTests
     {
-        private static string Root
-        {
-            get
-            {
-                foreach (string start in new[] { Path.GetDirectoryName(typeof(RaldaRaPluginsTests).Assembly.Location), Environment.CurrentDirectory })
-                    for (string d = start; d != null; d = Path.GetDirectoryName(d))
-                        if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
-                throw new DirectoryNotFoundException("repository root");
-            }
-        }
-
-        private static string Dll(string folder, string name) { return Path.Combine(Root, folder, "bin", "Debug", name + ".dll"); }
+        private static string Dll(string folder, string name) { return Path.Combine(Repo.Root, folder, "bin", "Debug", name + ".dll"); }
 
         // A new model folder (attribute files go to its attributes/ folder).
         public RaldaRaPluginsTests()
@@ -37,7 +26,7 @@ namespace RaldaRaPlugins.Tests
         private static string Run(string folder, string name, params string[] extraLines)
         {
             string file = Path.Combine(Model.ModelPath, "input.txt");
-            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Root, "examples", "RaldaRa", name + ".txt")).Concat(extraLines));
+            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, "examples", "RaldaRa", name + ".txt")).Concat(extraLines));
             string output = ModelHost.Host.Run(Dll(folder, name), file, null);
             Assert.Contains("plug-in " + name + " ran: True", output);
             Assert.DoesNotContain("MessageBox", output);

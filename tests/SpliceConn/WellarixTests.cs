@@ -17,20 +17,9 @@ namespace SpliceConn.Tests
     [Collection("Model")]
     public class WellarixTests
     {
-        private static string Root
-        {
-            get
-            {
-                foreach (string start in new[] { Path.GetDirectoryName(typeof(WellarixTests).Assembly.Location), Environment.CurrentDirectory })
-                    for (string d = start; d != null; d = Path.GetDirectoryName(d))
-                        if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
-                throw new DirectoryNotFoundException("repository root");
-            }
-        }
+        private static string Dll { get { return Path.Combine(Repo.Root, "021_SpliceConn", "bin", "Debug", "SpliceConn.dll"); } }
 
-        private static string Dll { get { return Path.Combine(Root, "021_SpliceConn", "bin", "Debug", "SpliceConn.dll"); } }
-
-        private static string Example { get { return Path.Combine(Root, "examples", "SpliceConn", "WELLARIX.txt"); } }
+        private static string Example { get { return Path.Combine(Repo.Root, "examples", "SpliceConn", "WELLARIX.txt"); } }
 
         // Runs the example with extra input lines (replacing a part line when given one) in a fresh model folder.
         private static string Run(params string[] extraLines)
