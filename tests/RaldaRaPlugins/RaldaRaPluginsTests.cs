@@ -112,5 +112,32 @@ namespace RaldaRaPlugins.Tests
             Assert.Equal(new[] { 650.0, 10650.0 }, braces.Select(b => b.StartPoint.X).OrderBy(x => x));
             Assert.Contains("points=(650, 0, 2800)", Run("015_LanneVio", "AB228", "attributes standard"));
         }
+
+        [Fact]
+        public void AB216_DialogModifySavesUnderTheProfileNameForTheNextRun()
+        {
+            Run("019_LanneVio", "AB216");
+            using (var form = ModelHost.Host.OpenDialog(Dll("019_LanneVio", "AB216"), "AB216"))
+            {
+                form.Show();
+                form.Controls.Find("B1textBox1", true)[0].Text = "30";
+                ((Button)form.Controls.Find("button4", true)[0]).PerformClick();
+            }
+            // the seat plate's thickness, from the values saved under the primary's profile name
+            string output = Run("019_LanneVio", "AB216", "attributes HN400-200-8-13");
+            Assert.Single(Lines(output, "Beam", "name=座板 profile=PL30*400"));
+        }
+
+        [Fact]
+        public void AB230_DialogApplyFeedsTheNextRun()
+        {
+            using (var form = ModelHost.Host.OpenDialog(Dll("020_LanneVio", "AB230"), "AB230"))
+            {
+                form.Show();
+                form.Controls.Find("B1textBox1", true)[0].Text = "10";
+                form.Apply();
+            }
+            Assert.Single(Lines(Run("020_LanneVio", "AB230", "attributes standard"), "Beam", "name=板 profile=PL10*60"));
+        }
     }
 }
