@@ -11,9 +11,6 @@ namespace Tekla.Structures
 
         public Identifier() { }
         public Identifier(int id) { ID = id; }
-        public Identifier(Guid guid) { GUID = guid; }
-
-        public bool IsValid() { return ID > 0; }
 
         public bool Equals(Identifier other) { return other != null && other.ID == ID; }
         public override bool Equals(object obj) { return Equals(obj as Identifier); }

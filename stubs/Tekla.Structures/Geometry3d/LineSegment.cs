@@ -12,9 +12,6 @@ namespace Tekla.Structures.Geometry3d
         public LineSegment() : this(new Point(), new Point()) { }
         public LineSegment(Point p1, Point p2) { Point1 = p1; Point2 = p2; }
 
-        public Point StartPoint { get { return Point1; } set { Point1 = value; } }
-        public Point EndPoint { get { return Point2; } set { Point2 = value; } }
-
         public double Length() { return Distance.PointToPoint(Point1, Point2); }
 
         public Vector GetDirectionVector() { return new Vector(Point2 - Point1).GetNormal(); }

@@ -33,13 +33,6 @@ namespace Tekla.Structures.Geometry3d
                 p.X * m[0, 2] + p.Y * m[1, 2] + p.Z * m[2, 2] + m[3, 2]);
         }
 
-        /// <summary>Transforms a direction (no translation).</summary>
-        internal Vector TransformVector(Vector v)
-        {
-            Point o = Transform(new Point());
-            return new Vector(Transform(v) - o);
-        }
-
         /// <summary>The inverse of the transformation (exact for rotations with translation; general 3x3 inverse otherwise).</summary>
         public Matrix GetTranspose()
         {

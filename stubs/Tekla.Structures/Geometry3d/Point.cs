@@ -15,14 +15,9 @@ namespace Tekla.Structures.Geometry3d
         public Point(double x, double y, double z) { X = x; Y = y; Z = z; }
         public Point(Point p) : this(p.X, p.Y, p.Z) { }
 
-        public void Translate(double x, double y, double z) { X += x; Y += y; Z += z; }
-
-        public void Zero() { X = Y = Z = 0; }
-
         public static Point operator +(Point a, Point b) { return new Point(a.X + b.X, a.Y + b.Y, a.Z + b.Z); }
         public static Point operator -(Point a, Point b) { return new Point(a.X - b.X, a.Y - b.Y, a.Z - b.Z); }
         public static Point operator *(Point a, double d) { return new Point(a.X * d, a.Y * d, a.Z * d); }
-        public static Point operator *(double d, Point a) { return a * d; }
         public static Point operator /(Point a, double d) { return new Point(a.X / d, a.Y / d, a.Z / d); }
 
         public static bool AreEqual(Point a, Point b)

@@ -10,7 +10,6 @@ namespace Tekla.Structures.Geometry3d
         public ArrayList Points { get; set; } = new ArrayList();
 
         public PolyLine() { }
-        public PolyLine(IEnumerable points) { foreach (object p in points) Points.Add(p); }
 
         public double Length()
         {

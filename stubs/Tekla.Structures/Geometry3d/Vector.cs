@@ -52,7 +52,6 @@ namespace Tekla.Structures.Geometry3d
 
         public static Vector operator +(Vector a, Vector b) { return new Vector(a.X + b.X, a.Y + b.Y, a.Z + b.Z); }
         public static Vector operator -(Vector a, Vector b) { return new Vector(a.X - b.X, a.Y - b.Y, a.Z - b.Z); }
-        public static Vector operator -(Vector a) { return new Vector(-a.X, -a.Y, -a.Z); }
         public static Vector operator *(Vector a, double d) { return new Vector(a.X * d, a.Y * d, a.Z * d); }
         public static Vector operator *(double d, Vector a) { return a * d; }
         public static Vector operator /(Vector a, double d) { return new Vector(a.X / d, a.Y / d, a.Z / d); }
