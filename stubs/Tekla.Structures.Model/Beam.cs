@@ -16,8 +16,6 @@ namespace Tekla.Structures.Model
         public Offset EndPointOffset = new Offset();
         public BeamTypeEnum Type = BeamTypeEnum.BEAM;
 
-        public Beam() { }
-        public Beam(BeamTypeEnum type) { Type = type; }
         public Beam(Point startPoint, Point endPoint) { StartPoint = startPoint; EndPoint = endPoint; }
 
         internal override ModelObjectEnum Kind { get { return ModelObjectEnum.BEAM; } }

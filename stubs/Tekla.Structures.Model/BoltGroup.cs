@@ -25,8 +25,6 @@ namespace Tekla.Structures.Model
         public string BoltStandard = "";
         public BoltTypeEnum BoltType = BoltTypeEnum.BOLT_TYPE_SITE;
         public double CutLength;
-        public double ExtraLength;
-        public double Length;
         public double Tolerance;
         public bool ThreadInMaterial = true;
         public bool Bolt = true;
@@ -38,26 +36,16 @@ namespace Tekla.Structures.Model
         public bool Hole1;
         public bool Hole2;
         public bool Hole3;
-        public bool Hole4;
-        public bool Hole5;
         public double SlottedHoleX;
         public double SlottedHoleY;
         public BoltHoleTypeEnum HoleType = BoltHoleTypeEnum.HOLE_TYPE_OVERSIZED;
         public BoltRotateSlotsEnum RotateSlots = BoltRotateSlotsEnum.ROTATE_SLOTS_ODD;
-        public bool ConnectAssemblies = true;
 
         public bool AddOtherPartToBolt(Part part)
         {
             if (part == null) return false;
             otherPartsToBolt.Add(part);
             return true;
-        }
-
-        public bool RemoveOtherPartToBolt(Part part)
-        {
-            foreach (Part p in otherPartsToBolt)
-                if (p.Identifier.ID == part.Identifier.ID) { otherPartsToBolt.Remove(p); return true; }
-            return false;
         }
 
         public ArrayList GetOtherPartsToBolt() { return new ArrayList(otherPartsToBolt); }
@@ -110,14 +98,6 @@ namespace Tekla.Structures.Model
 
         public bool AddBoltDistX(double distance) { distX.Add(distance); return true; }
         public bool AddBoltDistY(double distance) { distY.Add(distance); return true; }
-        public int GetBoltDistXCount() { return distX.Count; }
-        public int GetBoltDistYCount() { return distY.Count; }
-        public double GetBoltDistX(int index) { return distX[index]; }
-        public double GetBoltDistY(int index) { return distY[index]; }
-        public bool SetBoltDistX(int index, double distance) { if (index >= distX.Count) return false; distX[index] = distance; return true; }
-        public bool SetBoltDistY(int index, double distance) { if (index >= distY.Count) return false; distY[index] = distance; return true; }
-        public bool RemoveBoltDistX(int index) { if (index >= distX.Count) return false; distX.RemoveAt(index); return true; }
-        public bool RemoveBoltDistY(int index) { if (index >= distY.Count) return false; distY.RemoveAt(index); return true; }
 
         internal override ModelObjectEnum Kind { get { return ModelObjectEnum.BOLT_ARRAY; } }
 
@@ -142,10 +122,6 @@ namespace Tekla.Structures.Model
 
         public bool AddBoltDistX(double x) { xs.Add(x); return true; }
         public bool AddBoltDistY(double y) { ys.Add(y); return true; }
-        public int GetBoltDistXCount() { return xs.Count; }
-        public int GetBoltDistYCount() { return ys.Count; }
-        public double GetBoltDistX(int index) { return xs[index]; }
-        public double GetBoltDistY(int index) { return ys[index]; }
 
         internal override ModelObjectEnum Kind { get { return ModelObjectEnum.BOLT_XYLIST; } }
 

@@ -21,8 +21,6 @@ namespace Tekla.Structures.Model
         public ChamferTypeEnum Type = ChamferTypeEnum.CHAMFER_NONE;
         public double X;
         public double Y;
-        public double DZ1;
-        public double DZ2;
 
         public Chamfer() { }
 

@@ -44,16 +44,6 @@ namespace Tekla.Structures.Model
             return true;
         }
 
-        /// <summary>The attribute values by name (what the runner hands to the plug-in's data object).</summary>
-        public IDictionary<string, object> GetAttributes() { return Attributes; }
-
-        /// <summary>The objects the last run of this component created, in the current work plane.</summary>
-        public ModelObjectEnumerator GetChildren()
-        {
-            ModelObject stored = ModelStore.GetGlobal(Identifier);
-            return new ModelObjectEnumerator(stored is BaseComponent ? ((BaseComponent)stored).Children : new List<int>());
-        }
-
         internal override object ReportProperty(string name)
         {
             if (name == "NAME") return Name;

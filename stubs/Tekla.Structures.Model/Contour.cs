@@ -10,14 +10,10 @@ namespace Tekla.Structures.Model
     {
         public Chamfer Chamfer = new Chamfer();
 
-        public ContourPoint() { }
-
         public ContourPoint(Point point, Chamfer chamfer) : base(point.X, point.Y, point.Z)
         {
             Chamfer = chamfer ?? new Chamfer();
         }
-
-        public void SetPoint(Point p) { X = p.X; Y = p.Y; Z = p.Z; }
     }
 
     [Serializable]

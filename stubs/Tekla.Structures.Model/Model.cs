@@ -12,8 +12,6 @@ namespace Tekla.Structures.Model
 
         public Model() { }
 
-        public bool GetConnectionStatus() { return true; }
-
         public ModelInfo GetInfo()
         {
             string path = string.IsNullOrEmpty(ModelPath) ? Directory.GetCurrentDirectory() : ModelPath;

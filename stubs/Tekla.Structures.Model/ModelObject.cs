@@ -1,5 +1,5 @@
 // Stand-in for the structural-steel host's API: the base of every model object (insert, select, modify,
-// delete through the in-memory model; report and user properties).
+// delete through the in-memory model; report properties).
 using System;
 using System.Collections.Generic;
 using Tekla.Structures.Geometry3d;
@@ -44,8 +44,6 @@ namespace Tekla.Structures.Model
         }
 
         public Identifier Identifier = new Identifier();
-
-        private Dictionary<string, object> userProperties = new Dictionary<string, object>();
 
         public virtual bool Insert() { return IsValid() && ModelStore.Insert(this); }
         public virtual bool Select() { return ModelStore.Select(this); }
@@ -102,14 +100,6 @@ namespace Tekla.Structures.Model
             return true;
         }
 
-        public bool GetReportProperty(string name, ref int value)
-        {
-            object v = ReportProperty(name);
-            if (v == null || v is string) return false;
-            value = Convert.ToInt32(v);
-            return true;
-        }
-
         /// <summary>The value of a report property, or null when the object has none of that name.</summary>
         internal virtual object ReportProperty(string name)
         {
@@ -118,44 +108,7 @@ namespace Tekla.Structures.Model
                 case "ID": return Identifier.ID;
                 case "GUID": return Identifier.GUID.ToString();
             }
-            object v;
-            return userProperties.TryGetValue(name, out v) ? v : null;
-        }
-
-        public bool SetUserProperty(string name, string value) { return SetUser(name, value); }
-        public bool SetUserProperty(string name, double value) { return SetUser(name, value); }
-        public bool SetUserProperty(string name, int value) { return SetUser(name, value); }
-
-        private bool SetUser(string name, object value)
-        {
-            userProperties[name] = value;
-            ModelObject stored = ModelStore.GetGlobal(Identifier);
-            if (stored != null && !ReferenceEquals(stored, this)) stored.userProperties[name] = value;
-            return true;
-        }
-
-        public bool GetUserProperty(string name, ref string value)
-        {
-            object v;
-            if (!userProperties.TryGetValue(name, out v) || !(v is string)) return false;
-            value = (string)v;
-            return true;
-        }
-
-        public bool GetUserProperty(string name, ref double value)
-        {
-            object v;
-            if (!userProperties.TryGetValue(name, out v) || v is string) return false;
-            value = Convert.ToDouble(v);
-            return true;
-        }
-
-        public bool GetUserProperty(string name, ref int value)
-        {
-            object v;
-            if (!userProperties.TryGetValue(name, out v) || v is string) return false;
-            value = Convert.ToInt32(v);
-            return true;
+            return null;
         }
     }
 }

@@ -18,14 +18,5 @@ namespace Tekla.Structures.Model
                 if (kv.Value.Kind == type) ids.Add(kv.Key);
             return new ModelObjectEnumerator(ids);
         }
-
-        public ModelObjectEnumerator GetAllObjectsWithType(Type[] types)
-        {
-            List<int> ids = new List<int>();
-            foreach (KeyValuePair<int, ModelObject> kv in ModelStore.Objects)
-                foreach (Type t in types)
-                    if (t.IsInstanceOfType(kv.Value)) { ids.Add(kv.Key); break; }
-            return new ModelObjectEnumerator(ids);
-        }
     }
 }

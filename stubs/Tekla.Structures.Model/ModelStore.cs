@@ -106,7 +106,6 @@ namespace Tekla.Structures.Model
         }
 
         internal static Point ToLocal(Point p) { return CurrentPlane.TransformationMatrixToLocal.Transform(p); }
-        internal static Point ToGlobal(Point p) { return CurrentPlane.TransformationMatrixToGlobal.Transform(p); }
 
         internal static Vector TransformVector(Matrix m, Vector v)
         {

@@ -7,8 +7,6 @@ namespace Tekla.Structures.Model
     public class Profile
     {
         public string ProfileString = "";
-
-        public static Profile FromString(string profile) { return new Profile { ProfileString = profile }; }
     }
 
     [Serializable]
@@ -22,18 +20,14 @@ namespace Tekla.Structures.Model
     {
         public string Prefix = "";
         public int StartNumber = 1;
-
-        public NumberingSeries() { }
         public NumberingSeries(string prefix, int startNumber) { Prefix = prefix; StartNumber = startNumber; }
     }
 
-    /// <summary>An offset of an end point (Dx along the member, Dy, Dz across it).</summary>
+    /// <summary>An offset of an end point (Dx along the member).</summary>
     [Serializable]
     public class Offset
     {
         public double Dx;
-        public double Dy;
-        public double Dz;
     }
 
     [Serializable]

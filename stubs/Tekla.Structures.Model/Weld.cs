@@ -19,12 +19,8 @@ namespace Tekla.Structures.Model
         public ModelObject MainObject;
         public ModelObject SecondaryObject;
         public bool ShopWeld = true;
-        public bool AroundWeld;
-        public double SizeAbove;
-        public double SizeBelow;
         public WeldTypeEnum TypeAbove = WeldTypeEnum.WELD_TYPE_FILLET;
         public WeldTypeEnum TypeBelow = WeldTypeEnum.WELD_TYPE_NONE;
-        public bool ConnectAssemblies;
 
         internal override ModelObjectEnum Kind { get { return ModelObjectEnum.WELD; } }
 
