@@ -30,15 +30,13 @@ namespace Tekla.Structures.Plugins
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class SecondaryTypeAttribute : Attribute
     {
-        public SecondaryTypeAttribute(ConnectionBase.SecondaryType Type) { this.Type = Type; }
-        public ConnectionBase.SecondaryType Type { get; }
+        public SecondaryTypeAttribute(ConnectionBase.SecondaryType Type) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class AutoDirectionTypeAttribute : Attribute
     {
-        public AutoDirectionTypeAttribute(AutoDirectionTypeEnum Type) { this.Type = Type; }
-        public AutoDirectionTypeEnum Type { get; }
+        public AutoDirectionTypeAttribute(AutoDirectionTypeEnum Type) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -51,7 +49,6 @@ namespace Tekla.Structures.Plugins
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class DetailTypeAttribute : Attribute
     {
-        public DetailTypeAttribute(DetailTypeEnum Type) { this.Type = Type; }
-        public DetailTypeEnum Type { get; }
+        public DetailTypeAttribute(DetailTypeEnum Type) { }
     }
 }
