@@ -34,7 +34,7 @@ namespace Tekla.Structures.Model
             Point s, e;
             Ends(out s, out e);
             Vector up0, side0;
-            return MemberFrame(s, e, out up0, out side0);
+            return MemberFrame(s, e, Position, out up0, out side0);
         }
 
         internal override Solid ComputeSolid()

@@ -65,12 +65,10 @@ namespace Tekla.Structures.Model
         /// <summary>X along the group from the first to the second position, Y across it as for a member.</summary>
         internal override CoordinateSystem ComputeCoordinateSystem()
         {
-            Vector x = new Vector(SecondPosition - FirstPosition).GetNormal();
-            Vector up = Math.Abs(x.Z) > 0.999 ? new Vector(1, 0, 0) : new Vector(0, 0, 1);
-            Vector up0 = new Vector(up - x * Vector.Dot(x, up)).GetNormal();
-            Vector side0 = x.Cross(up0);
-            double a = ((int)Position.Rotation * 90 + Position.RotationOffset) * Math.PI / 180;
-            return new CoordinateSystem(FirstPosition + x * StartPointOffset.Dx, x, up0 * Math.Cos(a) + side0 * Math.Sin(a));
+            Vector up0, side0;
+            CoordinateSystem cs = Part.MemberFrame(FirstPosition, SecondPosition, Position, out up0, out side0);
+            cs.Origin = FirstPosition + cs.AxisX * StartPointOffset.Dx;
+            return cs;
         }
 
         /// <summary>Bolt positions in the group's own coordinates (x along, y across).</summary>

@@ -81,13 +81,13 @@ namespace Tekla.Structures.Model
         /// The frame of a straight member from start to end: X along it, Y the profile height direction
         /// (the global Z projected across the member, the global X for a vertical one), turned by the rotation.
         /// </summary>
-        internal CoordinateSystem MemberFrame(Point start, Point end, out Vector up0, out Vector side0)
+        internal static CoordinateSystem MemberFrame(Point start, Point end, Position position, out Vector up0, out Vector side0)
         {
             Vector x = new Vector(end - start).GetNormal();
             Vector up = Math.Abs(x.Z) > 0.999 ? new Vector(1, 0, 0) : new Vector(0, 0, 1);
             up0 = new Vector(up - x * Vector.Dot(x, up)).GetNormal();
             side0 = x.Cross(up0);
-            double a = ((int)Position.Rotation * 90 + Position.RotationOffset) * Math.PI / 180;
+            double a = ((int)position.Rotation * 90 + position.RotationOffset) * Math.PI / 180;
             Vector y = up0 * Math.Cos(a) + side0 * Math.Sin(a);
             return new CoordinateSystem(start, x, y);
         }
@@ -96,7 +96,7 @@ namespace Tekla.Structures.Model
         internal void AddMemberPiece(Solid solid, Point start, Point end)
         {
             Vector up0, side0;
-            CoordinateSystem cs = MemberFrame(start, end, out up0, out side0);
+            CoordinateSystem cs = MemberFrame(start, end, Position, out up0, out side0);
             ProfileInfo s = Section;
             double h = s.Height, b = s.Width;
             double a = ((int)Position.Rotation * 90 + Position.RotationOffset) * Math.PI / 180;

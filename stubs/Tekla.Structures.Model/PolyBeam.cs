@@ -27,7 +27,7 @@ namespace Tekla.Structures.Model
             List<Point> l = ComputeCenterLine();
             if (l.Count < 2) return new CoordinateSystem();
             Vector up0, side0;
-            return MemberFrame(l[0], l[1], out up0, out side0);
+            return MemberFrame(l[0], l[1], Position, out up0, out side0);
         }
 
         internal override Solid ComputeSolid()
