@@ -144,7 +144,7 @@ namespace ModelHost
             string path = Path.Combine(AttributeFile.Folder, name);
             if (File.Exists(path) || type == null) return path;
             var ui = (PluginUserInterfaceAttribute)type.GetCustomAttributes(typeof(PluginUserInterfaceAttribute), false).FirstOrDefault();
-            return ui == null ? path : path + "." + ui.Description;
+            return ui == null ? path : AttributeFile.PathOf(name, ui.Description);
         }
 
         private static ModelObject InsertPart(string[] w)
