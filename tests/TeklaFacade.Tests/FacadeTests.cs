@@ -11,10 +11,7 @@ public class FacadeTests
 {
     static FacadeTests()
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "Directory.Build.props")))
-            dir = Path.GetDirectoryName(dir);
-        GetPath.SetPath(Path.Combine(dir, "stubs", "Tekla.Structures.Drawing", "bin", "Debug"));
+        GetPath.SetPath(Path.Combine(Repo.Root, "stubs", "Tekla.Structures.Drawing", "bin", "Debug"));
     }
 
     static Beam InsertBeam()
