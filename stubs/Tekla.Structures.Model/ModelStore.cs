@@ -71,10 +71,8 @@ namespace Tekla.Structures.Model
             if (o.Identifier == null || !Objects.TryGetValue(o.Identifier.ID, out stored) || !o.GetType().IsAssignableFrom(stored.GetType()))
                 return false;
             ModelObject local = ToLocal(stored);
-            for (Type t = stored.GetType(); t != null && t != typeof(object); t = t.BaseType)
-                if (t.IsAssignableFrom(o.GetType()))
-                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        f.SetValue(o, f.GetValue(local));
+            foreach (FieldInfo f in Fields(stored.GetType()))
+                if (f.DeclaringType.IsAssignableFrom(o.GetType())) f.SetValue(o, f.GetValue(local));
             return true;
         }
 
