@@ -66,9 +66,9 @@ namespace Tekla.Structures.Model
         /// <summary>The object's coordinate system in the current work plane.</summary>
         public virtual CoordinateSystem GetCoordinateSystem()
         {
-            ModelObject stored = ModelStore.GetGlobal(Identifier);
-            if (stored == null || stored.GetType() != GetType()) return ComputeCoordinateSystem();
-            return ModelStore.Transform(ModelStore.CurrentPlane.TransformationMatrixToLocal, stored.ComputeCoordinateSystem());
+            Matrix toCurrent;
+            ModelObject o = Stored(out toCurrent);
+            return ModelStore.Transform(toCurrent, o.ComputeCoordinateSystem());
         }
 
         /// <summary>The stored copy (global coordinates) when inserted, else this object (current work plane) with the matrix to the current plane.</summary>
