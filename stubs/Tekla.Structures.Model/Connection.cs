@@ -76,6 +76,9 @@ namespace Tekla.Structures.Model
         }
 
         internal virtual bool Run() { return true; }
+
+        public override bool Insert() { return IsValid() && StoreAndRun(true); }
+        public override bool Modify() { return IsValid() && StoreAndRun(false); }
     }
 
     [Serializable]
@@ -110,9 +113,6 @@ namespace Tekla.Structures.Model
 
         internal override bool IsValid() { return PrimaryObject != null && PrimaryObject.Identifier.ID > 0; }
 
-        public override bool Insert() { return IsValid() && StoreAndRun(true); }
-        public override bool Modify() { return IsValid() && StoreAndRun(false); }
-
         internal override bool Run() { return Runner == null || Runner(this); }
     }
 
@@ -124,9 +124,6 @@ namespace Tekla.Structures.Model
 
         /// <summary>Runs the plug-in of a component (set by the host runner); true when it ran.</summary>
         public static Func<Component, bool> Runner;
-
-        public override bool Insert() { return StoreAndRun(true); }
-        public override bool Modify() { return StoreAndRun(false); }
 
         internal override bool Run() { return Runner == null || Runner(this); }
     }
