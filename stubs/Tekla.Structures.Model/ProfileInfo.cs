@@ -49,15 +49,8 @@ namespace Tekla.Structures.Model
                     p.Diameter = p.Height = p.Width = at(0, 0);
                     p.PlateThickness = p.WebThickness = p.FlangeThickness = p.Diameter / 2;
                     break;
-                case "RHS": case "SHS": case "B": case "BOX": case "TUB": case "CFRHS": case "口":
-                    p.Type = "M";
-                    p.Height = at(0, 0);
-                    if (d.Length >= 3) { p.Width = d[1]; p.PlateThickness = d[2]; }
-                    else { p.Width = p.Height; p.PlateThickness = at(1, 0); }
-                    p.WebThickness = p.FlangeThickness = p.PlateThickness;
-                    break;
-                case "L":
-                    p.Type = "L";
+                case "RHS": case "SHS": case "B": case "BOX": case "TUB": case "CFRHS": case "口": case "L":
+                    p.Type = prefix == "L" ? "L" : "M";
                     p.Height = at(0, 0);
                     if (d.Length >= 3) { p.Width = d[1]; p.PlateThickness = d[2]; }
                     else { p.Width = p.Height; p.PlateThickness = at(1, 0); }
