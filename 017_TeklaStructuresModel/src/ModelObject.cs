@@ -12,15 +12,11 @@ namespace Tekla.Structures.Model
     {
         public ModelObject(object ob) : base(ob) { }
     }
-    public class Part : ModelObject
-    {
-        public Part(object ob) : base(ob) { }
-    }
-    public class Beam : Part
+    public class Beam : ModelObject
     {
         public Beam(object ob) : base(ob) { }
     }
-    public class ContourPlate : Part
+    public class ContourPlate : ModelObject
     {
         public ContourPlate(object ob) : base(ob) { }
     }
