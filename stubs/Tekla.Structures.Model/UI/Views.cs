@@ -86,8 +86,6 @@ namespace Tekla.Structures.Model.UI
         public void Reset() { index = -1; }
 
         public int Count { get { return views.Count; } }
-
-        public int GetSize() { return views.Count; }
     }
 
     public sealed class ViewHandler
