@@ -17,8 +17,8 @@ namespace Tests.GetTeklaPath
         [Fact]
         public void WritesTheRunningHostsPluginFolderOverALongerOldPath()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "GetTeklaPathTest", "exe");
-            string host = Path.Combine(Path.GetTempPath(), "GetTeklaPathTest", "h");
+            string test = Path.Combine(Path.GetTempPath(), "GetTeklaPathTest-" + System.Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(test, "exe"), host = Path.Combine(test, "h");
             Directory.CreateDirectory(dir);
             Directory.CreateDirectory(host);
             string exe = Path.Combine(dir, "GetTeklaPath.exe");
