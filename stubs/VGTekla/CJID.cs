@@ -21,13 +21,8 @@ namespace VGTekla
         {
             ContourPlate plate = new ContourPlate();
             for (int i = 0; i < md.Points.Count; i++) plate.AddContourPoint(MoXing.CP(md.Points[i], md.Chamfers[i]));
-            plate.Profile.ProfileString = "PL" + b.T;
             MoXing.Name(plate, b.零件前缀, b.零件开始编号, b.构件前缀, b.构件开始编号, b.材质, b.名称);
-            plate.Position.Depth = MoXing.Depth(sd);
-            plate.Insert();
-            int id = plate.Identifier.ID;
-            if (weldTo > 0) HanF1(weldTo, id);
-            return id;
+            return Insert(plate, "PL" + b.T, WeiZhi.PingMWZ.MD, sd, weldTo);
         }
 
         /// <summary>A straight member (梁) from p1 to p2: a plate strip PL T*B, or a profile.</summary>

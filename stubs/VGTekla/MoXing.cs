@@ -207,18 +207,9 @@ namespace VGTekla
                 beam.StartPoint = map(beam.StartPoint);
                 beam.EndPoint = map(beam.EndPoint);
             }
-            else if (part is ContourPlate plate)
+            else if (part is ContourPlate || part is PolyBeam)
             {
-                ArrayList points = plate.Contour.ContourPoints;
-                for (int i = 0; i < points.Count; i++)
-                {
-                    ContourPoint p = (ContourPoint)points[i];
-                    points[i] = new ContourPoint(map(p), p.Chamfer);
-                }
-            }
-            else if (part is PolyBeam poly)
-            {
-                ArrayList points = poly.Contour.ContourPoints;
+                ArrayList points = part is ContourPlate plate ? plate.Contour.ContourPoints : ((PolyBeam)part).Contour.ContourPoints;
                 for (int i = 0; i < points.Count; i++)
                 {
                     ContourPoint p = (ContourPoint)points[i];
