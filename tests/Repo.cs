@@ -1,5 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
 
 // The repository root: the first folder holding Directory.Build.props above the test assembly or the current directory.
 static class Repo
@@ -13,5 +18,26 @@ static class Repo
                     if (File.Exists(Path.Combine(d, "Directory.Build.props"))) return d;
             throw new DirectoryNotFoundException("repository root");
         }
+    }
+}
+
+// What the plug-in tests read: the runner's printed model, the stand-in model's objects and a dialog's fields.
+static class Helpers
+{
+    /// <summary>The output lines that print a model object of this kind and hold the text.</summary>
+    public static List<string> Lines(string output, string kind, string with = "")
+    {
+        return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ") && l.Contains(with)).ToList();
+    }
+
+    /// <summary>The model's objects of this type.</summary>
+    public static List<T> Objects<T>()
+    {
+        return new Tekla.Structures.Model.Model().GetModelObjectSelector().GetAllObjects().OfType<T>().ToList();
+    }
+
+    public static T Field<T>(Form form, string name)
+    {
+        return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
     }
 }

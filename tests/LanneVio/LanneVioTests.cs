@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Tekla.Structures.Plugins;
 using Xunit;
+using static Helpers;
 
 namespace LanneVio.Tests
 {
@@ -26,19 +27,6 @@ namespace LanneVio.Tests
                 File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
             }
             return ModelHost.Host.Run(Dll, file, null);
-        }
-
-        private static List<string> Lines(string output, string kind)
-        {
-            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ")).ToList();
-        }
-
-        private static List<T> Model<T>()
-        {
-            var list = new List<T>();
-            Tekla.Structures.Model.ModelObjectEnumerator all = new Tekla.Structures.Model.Model().GetModelObjectSelector().GetAllObjects();
-            while (all.MoveNext()) if (all.Current is T t) list.Add(t);
-            return list;
         }
 
         private static List<double[]> Points(string line, string key)
@@ -138,7 +126,7 @@ namespace LanneVio.Tests
             var profile = (VGTekla.XG_ShuXing)Get(plugin, "XG1");
             VGTekla.CJID.Liang(new VGTekla.Dian(0.0, 0.0, 0.0), new VGTekla.Dian((double)Get(plugin, "D1"), 0.0, 0.0), profile,
                 VGTekla.WeiZhi.PingMWZ.左, VGTekla.WeiZhi.XuanZWZ.中, VGTekla.WeiZhi.ShenDWZ.上);
-            var beam = Model<Tekla.Structures.Model.Beam>().Single(b => b.Profile.ProfileString == "I14");
+            var beam = Objects<Tekla.Structures.Model.Beam>().Single(b => b.Profile.ProfileString == "I14");
             Assert.Equal(250, beam.EndPoint.X - beam.StartPoint.X, 1);
         }
 
@@ -158,8 +146,6 @@ namespace LanneVio.Tests
             form.CreateControl();
             return form;
         }
-
-        private static T Field<T>(Form form, string name) { return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form); }
 
         private static void Click(Form form, string handler)
         {
@@ -183,7 +169,7 @@ namespace LanneVio.Tests
                 Assert.Contains("LuoS1_S 70", File.ReadAllLines(file));
                 Click(form, "Btn_ModifySameComs_Click");
             }
-            var side = Model<Tekla.Structures.Model.ContourPlate>().Single(c => c.Contour.ContourPoints.Cast<Tekla.Structures.Geometry3d.Point>().All(p => Math.Abs(p.Y + 12) < 0.01));
+            var side = Objects<Tekla.Structures.Model.ContourPlate>().Single(c => c.Contour.ContourPoints.Cast<Tekla.Structures.Geometry3d.Point>().All(p => Math.Abs(p.Y + 12) < 0.01));
             double[] z = side.Contour.ContourPoints.Cast<Tekla.Structures.Geometry3d.Point>().Select(p => p.Z).ToArray();
             Assert.Equal(85 + 70 + 45, z.Max() - z.Min(), 1);
         }

@@ -8,6 +8,7 @@ using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using VGTekla;
 using Xunit;
+using static Helpers;
 
 namespace Tests.RaldaRaModels
 {
@@ -38,8 +39,6 @@ namespace Tests.RaldaRaModels
         static T Get<T>(int id) where T : ModelObject { return Assert.IsAssignableFrom<T>(new Model().SelectModelObject(new Tekla.Structures.Identifier(id))); }
 
         static List<Point> Corners(int id) { return Get<ContourPlate>(id).Contour.ContourPoints.Cast<Point>().ToList(); }
-
-        static List<T> Made<T>() { return new Model().GetModelObjectSelector().GetAllObjects().OfType<T>().ToList(); }
 
         [Fact]
         public void WorkPlaneIsSetWhereTheBeamMeetsTheColumnWeb()
@@ -76,7 +75,7 @@ namespace Tests.RaldaRaModels
             List<Point> corners = Corners(s.B_BQB.ID);
             Assert.All(corners, p => Assert.Equal(11.5, p.Y, 3));
             Assert.Equal(3350, corners.Max(p => p.Z), 3);
-            BoltArray holes = Assert.Single(Made<BoltArray>());
+            BoltArray holes = Assert.Single(Objects<BoltArray>());
             Assert.False(holes.Bolt);
             Assert.Equal(7 * 4, holes.BoltPositions.Count);
             Assert.All(holes.BoltPositions.Cast<Point>(), p => { Assert.InRange(p.X, corners.Min(q => q.X), corners.Max(q => q.X)); Assert.InRange(p.Z, 2650, 3350); });
@@ -106,12 +105,12 @@ namespace Tests.RaldaRaModels
             {
                 Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
                 Assert.True(run(new CB_Bracket_ShuXing()));
-                List<ContourPlate> plates = Made<ContourPlate>();
+                List<ContourPlate> plates = Objects<ContourPlate>();
                 Assert.Contains(plates, p => Corners(p.Identifier.ID).All(q => q.X == 0) && Corners(p.Identifier.ID).Max(q => q.Y) == 500);
                 Assert.Contains(plates, p => Corners(p.Identifier.ID).All(q => Math.Abs(q.Z - 3195) < 1e-6));
-                PolyBeam bottom = Assert.Single(Made<PolyBeam>());
+                PolyBeam bottom = Assert.Single(Objects<PolyBeam>());
                 Assert.Equal(2760, bottom.Contour.ContourPoints.Cast<Point>().First().Z, 3);
-                Assert.Single(Made<BooleanPart>());
+                Assert.Single(Objects<BooleanPart>());
             }
         }
 
@@ -132,7 +131,7 @@ namespace Tests.RaldaRaModels
                 s.B_BottomY.T = 12;
                 s.B_BottomY.名称 = "BOTTOM";
                 Assert.True(run(s));
-                List<ContourPlate> bottoms = Made<ContourPlate>().Where(p => p.Name == "BOTTOM").ToList();
+                List<ContourPlate> bottoms = Objects<ContourPlate>().Where(p => p.Name == "BOTTOM").ToList();
                 Assert.NotEmpty(bottoms);
                 Assert.All(bottoms, p => Assert.Equal(Corners(p.Identifier.ID)[0].Z, Corners(p.Identifier.ID)[1].Z, 3));
             }
@@ -145,9 +144,9 @@ namespace Tests.RaldaRaModels
             Z = new YGPart(Insert("HN400*200*8*13", new Point(0, -3000, 3000), new Point(0, -5, 3000)));
             var s = new BB_Bolted_ShuXing();
             Assert.True(CJModule.BB_Bolted(Z, C, 10, new Dian(0, 0, 3000), new XiangL(0, 1, 0), new XiangL(0, 0, 1), 0, ref s));
-            List<ContourPlate> plates = Made<ContourPlate>();
+            List<ContourPlate> plates = Objects<ContourPlate>();
             Assert.Equal(new[] { -9.0, 9.0 }, plates.Select(p => Corners(p.Identifier.ID)[0].X).OrderBy(x => x));
-            List<BoltArray> bolts = Made<BoltArray>();
+            List<BoltArray> bolts = Objects<BoltArray>();
             Assert.Equal(2, bolts.Count);
             Assert.Contains(bolts, b => b.GetOtherPartsToBolt().Cast<Part>().Any(p => p.Identifier.ID == C.ID));
             Assert.Contains(bolts, b => b.GetOtherPartsToBolt().Cast<Part>().Any(p => p.Identifier.ID == Z.ID));
@@ -161,9 +160,9 @@ namespace Tests.RaldaRaModels
             Z = new YGPart(Insert("HN400*200*8*13", new Point(0, -3000, 3000), new Point(0, -5, 3000)));
             var s = new BB_CutHPK_ShuXing();
             Assert.True(CJModule.BB_CutHPK(Z, C, new Dian(0, 0, 3000), new XiangL(0, 1, 0), new XiangL(0, 0, 1), true, ref s));
-            Assert.Equal(3, Assert.Single(Made<Fitting>()).Plane.Origin.Y, 3);
-            Assert.Equal(new[] { C.ID, Z.ID }, Made<BooleanPart>().Select(b => b.Father.Identifier.ID).OrderBy(i => i));
-            List<Beam> bars = Made<Beam>().Where(b => b.Profile.ProfileString.StartsWith("PL")).ToList();
+            Assert.Equal(3, Assert.Single(Objects<Fitting>()).Plane.Origin.Y, 3);
+            Assert.Equal(new[] { C.ID, Z.ID }, Objects<BooleanPart>().Select(b => b.Father.Identifier.ID).OrderBy(i => i));
+            List<Beam> bars = Objects<Beam>().Where(b => b.Profile.ProfileString.StartsWith("PL")).ToList();
             Assert.Equal(2, bars.Count);
             Assert.All(bars, b => Assert.Equal(220, Distance.PointToPoint(b.StartPoint, b.EndPoint), 3));
         }

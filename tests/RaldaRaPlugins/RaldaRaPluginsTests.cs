@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using Xunit;
+using static Helpers;
 
 namespace RaldaRaPlugins.Tests
 {
@@ -31,11 +32,6 @@ namespace RaldaRaPlugins.Tests
             Assert.Contains("plug-in " + name + " ran: True", output);
             Assert.DoesNotContain("MessageBox", output);
             return output;
-        }
-
-        private static List<string> Lines(string output, string kind, string with = "")
-        {
-            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ") && l.Contains(with)).ToList();
         }
 
         // The first coordinate (0 x, 1 y, 2 z) of each point the line lists.

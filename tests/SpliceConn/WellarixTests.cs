@@ -11,6 +11,7 @@ using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Model;
 using Xunit;
+using static Helpers;
 
 namespace SpliceConn.Tests
 {
@@ -33,27 +34,14 @@ namespace SpliceConn.Tests
             return ModelHost.Host.Run(Dll, file, null);
         }
 
-        private static List<string> Lines(string output, string kind, string name = null)
-        {
-            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ") && (name == null || l.Contains(" name=" + name + " "))).ToList();
-        }
-
         private static int Positions(string line) { return Regex.Matches(line.Substring(line.IndexOf("positions=")), @"\(").Count; }
-
-        private static List<Connection> Connections()
-        {
-            var list = new List<Connection>();
-            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.CONNECTION);
-            while (all.MoveNext()) list.Add((Connection)all.Current);
-            return list;
-        }
 
         [Fact]
         public void Run_HColumnAndBeam_MakesPlateBoltedToBeamWeldedToColumn()
         {
             string output = Run();
             Assert.Contains("plug-in WELLARIX ran: True", output);
-            string plate = Assert.Single(Lines(output, "ContourPlate", "节点板"));
+            string plate = Assert.Single(Lines(output, "ContourPlate", " name=节点板 "));
             string id = plate.Split(' ')[0];
             string bolts = Assert.Single(Lines(output, "BoltXYList"));
             Assert.Contains("to=" + id + " bolted=#2", bolts);
@@ -61,7 +49,7 @@ namespace SpliceConn.Tests
             Assert.Contains(Lines(output, "Weld"), l => l.Contains("main=#1 secondary=" + id));
             // the beam is fitted ZH1 (6) off the column's face (x 0), and the run goes through to the column's stiffeners
             Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2 plane=(6, 0, 0)"));
-            Assert.Equal(4, Lines(output, "ContourPlate", "加劲板").Count);
+            Assert.Equal(4, Lines(output, "ContourPlate", " name=加劲板 ").Count);
             Assert.DoesNotContain("MessageBox", output);
         }
 
@@ -75,11 +63,11 @@ namespace SpliceConn.Tests
         public void Run_BracketKinds(int kind, int endPlates, int bracketWebs, string bracketFlange)
         {
             string output = Run("attr ZH30 " + kind);
-            Assert.Equal(endPlates, Lines(output, "ContourPlate", "节点板").Count);
+            Assert.Equal(endPlates, Lines(output, "ContourPlate", " name=节点板 ").Count);
             Assert.Equal(endPlates, Lines(output, "BoltXYList").Count);
-            Assert.Equal(bracketWebs, Lines(output, "ContourPlate", "牛腿腹板").Count);
-            Assert.Equal(bracketFlange == "ContourPlate" ? 1 : 0, Lines(output, "ContourPlate", "牛腿翼缘板").Count);
-            Assert.Equal(bracketFlange == "PolyBeam" ? 1 : 0, Lines(output, "PolyBeam", "牛腿翼缘板").Count);
+            Assert.Equal(bracketWebs, Lines(output, "ContourPlate", " name=牛腿腹板 ").Count);
+            Assert.Equal(bracketFlange == "ContourPlate" ? 1 : 0, Lines(output, "ContourPlate", " name=牛腿翼缘板 ").Count);
+            Assert.Equal(bracketFlange == "PolyBeam" ? 1 : 0, Lines(output, "PolyBeam", " name=牛腿翼缘板 ").Count);
         }
 
         // ZH39 0 (no beam flange pads): the column's branch (H: four stiffeners; box "M": two and the pads) comes after them.
@@ -88,10 +76,10 @@ namespace SpliceConn.Tests
         {
             string h = Run("attr ZH39 0");
             string box = Run("part column B300*300*20 Q345B -150 0 -2000 -150 0 2000 COLUMN", "attr ZH39 0");
-            Assert.Equal(4, Lines(h, "ContourPlate", "加劲板").Count);
-            Assert.Empty(Lines(h, "Beam", "牛腿翼缘垫板"));
-            Assert.Equal(2, Lines(box, "ContourPlate", "加劲板").Count);
-            Assert.Equal(8, Lines(box, "Beam", "牛腿翼缘垫板").Count);
+            Assert.Equal(4, Lines(h, "ContourPlate", " name=加劲板 ").Count);
+            Assert.Empty(Lines(h, "Beam", " name=牛腿翼缘垫板 "));
+            Assert.Equal(2, Lines(box, "ContourPlate", " name=加劲板 ").Count);
+            Assert.Equal(8, Lines(box, "Beam", " name=牛腿翼缘垫板 ").Count);
         }
 
         [Fact]
@@ -108,11 +96,6 @@ namespace SpliceConn.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private static IEnumerable<Control> All(Control parent)
@@ -135,7 +118,7 @@ namespace SpliceConn.Tests
         public void Dialog_ModifyRunsTheSelectedConnectionAgain_GetReadsItsValues()
         {
             Run();
-            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList(Connections()));
+            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList(Objects<Connection>()));
             Form form = Open();
             Bound(form, "Bolt1NumX").Text = "3";
             Click(form, "button3");
@@ -182,7 +165,7 @@ namespace SpliceConn.Tests
         public void Dialog_ModifySameConnections_ReRunsThoseWhoseBeamHasTheSameProfile()
         {
             Run();
-            Connection first = Connections().Single();
+            Connection first = Objects<Connection>().Single();
             foreach (string profile in new[] { "HN400*200*8*13", "HN300*150*6.5*9" })
             {
                 var column = new Beam(new Tekla.Structures.Geometry3d.Point(-150, 5000, -2000), new Tekla.Structures.Geometry3d.Point(-150, 5000, 2000));
@@ -201,7 +184,7 @@ namespace SpliceConn.Tests
             Form form = Open();
             Bound(form, "Bolt1NumX").Text = "3";
             Click(form, "button5");
-            Assert.Equal(new[] { 3, 3, 0 }, Connections().Select(c => Attribute(c, "Bolt1NumX")).ToArray());
+            Assert.Equal(new[] { 3, 3, 0 }, Objects<Connection>().Select(c => Attribute(c, "Bolt1NumX")).ToArray());
             Assert.Equal(new[] { 4, 6, 6 }, BoltCounts().OrderBy(n => n));
             form.Dispose();
         }
