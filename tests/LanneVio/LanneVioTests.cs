@@ -68,7 +68,7 @@ namespace LanneVio.Tests
         [Fact]
         public void TELDANOR_MainAndSecondaryBeam_MakesPlatesBoltGroupsWeldsAndFitsTheBeam()
         {
-            string output = Run("examples/LanneVio/TELDANOR.txt");
+            string output = Run("examples/LanneVio/TELDANOR.txt", "attr LuoS1_S 60", "attr LuoS1_X 95");
             Assert.Contains("plug-in TELDANOR ran: True", output);
             Assert.Equal(3, Lines(output, "ContourPlate").Count);
             Assert.Equal(3, Lines(output, "Weld").Count);
@@ -78,12 +78,7 @@ namespace LanneVio.Tests
             Assert.All(Points(bolts[0], "positions"), p => Assert.InRange(p[0], 5.5, 150));
             Assert.All(Points(bolts[1], "positions"), p => Assert.InRange(p[0], 160, 330));
             Assert.Equal(160, Points(Lines(output, "Fitting")[0], "plane")[0][0], 1);
-        }
-
-        [Fact]
-        public void TELDANOR_SidePlateHeight_IsBoltRowsPlusTopAndBottomEdge()
-        {
-            string output = Run("examples/LanneVio/TELDANOR.txt", "attr LuoS1_S 60", "attr LuoS1_X 95");
+            // the side plate's height is the bolt rows plus its top and bottom edge
             string side = Lines(output, "ContourPlate").Single(l => Points(l, "contour").All(p => p[1] == -12));
             double[] z = Points(side, "contour").Select(p => p[2]).ToArray();
             Assert.Equal(85 + 60 + 95, z.Max() - z.Min(), 1);

@@ -102,10 +102,7 @@ namespace RaldaRaPlugins.Tests
                 form.Apply();
                 ((Button)form.Controls.Find("button1", true)[0]).PerformClick();
             }
-            var braces = new List<Beam>();
-            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.BEAM);
-            while (all.MoveNext()) if (((Beam)all.Current).Name == "斜撑") braces.Add((Beam)all.Current);
-            Assert.Equal(new[] { 650.0, 10650.0 }, braces.Select(b => b.StartPoint.X).OrderBy(x => x));
+            Assert.Equal(new[] { 650.0, 10650.0 }, Objects<Beam>().Where(b => b.Name == "斜撑").Select(b => b.StartPoint.X).OrderBy(x => x));
             Assert.Contains("points=(650, 0, 2800)", Run("015_LanneVio", "AB228", "attributes standard"));
         }
 

@@ -51,11 +51,12 @@ namespace SpliceConn.Tests
             Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2 plane=(6, 0, 0)"));
             Assert.Equal(4, Lines(output, "ContourPlate", " name=加劲板 ").Count);
             Assert.DoesNotContain("MessageBox", output);
+            // ZH30 is 0 (end plate only): no bracket
+            Assert.DoesNotContain("name=牛腿", output);
         }
 
-        // ZH30: 0 end plate only, 1 bracket with plate flanges, 2 bracket with a bent flange, 3 none, 4 bracket without end plate.
+        // ZH30 (0, end plate only, is the run above): 1 bracket with plate flanges, 2 bracket with a bent flange, 3 none, 4 bracket without end plate.
         [Theory]
-        [InlineData(0, 1, 0, null)]
         [InlineData(1, 1, 1, "ContourPlate")]
         [InlineData(2, 1, 1, "PolyBeam")]
         [InlineData(3, 0, 0, null)]
@@ -132,10 +133,7 @@ namespace SpliceConn.Tests
         // The numbers of bolts of the bolt groups in the model.
         private static List<int> BoltCounts()
         {
-            var counts = new List<int>();
-            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjects();
-            while (all.MoveNext()) if (all.Current is BoltGroup bolts) counts.Add(bolts.BoltPositions.Count);
-            return counts;
+            return Objects<BoltGroup>().Select(bolts => bolts.BoltPositions.Count).ToList();
         }
 
         [Fact]
