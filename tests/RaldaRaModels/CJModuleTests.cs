@@ -92,16 +92,21 @@ namespace Tests.RaldaRaModels
             Assert.Equal(4, s.BQBIDList.Sum(l => l.Count));
         }
 
-        [Fact]
-        public void BracketOverloadsMakeAWebAndBothFlanges()
+        // The three CB_Bracket overloads: plain, with an offset, with the chamfer.
+        Func<CB_Bracket_ShuXing, bool>[] Brackets(DaoJ chamfer)
         {
-            Func<CB_Bracket_ShuXing, bool>[] overloads =
+            return new Func<CB_Bracket_ShuXing, bool>[]
             {
                 s => CJModule.CB_Bracket(Z, C, 0, ref s),
                 s => CJModule.CB_Bracket(Z, C, 0, 100.0, ref s),
-                s => CJModule.CB_Bracket(Z, C, 0, new DaoJ { DX = 20, DY = 20, Type = 1 }, ref s),
+                s => CJModule.CB_Bracket(Z, C, 0, chamfer, ref s),
             };
-            foreach (var run in overloads)
+        }
+
+        [Fact]
+        public void BracketOverloadsMakeAWebAndBothFlanges()
+        {
+            foreach (var run in Brackets(new DaoJ { DX = 20, DY = 20, Type = 1 }))
             {
                 Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
                 Assert.True(run(new CB_Bracket_ShuXing()));
@@ -117,13 +122,7 @@ namespace Tests.RaldaRaModels
         [Fact]
         public void BottomPlateCornersInTheColumnAreLevelWhenTheFlangesDifferInThickness()
         {
-            Func<CB_Bracket_ShuXing, bool>[] overloads =
-            {
-                s => CJModule.CB_Bracket(Z, C, 0, ref s),
-                s => CJModule.CB_Bracket(Z, C, 0, 100.0, ref s),
-                s => CJModule.CB_Bracket(Z, C, 0, new DaoJ(), ref s),
-            };
-            foreach (var run in overloads)
+            foreach (var run in Brackets(new DaoJ()))
             {
                 Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
                 var s = new CB_Bracket_ShuXing { IsWholeBottomY = 1 };
@@ -170,7 +169,6 @@ namespace Tests.RaldaRaModels
         [Fact]
         public void WrongSectionsReturnFalseAndMakeNothing()
         {
-            Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
             YGPart tube = new YGPart(Insert("RHS400*400*16", new Point(1000, 0, 0), new Point(1000, 0, 4000)));
             var st = new CB_Stiffener_ShuXing();
             var sc = new CB_ColBQBan_ShuXing();
