@@ -1,13 +1,10 @@
 // Stand-in for SCOM's part properties (SCOM.ShuXing) and positions (SCOM.WeiZhi), written from the RaldaRa plug-ins that call them; the part is read through VGTekla.YGPart.
-using Tekla.Structures;
-using Tekla.Structures.Model;
-
 namespace SCOM
 {
     public static class ShuXing
     {
-        /// <summary>Section sizes as the steel tables name them: H height, B width, D web thickness, T flange thickness; 柱高D1/D2 height and width, 厚度 flange thickness, 长度 the part's length; W, Wp web thickness and plate thickness.</summary>
-        public enum DoubleName { H, B, D, T, W, Wp, 柱高D1, 柱高D2, 长度, 厚度 }
+        /// <summary>Section sizes as the steel tables name them: H height, B width, D web thickness, T flange thickness; 柱高D1/D2 height and width, 厚度 flange thickness; W, Wp web thickness and plate thickness.</summary>
+        public enum DoubleName { H, B, D, T, W, Wp, 柱高D1, 柱高D2, 厚度 }
 
         /// <summary>PP and cd_Axv the profile; M, XgM and cd_SteelGrade the material.</summary>
         public enum StringName { PP, M, XgM, cd_Axv, cd_SteelGrade }
@@ -26,10 +23,6 @@ namespace SCOM
                 case DoubleName.D:
                 case DoubleName.W: return part.F腹板厚度;
                 case DoubleName.Wp: return part.T板厚;
-                case DoubleName.长度:
-                    double length = 0;
-                    new Model().SelectModelObject(new Identifier(id)).GetReportProperty("LENGTH", ref length);
-                    return length;
                 default: return part.Y翼缘厚度;
             }
         }
