@@ -21,9 +21,15 @@ static class Repo
     }
 }
 
-// What the plug-in tests read: the runner's printed model, the stand-in model's objects and a dialog's fields.
+// What the plug-in tests share: a new model folder, the runner's printed model, the stand-in model's objects and a dialog's fields.
 static class Helpers
 {
+    /// <summary>Makes a new, empty folder the model's folder (attribute files go to its attributes/ folder).</summary>
+    public static void NewModelFolder()
+    {
+        Tekla.Structures.Model.Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "model-" + Guid.NewGuid().ToString("N"))).FullName;
+    }
+
     /// <summary>The output lines that print a model object of this kind and hold the text.</summary>
     public static List<string> Lines(string output, string kind, string with = "")
     {

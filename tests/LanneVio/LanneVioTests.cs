@@ -19,13 +19,9 @@ namespace LanneVio.Tests
 
         private static string Run(string input, params string[] extraLines)
         {
-            Tekla.Structures.Model.Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lannevio-" + Guid.NewGuid().ToString("N"))).FullName;
-            string file = Path.Combine(Repo.Root, input);
-            if (extraLines.Length > 0)
-            {
-                file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
-                File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
-            }
+            NewModelFolder();
+            string file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
+            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
             return ModelHost.Host.Run(Dll, file, null);
         }
 

@@ -21,7 +21,7 @@ namespace RaldaRaPlugins.Tests
         // A new model folder (attribute files go to its attributes/ folder).
         public RaldaRaPluginsTests()
         {
-            Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "raldara-" + Guid.NewGuid().ToString("N"))).FullName;
+            NewModelFolder();
         }
 
         private static string Run(string folder, string name, params string[] extraLines)

@@ -25,7 +25,7 @@ namespace SpliceConn.Tests
         // Runs the example with extra input lines (replacing a part line when given one) in a fresh model folder.
         private static string Run(params string[] extraLines)
         {
-            Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "wellarix-" + Guid.NewGuid().ToString("N"))).FullName;
+            NewModelFolder();
             string[] lines = File.ReadAllLines(Example);
             foreach (string extra in extraLines.Where(l => l.StartsWith("part column")))
                 lines = lines.Select(l => l.StartsWith("part column") ? extra : l).ToArray();
