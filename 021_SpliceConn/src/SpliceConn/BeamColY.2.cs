@@ -1692,7 +1692,6 @@ namespace SpliceConn
                     CreateWeld(_model.SelectModelObject(Primary) as Part, _model.SelectModelObject(plate19a) as Part);
                 }
                 _model.GetWorkPlaneHandler().SetCurrentTransformationPlane(tran2);
-                _model.GetWorkPlaneHandler().SetCurrentTransformationPlane(tran);
             }
             catch (Exception ex) { MessageBox.Show("输入参数错误导致，" + ex.Message + "请尝试在节点界面中每清空一个格子点一下修改，直到不报错了，说明本格子内容输入有误", "优构节点报错提示！"); }
             return true;
