@@ -95,8 +95,6 @@ namespace VGTekla
         {
             return AddXiangL(new XiangL(this, new Dian(a, b)), Juli(a));
         }
-
-        public override string ToString() { return string.Format("({0:0.##}, {1:0.##}, {2:0.##})", X, Y, Z); }
     }
 
     /// <summary>A vector (向量).</summary>
@@ -147,8 +145,6 @@ namespace VGTekla
         internal double Dot(XiangL v) { return X * v.X + Y * v.Y + Z * v.Z; }
         internal XiangL Mul(double k) { return new XiangL(X * k, Y * k, Z * k); }
         internal XiangL Add(XiangL v, double k) { return new XiangL(X + v.X * k, Y + v.Y * k, Z + v.Z * k); }
-
-        public override string ToString() { return string.Format("<{0:0.###}, {1:0.###}, {2:0.###}>", X, Y, Z); }
     }
 
     /// <summary>A straight line (直线) between two points.</summary>
