@@ -1,11 +1,9 @@
 // Tests of the LanneVio plug-ins (AB601, AB000, AB106, TELDANOR and its dialog), run through the ModelHost runner.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Tekla.Structures.Plugins;
 using Xunit;
@@ -23,13 +21,6 @@ namespace LanneVio.Tests
             string file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
             File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
             return ModelHost.Host.Run(Dll, file, null);
-        }
-
-        private static List<double[]> Points(string line, string key)
-        {
-            string part = Regex.Match(line, key + @"=([^=]*?)(?: \w+=|$)").Groups[1].Value;
-            return Regex.Matches(part, @"\(([-\d.]+), ([-\d.]+), ([-\d.]+)\)").Cast<Match>()
-                .Select(m => new[] { 1, 2, 3 }.Select(i => double.Parse(m.Groups[i].Value, CultureInfo.InvariantCulture)).ToArray()).ToList();
         }
 
         [Fact]

@@ -1,10 +1,7 @@
 // Tests of the RaldaRa plug-ins AB228, AB216, AB230 and their dialogs, run through the ModelHost runner (each plug-in assembly loaded by path).
-using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
@@ -34,13 +31,6 @@ namespace RaldaRaPlugins.Tests
             return output;
         }
 
-        // The first coordinate (0 x, 1 y, 2 z) of each point the line lists.
-        private static List<double> Coordinates(string line, int axis)
-        {
-            return Regex.Matches(line, @"\(([-\d.]+), ([-\d.]+), ([-\d.]+)\)").Cast<Match>()
-                .Select(m => double.Parse(m.Groups[axis + 1].Value, CultureInfo.InvariantCulture)).ToList();
-        }
-
         [Fact]
         public void AB228_BraceWithGussetsOnBothSidesOfIt()
         {
@@ -52,10 +42,10 @@ namespace RaldaRaPlugins.Tests
             Assert.Equal(8, Lines(output, "Weld").Count);
             // the beam's gussets lie on both sides of the brace's end on the beam (x), the column's on both sides of its end on the column (z),
             // each mirrored across the web (y)
-            List<double> x = plates.Take(4).Select(p => Coordinates(p, 0)[0]).ToList(), z = plates.Skip(4).Select(p => Coordinates(p, 2)[0]).ToList();
-            Assert.True(x.Min() < Coordinates(brace, 0)[0] && Coordinates(brace, 0)[0] < x.Max());
-            Assert.True(z.Min() < Coordinates(brace, 2)[1] && Coordinates(brace, 2)[1] < z.Max());
-            Assert.All(plates, p => Assert.Contains(Coordinates(p, 1)[0], new[] { -4.0, 4.0, -5.0, 5.0 }));
+            List<double> x = plates.Take(4).Select(p => Points(p, "contour")[0][0]).ToList(), z = plates.Skip(4).Select(p => Points(p, "contour")[0][2]).ToList();
+            Assert.True(x.Min() < Points(brace, "points")[0][0] && Points(brace, "points")[0][0] < x.Max());
+            Assert.True(z.Min() < Points(brace, "points")[1][2] && Points(brace, "points")[1][2] < z.Max());
+            Assert.All(plates, p => Assert.Contains(Points(p, "contour")[0][1], new[] { -4.0, 4.0, -5.0, 5.0 }));
         }
 
         [Fact]
@@ -65,7 +55,7 @@ namespace RaldaRaPlugins.Tests
             Assert.Single(Lines(output, "Beam", "name=座板 profile=PL20*400"));
             List<string> stiffeners = Lines(output, "ContourPlate", "name=加劲板 profile=PL8 ");
             Assert.Equal(8, stiffeners.Count);
-            Assert.Equal(4, stiffeners.Count(s => Coordinates(s, 1)[0] > 0));
+            Assert.Equal(4, stiffeners.Count(s => Points(s, "contour")[0][1] > 0));
             Assert.Equal(9, Lines(output, "Weld").Count);
         }
 
@@ -75,7 +65,7 @@ namespace RaldaRaPlugins.Tests
             string output = Run("020_LanneVio", "AB230");
             Assert.Single(Lines(output, "Beam", "name=板 profile=PL6*60"));
             Assert.Single(Lines(output, "Weld"));
-            Assert.Equal(2, Coordinates(Lines(output, "BoltArray").Single(), 0).Count);
+            Assert.Equal(2, Points(Lines(output, "BoltArray").Single(), "positions").Count);
             Assert.Equal(2, Lines(output, "Fitting").Count);
         }
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
@@ -34,8 +33,6 @@ namespace SpliceConn.Tests
             return ModelHost.Host.Run(Dll, file, null);
         }
 
-        private static int Positions(string line) { return Regex.Matches(line.Substring(line.IndexOf("positions=")), @"\(").Count; }
-
         [Fact]
         public void Run_HColumnAndBeam_MakesPlateBoltedToBeamWeldedToColumn()
         {
@@ -45,7 +42,7 @@ namespace SpliceConn.Tests
             string id = plate.Split(' ')[0];
             string bolts = Assert.Single(Lines(output, "BoltXYList"));
             Assert.Contains("to=" + id + " bolted=#2", bolts);
-            Assert.Equal(4, Positions(bolts));
+            Assert.Equal(4, Points(bolts, "positions").Count);
             Assert.Contains(Lines(output, "Weld"), l => l.Contains("main=#1 secondary=" + id));
             // the beam is fitted ZH1 (6) off the column's face (x 0), and the run goes through to the column's stiffeners
             Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2 plane=(6, 0, 0)"));
@@ -86,7 +83,7 @@ namespace SpliceConn.Tests
         [Fact]
         public void Run_DeletedBolts_AreLeftOutOfTheGroup()
         {
-            Assert.Equal(2, Positions(Assert.Single(Lines(Run("attr DelBolt 1 4"), "BoltXYList"))));
+            Assert.Equal(2, Points(Assert.Single(Lines(Run("attr DelBolt 1 4"), "BoltXYList")), "positions").Count);
         }
 
         // ---- the dialog, as ModelHost opens it ----
