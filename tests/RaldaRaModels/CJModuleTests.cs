@@ -12,8 +12,7 @@ using static Helpers;
 
 namespace Tests.RaldaRaModels
 {
-    // The modules work on the one in-memory model of the host stand-in: run these one at a time.
-    [Collection("Model")]
+    // The modules work on the one in-memory model of the host stand-in (TestSettings.cs runs the tests one at a time).
     public class CJModuleTests
     {
         // A column HW400 on the origin (web in the XZ plane, flanges at x = ±200) and a beam HN400 along Y onto its web, axis at z = 3000.

@@ -10,7 +10,6 @@ using static Helpers;
 
 namespace RaldaRaPlugins.Tests
 {
-    [Collection("Model")]
     public class RaldaRaPluginsTests
     {
         private static string Dll(string folder, string name) { return Path.Combine(Repo.Root, folder, "bin", "Debug", name + ".dll"); }

@@ -14,7 +14,6 @@ using static Helpers;
 
 namespace SpliceConn.Tests
 {
-    [Collection("Model")]
     public class WellarixTests
     {
         private static string Dll { get { return Path.Combine(Repo.Root, "021_SpliceConn", "bin", "Debug", "SpliceConn.dll"); } }
