@@ -1,14 +1,13 @@
 // Tests of the LanneVio plug-ins (AB601, AB000, AB106, TELDANOR and its dialog), run through the ModelHost runner.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Tekla.Structures.Plugins;
 using Xunit;
+using static Helpers;
 
 namespace LanneVio.Tests
 {
@@ -18,34 +17,10 @@ namespace LanneVio.Tests
 
         private static string Run(string input, params string[] extraLines)
         {
-            Tekla.Structures.Model.Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lannevio-" + Guid.NewGuid().ToString("N"))).FullName;
-            string file = Path.Combine(Repo.Root, input);
-            if (extraLines.Length > 0)
-            {
-                file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
-                File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
-            }
+            NewModelFolder();
+            string file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
+            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
             return ModelHost.Host.Run(Dll, file, null);
-        }
-
-        private static List<string> Lines(string output, string kind)
-        {
-            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ")).ToList();
-        }
-
-        private static List<T> Model<T>()
-        {
-            var list = new List<T>();
-            Tekla.Structures.Model.ModelObjectEnumerator all = new Tekla.Structures.Model.Model().GetModelObjectSelector().GetAllObjects();
-            while (all.MoveNext()) if (all.Current is T t) list.Add(t);
-            return list;
-        }
-
-        private static List<double[]> Points(string line, string key)
-        {
-            string part = Regex.Match(line, key + @"=([^=]*?)(?: \w+=|$)").Groups[1].Value;
-            return Regex.Matches(part, @"\(([-\d.]+), ([-\d.]+), ([-\d.]+)\)").Cast<Match>()
-                .Select(m => new[] { 1, 2, 3 }.Select(i => double.Parse(m.Groups[i].Value, CultureInfo.InvariantCulture)).ToArray()).ToList();
         }
 
         [Fact]
@@ -80,7 +55,7 @@ namespace LanneVio.Tests
         [Fact]
         public void TELDANOR_MainAndSecondaryBeam_MakesPlatesBoltGroupsWeldsAndFitsTheBeam()
         {
-            string output = Run("examples/LanneVio/TELDANOR.txt");
+            string output = Run("examples/LanneVio/TELDANOR.txt", "attr LuoS1_S 60", "attr LuoS1_X 95");
             Assert.Contains("plug-in TELDANOR ran: True", output);
             Assert.Equal(3, Lines(output, "ContourPlate").Count);
             Assert.Equal(3, Lines(output, "Weld").Count);
@@ -90,12 +65,7 @@ namespace LanneVio.Tests
             Assert.All(Points(bolts[0], "positions"), p => Assert.InRange(p[0], 5.5, 150));
             Assert.All(Points(bolts[1], "positions"), p => Assert.InRange(p[0], 160, 330));
             Assert.Equal(160, Points(Lines(output, "Fitting")[0], "plane")[0][0], 1);
-        }
-
-        [Fact]
-        public void TELDANOR_SidePlateHeight_IsBoltRowsPlusTopAndBottomEdge()
-        {
-            string output = Run("examples/LanneVio/TELDANOR.txt", "attr LuoS1_S 60", "attr LuoS1_X 95");
+            // the side plate's height is the bolt rows plus its top and bottom edge
             string side = Lines(output, "ContourPlate").Single(l => Points(l, "contour").All(p => p[1] == -12));
             double[] z = Points(side, "contour").Select(p => p[2]).ToArray();
             Assert.Equal(85 + 60 + 95, z.Max() - z.Min(), 1);
@@ -138,7 +108,7 @@ namespace LanneVio.Tests
             var profile = (VGTekla.XG_ShuXing)Get(plugin, "XG1");
             VGTekla.CJID.Liang(new VGTekla.Dian(0.0, 0.0, 0.0), new VGTekla.Dian((double)Get(plugin, "D1"), 0.0, 0.0), profile,
                 VGTekla.WeiZhi.PingMWZ.左, VGTekla.WeiZhi.XuanZWZ.中, VGTekla.WeiZhi.ShenDWZ.上);
-            var beam = Model<Tekla.Structures.Model.Beam>().Single(b => b.Profile.ProfileString == "I14");
+            var beam = Objects<Tekla.Structures.Model.Beam>().Single(b => b.Profile.ProfileString == "I14");
             Assert.Equal(250, beam.EndPoint.X - beam.StartPoint.X, 1);
         }
 
@@ -158,8 +128,6 @@ namespace LanneVio.Tests
             form.CreateControl();
             return form;
         }
-
-        private static T Field<T>(Form form, string name) { return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form); }
 
         private static void Click(Form form, string handler)
         {
@@ -183,7 +151,7 @@ namespace LanneVio.Tests
                 Assert.Contains("LuoS1_S 70", File.ReadAllLines(file));
                 Click(form, "Btn_ModifySameComs_Click");
             }
-            var side = Model<Tekla.Structures.Model.ContourPlate>().Single(c => c.Contour.ContourPoints.Cast<Tekla.Structures.Geometry3d.Point>().All(p => Math.Abs(p.Y + 12) < 0.01));
+            var side = Objects<Tekla.Structures.Model.ContourPlate>().Single(c => c.Contour.ContourPoints.Cast<Tekla.Structures.Geometry3d.Point>().All(p => Math.Abs(p.Y + 12) < 0.01));
             double[] z = side.Contour.ContourPoints.Cast<Tekla.Structures.Geometry3d.Point>().Select(p => p.Z).ToArray();
             Assert.Equal(85 + 70 + 45, z.Max() - z.Min(), 1);
         }

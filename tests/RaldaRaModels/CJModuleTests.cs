@@ -8,11 +8,11 @@ using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using VGTekla;
 using Xunit;
+using static Helpers;
 
 namespace Tests.RaldaRaModels
 {
-    // The modules work on the one in-memory model of the host stand-in: run these one at a time.
-    [Collection("Model")]
+    // The modules work on the one in-memory model of the host stand-in (TestSettings.cs runs the tests one at a time).
     public class CJModuleTests
     {
         // A column HW400 on the origin (web in the XZ plane, flanges at x = ±200) and a beam HN400 along Y onto its web, axis at z = 3000.
@@ -38,8 +38,6 @@ namespace Tests.RaldaRaModels
         static T Get<T>(int id) where T : ModelObject { return Assert.IsAssignableFrom<T>(new Model().SelectModelObject(new Tekla.Structures.Identifier(id))); }
 
         static List<Point> Corners(int id) { return Get<ContourPlate>(id).Contour.ContourPoints.Cast<Point>().ToList(); }
-
-        static List<T> Made<T>() { return new Model().GetModelObjectSelector().GetAllObjects().OfType<T>().ToList(); }
 
         [Fact]
         public void WorkPlaneIsSetWhereTheBeamMeetsTheColumnWeb()
@@ -76,7 +74,7 @@ namespace Tests.RaldaRaModels
             List<Point> corners = Corners(s.B_BQB.ID);
             Assert.All(corners, p => Assert.Equal(11.5, p.Y, 3));
             Assert.Equal(3350, corners.Max(p => p.Z), 3);
-            BoltArray holes = Assert.Single(Made<BoltArray>());
+            BoltArray holes = Assert.Single(Objects<BoltArray>());
             Assert.False(holes.Bolt);
             Assert.Equal(7 * 4, holes.BoltPositions.Count);
             Assert.All(holes.BoltPositions.Cast<Point>(), p => { Assert.InRange(p.X, corners.Min(q => q.X), corners.Max(q => q.X)); Assert.InRange(p.Z, 2650, 3350); });
@@ -93,38 +91,37 @@ namespace Tests.RaldaRaModels
             Assert.Equal(4, s.BQBIDList.Sum(l => l.Count));
         }
 
-        [Fact]
-        public void BracketOverloadsMakeAWebAndBothFlanges()
+        // The three CB_Bracket overloads: plain, with an offset, with the chamfer.
+        Func<CB_Bracket_ShuXing, bool>[] Brackets(DaoJ chamfer)
         {
-            Func<CB_Bracket_ShuXing, bool>[] overloads =
+            return new Func<CB_Bracket_ShuXing, bool>[]
             {
                 s => CJModule.CB_Bracket(Z, C, 0, ref s),
                 s => CJModule.CB_Bracket(Z, C, 0, 100.0, ref s),
-                s => CJModule.CB_Bracket(Z, C, 0, new DaoJ { DX = 20, DY = 20, Type = 1 }, ref s),
+                s => CJModule.CB_Bracket(Z, C, 0, chamfer, ref s),
             };
-            foreach (var run in overloads)
+        }
+
+        [Fact]
+        public void BracketOverloadsMakeAWebAndBothFlanges()
+        {
+            foreach (var run in Brackets(new DaoJ { DX = 20, DY = 20, Type = 1 }))
             {
                 Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
                 Assert.True(run(new CB_Bracket_ShuXing()));
-                List<ContourPlate> plates = Made<ContourPlate>();
+                List<ContourPlate> plates = Objects<ContourPlate>();
                 Assert.Contains(plates, p => Corners(p.Identifier.ID).All(q => q.X == 0) && Corners(p.Identifier.ID).Max(q => q.Y) == 500);
                 Assert.Contains(plates, p => Corners(p.Identifier.ID).All(q => Math.Abs(q.Z - 3195) < 1e-6));
-                PolyBeam bottom = Assert.Single(Made<PolyBeam>());
+                PolyBeam bottom = Assert.Single(Objects<PolyBeam>());
                 Assert.Equal(2760, bottom.Contour.ContourPoints.Cast<Point>().First().Z, 3);
-                Assert.Single(Made<BooleanPart>());
+                Assert.Single(Objects<BooleanPart>());
             }
         }
 
         [Fact]
         public void BottomPlateCornersInTheColumnAreLevelWhenTheFlangesDifferInThickness()
         {
-            Func<CB_Bracket_ShuXing, bool>[] overloads =
-            {
-                s => CJModule.CB_Bracket(Z, C, 0, ref s),
-                s => CJModule.CB_Bracket(Z, C, 0, 100.0, ref s),
-                s => CJModule.CB_Bracket(Z, C, 0, new DaoJ(), ref s),
-            };
-            foreach (var run in overloads)
+            foreach (var run in Brackets(new DaoJ()))
             {
                 Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
                 var s = new CB_Bracket_ShuXing { IsWholeBottomY = 1 };
@@ -132,7 +129,7 @@ namespace Tests.RaldaRaModels
                 s.B_BottomY.T = 12;
                 s.B_BottomY.名称 = "BOTTOM";
                 Assert.True(run(s));
-                List<ContourPlate> bottoms = Made<ContourPlate>().Where(p => p.Name == "BOTTOM").ToList();
+                List<ContourPlate> bottoms = Objects<ContourPlate>().Where(p => p.Name == "BOTTOM").ToList();
                 Assert.NotEmpty(bottoms);
                 Assert.All(bottoms, p => Assert.Equal(Corners(p.Identifier.ID)[0].Z, Corners(p.Identifier.ID)[1].Z, 3));
             }
@@ -145,9 +142,9 @@ namespace Tests.RaldaRaModels
             Z = new YGPart(Insert("HN400*200*8*13", new Point(0, -3000, 3000), new Point(0, -5, 3000)));
             var s = new BB_Bolted_ShuXing();
             Assert.True(CJModule.BB_Bolted(Z, C, 10, new Dian(0, 0, 3000), new XiangL(0, 1, 0), new XiangL(0, 0, 1), 0, ref s));
-            List<ContourPlate> plates = Made<ContourPlate>();
+            List<ContourPlate> plates = Objects<ContourPlate>();
             Assert.Equal(new[] { -9.0, 9.0 }, plates.Select(p => Corners(p.Identifier.ID)[0].X).OrderBy(x => x));
-            List<BoltArray> bolts = Made<BoltArray>();
+            List<BoltArray> bolts = Objects<BoltArray>();
             Assert.Equal(2, bolts.Count);
             Assert.Contains(bolts, b => b.GetOtherPartsToBolt().Cast<Part>().Any(p => p.Identifier.ID == C.ID));
             Assert.Contains(bolts, b => b.GetOtherPartsToBolt().Cast<Part>().Any(p => p.Identifier.ID == Z.ID));
@@ -161,9 +158,9 @@ namespace Tests.RaldaRaModels
             Z = new YGPart(Insert("HN400*200*8*13", new Point(0, -3000, 3000), new Point(0, -5, 3000)));
             var s = new BB_CutHPK_ShuXing();
             Assert.True(CJModule.BB_CutHPK(Z, C, new Dian(0, 0, 3000), new XiangL(0, 1, 0), new XiangL(0, 0, 1), true, ref s));
-            Assert.Equal(3, Assert.Single(Made<Fitting>()).Plane.Origin.Y, 3);
-            Assert.Equal(new[] { C.ID, Z.ID }, Made<BooleanPart>().Select(b => b.Father.Identifier.ID).OrderBy(i => i));
-            List<Beam> bars = Made<Beam>().Where(b => b.Profile.ProfileString.StartsWith("PL")).ToList();
+            Assert.Equal(3, Assert.Single(Objects<Fitting>()).Plane.Origin.Y, 3);
+            Assert.Equal(new[] { C.ID, Z.ID }, Objects<BooleanPart>().Select(b => b.Father.Identifier.ID).OrderBy(i => i));
+            List<Beam> bars = Objects<Beam>().Where(b => b.Profile.ProfileString.StartsWith("PL")).ToList();
             Assert.Equal(2, bars.Count);
             Assert.All(bars, b => Assert.Equal(220, Distance.PointToPoint(b.StartPoint, b.EndPoint), 3));
         }
@@ -171,7 +168,6 @@ namespace Tests.RaldaRaModels
         [Fact]
         public void WrongSectionsReturnFalseAndMakeNothing()
         {
-            Setup(new Point(0, 200, 3000), new Point(0, 3000, 3000));
             YGPart tube = new YGPart(Insert("RHS400*400*16", new Point(1000, 0, 0), new Point(1000, 0, 4000)));
             var st = new CB_Stiffener_ShuXing();
             var sc = new CB_ColBQBan_ShuXing();

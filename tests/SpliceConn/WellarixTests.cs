@@ -5,16 +5,15 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Tekla.Structures.Dialog;
 using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Model;
 using Xunit;
+using static Helpers;
 
 namespace SpliceConn.Tests
 {
-    [Collection("Model")]
     public class WellarixTests
     {
         private static string Dll { get { return Path.Combine(Repo.Root, "021_SpliceConn", "bin", "Debug", "SpliceConn.dll"); } }
@@ -24,7 +23,7 @@ namespace SpliceConn.Tests
         // Runs the example with extra input lines (replacing a part line when given one) in a fresh model folder.
         private static string Run(params string[] extraLines)
         {
-            Model.ModelPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "wellarix-" + Guid.NewGuid().ToString("N"))).FullName;
+            NewModelFolder();
             string[] lines = File.ReadAllLines(Example);
             foreach (string extra in extraLines.Where(l => l.StartsWith("part column")))
                 lines = lines.Select(l => l.StartsWith("part column") ? extra : l).ToArray();
@@ -33,41 +32,27 @@ namespace SpliceConn.Tests
             return ModelHost.Host.Run(Dll, file, null);
         }
 
-        private static List<string> Lines(string output, string kind, string name = null)
-        {
-            return output.Split('\n').Where(l => Regex.IsMatch(l, @"^#\d+ " + kind + " ") && (name == null || l.Contains(" name=" + name + " "))).ToList();
-        }
-
-        private static int Positions(string line) { return Regex.Matches(line.Substring(line.IndexOf("positions=")), @"\(").Count; }
-
-        private static List<Connection> Connections()
-        {
-            var list = new List<Connection>();
-            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjectsWithType(ModelObject.ModelObjectEnum.CONNECTION);
-            while (all.MoveNext()) list.Add((Connection)all.Current);
-            return list;
-        }
-
         [Fact]
         public void Run_HColumnAndBeam_MakesPlateBoltedToBeamWeldedToColumn()
         {
             string output = Run();
             Assert.Contains("plug-in WELLARIX ran: True", output);
-            string plate = Assert.Single(Lines(output, "ContourPlate", "节点板"));
+            string plate = Assert.Single(Lines(output, "ContourPlate", " name=节点板 "));
             string id = plate.Split(' ')[0];
             string bolts = Assert.Single(Lines(output, "BoltXYList"));
             Assert.Contains("to=" + id + " bolted=#2", bolts);
-            Assert.Equal(4, Positions(bolts));
+            Assert.Equal(4, Points(bolts, "positions").Count);
             Assert.Contains(Lines(output, "Weld"), l => l.Contains("main=#1 secondary=" + id));
             // the beam is fitted ZH1 (6) off the column's face (x 0), and the run goes through to the column's stiffeners
             Assert.Contains(Lines(output, "Fitting"), l => l.Contains("father=#2 plane=(6, 0, 0)"));
-            Assert.Equal(4, Lines(output, "ContourPlate", "加劲板").Count);
+            Assert.Equal(4, Lines(output, "ContourPlate", " name=加劲板 ").Count);
             Assert.DoesNotContain("MessageBox", output);
+            // ZH30 is 0 (end plate only): no bracket
+            Assert.DoesNotContain("name=牛腿", output);
         }
 
-        // ZH30: 0 end plate only, 1 bracket with plate flanges, 2 bracket with a bent flange, 3 none, 4 bracket without end plate.
+        // ZH30 (0, end plate only, is the run above): 1 bracket with plate flanges, 2 bracket with a bent flange, 3 none, 4 bracket without end plate.
         [Theory]
-        [InlineData(0, 1, 0, null)]
         [InlineData(1, 1, 1, "ContourPlate")]
         [InlineData(2, 1, 1, "PolyBeam")]
         [InlineData(3, 0, 0, null)]
@@ -75,11 +60,11 @@ namespace SpliceConn.Tests
         public void Run_BracketKinds(int kind, int endPlates, int bracketWebs, string bracketFlange)
         {
             string output = Run("attr ZH30 " + kind);
-            Assert.Equal(endPlates, Lines(output, "ContourPlate", "节点板").Count);
+            Assert.Equal(endPlates, Lines(output, "ContourPlate", " name=节点板 ").Count);
             Assert.Equal(endPlates, Lines(output, "BoltXYList").Count);
-            Assert.Equal(bracketWebs, Lines(output, "ContourPlate", "牛腿腹板").Count);
-            Assert.Equal(bracketFlange == "ContourPlate" ? 1 : 0, Lines(output, "ContourPlate", "牛腿翼缘板").Count);
-            Assert.Equal(bracketFlange == "PolyBeam" ? 1 : 0, Lines(output, "PolyBeam", "牛腿翼缘板").Count);
+            Assert.Equal(bracketWebs, Lines(output, "ContourPlate", " name=牛腿腹板 ").Count);
+            Assert.Equal(bracketFlange == "ContourPlate" ? 1 : 0, Lines(output, "ContourPlate", " name=牛腿翼缘板 ").Count);
+            Assert.Equal(bracketFlange == "PolyBeam" ? 1 : 0, Lines(output, "PolyBeam", " name=牛腿翼缘板 ").Count);
         }
 
         // ZH39 0 (no beam flange pads): the column's branch (H: four stiffeners; box "M": two and the pads) comes after them.
@@ -88,16 +73,16 @@ namespace SpliceConn.Tests
         {
             string h = Run("attr ZH39 0");
             string box = Run("part column B300*300*20 Q345B -150 0 -2000 -150 0 2000 COLUMN", "attr ZH39 0");
-            Assert.Equal(4, Lines(h, "ContourPlate", "加劲板").Count);
-            Assert.Empty(Lines(h, "Beam", "牛腿翼缘垫板"));
-            Assert.Equal(2, Lines(box, "ContourPlate", "加劲板").Count);
-            Assert.Equal(8, Lines(box, "Beam", "牛腿翼缘垫板").Count);
+            Assert.Equal(4, Lines(h, "ContourPlate", " name=加劲板 ").Count);
+            Assert.Empty(Lines(h, "Beam", " name=牛腿翼缘垫板 "));
+            Assert.Equal(2, Lines(box, "ContourPlate", " name=加劲板 ").Count);
+            Assert.Equal(8, Lines(box, "Beam", " name=牛腿翼缘垫板 ").Count);
         }
 
         [Fact]
         public void Run_DeletedBolts_AreLeftOutOfTheGroup()
         {
-            Assert.Equal(2, Positions(Assert.Single(Lines(Run("attr DelBolt 1 4"), "BoltXYList"))));
+            Assert.Equal(2, Points(Assert.Single(Lines(Run("attr DelBolt 1 4"), "BoltXYList")), "positions").Count);
         }
 
         // ---- the dialog, as ModelHost opens it ----
@@ -108,11 +93,6 @@ namespace SpliceConn.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private static IEnumerable<Control> All(Control parent)
@@ -135,7 +115,7 @@ namespace SpliceConn.Tests
         public void Dialog_ModifyRunsTheSelectedConnectionAgain_GetReadsItsValues()
         {
             Run();
-            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList(Connections()));
+            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList(Objects<Connection>()));
             Form form = Open();
             Bound(form, "Bolt1NumX").Text = "3";
             Click(form, "button3");
@@ -149,10 +129,7 @@ namespace SpliceConn.Tests
         // The numbers of bolts of the bolt groups in the model.
         private static List<int> BoltCounts()
         {
-            var counts = new List<int>();
-            ModelObjectEnumerator all = new Model().GetModelObjectSelector().GetAllObjects();
-            while (all.MoveNext()) if (all.Current is BoltGroup bolts) counts.Add(bolts.BoltPositions.Count);
-            return counts;
+            return Objects<BoltGroup>().Select(bolts => bolts.BoltPositions.Count).ToList();
         }
 
         [Fact]
@@ -182,7 +159,7 @@ namespace SpliceConn.Tests
         public void Dialog_ModifySameConnections_ReRunsThoseWhoseBeamHasTheSameProfile()
         {
             Run();
-            Connection first = Connections().Single();
+            Connection first = Objects<Connection>().Single();
             foreach (string profile in new[] { "HN400*200*8*13", "HN300*150*6.5*9" })
             {
                 var column = new Beam(new Tekla.Structures.Geometry3d.Point(-150, 5000, -2000), new Tekla.Structures.Geometry3d.Point(-150, 5000, 2000));
@@ -201,7 +178,7 @@ namespace SpliceConn.Tests
             Form form = Open();
             Bound(form, "Bolt1NumX").Text = "3";
             Click(form, "button5");
-            Assert.Equal(new[] { 3, 3, 0 }, Connections().Select(c => Attribute(c, "Bolt1NumX")).ToArray());
+            Assert.Equal(new[] { 3, 3, 0 }, Objects<Connection>().Select(c => Attribute(c, "Bolt1NumX")).ToArray());
             Assert.Equal(new[] { 4, 6, 6 }, BoltCounts().OrderBy(n => n));
             form.Dispose();
         }
