@@ -299,19 +299,4 @@ namespace LanneVio
 		        public string B7_Name; //[名字] 右侧牛腿腹板名字
 		#endregion
 	}
-
-	/// <summary>
-	/// Being static, this value belongs to the process rather than to any one parameter set. It is
-	/// shared by all connections and survives from one plugin run to the next for as long as the
-	/// process lives.
-	/// </summary>
-	public static class UUA
-	{
-		/// <summary>
-		/// This starts as an empty string rather than null. Because the field is public and not
-		/// readonly, any code can overwrite it, and the new value is then seen by every caller in
-		/// the process.
-		/// </summary>
-		public static string ZH10CC = "";
-	}
 }
