@@ -1,6 +1,7 @@
 using System;
 
 using Teigha.Geometry;
+using Teigha.BoundaryRepresentation;
 using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
