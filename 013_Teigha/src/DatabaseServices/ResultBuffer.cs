@@ -1,7 +1,3 @@
-using System;
-using System.Collections;
-using System.Collections.Generic;
-
 namespace Teigha.DatabaseServices
 {
   /// <summary>
@@ -16,57 +12,13 @@ namespace Teigha.DatabaseServices
   /// </summary>
   public struct TypedValue
   {
-    private short m_typeCode;
-    private object m_value;
-
-    public TypedValue(int typeCode, object value)
-    {
-      m_typeCode = (short)typeCode;
-      m_value = value;
-    }
-
-    public TypedValue(int typeCode)
-      : this(typeCode, null)
-    {
-    }
-
-    public short TypeCode { get { return m_typeCode; } }
-
-    public object Value { get { return m_value; } }
-
-    public override string ToString() => "(" + m_typeCode + "," + m_value + ")";
   }
 
   /// <summary>
   /// An ordered list of typed values.
   /// </summary>
-  public sealed class ResultBuffer : IEnumerable
+  public sealed class ResultBuffer
   {
-    private List<TypedValue> m_values = new List<TypedValue>();
-
-    public ResultBuffer()
-    {
-    }
-
-    public ResultBuffer(params TypedValue[] values)
-    {
-      m_values.AddRange(values);
-    }
-
-    public void Add(TypedValue value)
-    {
-      m_values.Add(value);
-    }
-
-    public TypedValue[] AsArray()
-    {
-      return m_values.ToArray();
-    }
-
-    public IEnumerator GetEnumerator()
-    {
-      return m_values.GetEnumerator();
-    }
   }
 
   /// <summary>
