@@ -58,15 +58,6 @@ namespace Teigha.Geometry
     }
 
     /// <summary>
-    /// Maps the world coordinate system onto the one given (origin and axes).
-    /// </summary>
-    public static Matrix3d AlignCoordinateSystem(Point3d fromOrigin, Vector3d fromXAxis, Vector3d fromYAxis, Vector3d fromZAxis,
-                                                 Point3d toOrigin, Vector3d toXAxis, Vector3d toYAxis, Vector3d toZAxis)
-    {
-      return PlaneToWorld(toOrigin, toXAxis, toYAxis, toZAxis) * PlaneToWorld(fromOrigin, fromXAxis, fromYAxis, fromZAxis).Inverse();
-    }
-
-    /// <summary>
     /// Maps plane coordinates of the plane with this normal through the world origin into world
     /// coordinates; the plane's x axis follows the arbitrary axis rule.
     /// </summary>
@@ -114,12 +105,6 @@ namespace Teigha.Geometry
           new Vector3d(data11, data21, data31), new Vector3d(data12, data22, data32));
       }
     }
-
-    public Matrix3d PostMultiplyBy(Matrix3d rightSide)
-    { return this * rightSide; }
-
-    public Matrix3d PreMultiplyBy(Matrix3d leftSide)
-    { return leftSide * this; }
 
     public static Matrix3d operator *(Matrix3d a, Matrix3d b)
     {
