@@ -8,7 +8,7 @@ namespace Teigha.DatabaseServices
   /// Identifies a database object; wraps the native object stub pointer.
   /// </summary>
   [Wrapper("OdDbObjectId")]
-  public partial struct ObjectId : IComparable<ObjectId>
+  public partial struct ObjectId
   {
     internal IntPtr m_id;
 
@@ -32,24 +32,17 @@ namespace Teigha.DatabaseServices
       return (OdDbStub*)m_id.ToPointer();
     }
 
+    internal unsafe DBObject openObjectAndCheckLayer(OpenMode mode, bool openErased, bool forceOpenOnLockedLayer, TransactionManager transactionManager)
+    {
+      OdDbObject* pObj = TD_Db.odDbObjectId_openObject(GetImpObj(), (int)mode, openErased, forceOpenOnLockedLayer);
+      if (pObj == null)
+        throw new Teigha.Runtime.Exception(ErrorStatus.NullObjectId);
+      return (DBObject)RXObject.Create((IntPtr)pObj, false);
+    }
+
     public static ObjectId Null
     {
       get { return new ObjectId(IntPtr.Zero); }
-    }
-
-    public bool IsNull
-    {
-      get { return m_id == IntPtr.Zero; }
-    }
-
-    public IntPtr OldIdPtr
-    {
-      get { return m_id; }
-    }
-
-    public int CompareTo(ObjectId other)
-    {
-      return m_id.ToInt64().CompareTo(other.m_id.ToInt64());
     }
 
     public override bool Equals(object obj)
@@ -76,33 +69,5 @@ namespace Teigha.DatabaseServices
     {
       return "(" + m_id.ToString() + ")";
     }
-  }
-
-  /// <summary>
-  /// Database handle: a 64-bit number unique within one database.
-  /// </summary>
-  public struct Handle
-  {
-    private long m_value;
-
-    public Handle(long value)
-    {
-      m_value = value;
-    }
-
-    public long Value
-    {
-      get { return m_value; }
-    }
-
-    public override bool Equals(object obj) => (obj is Handle) && ((Handle)obj).m_value == m_value;
-
-    public override int GetHashCode() => m_value.GetHashCode();
-
-    public static bool operator ==(Handle a, Handle b) => a.m_value == b.m_value;
-
-    public static bool operator !=(Handle a, Handle b) => a.m_value != b.m_value;
-
-    public override string ToString() => m_value.ToString("X");
   }
 }
