@@ -78,7 +78,6 @@ internal struct OdDbMTextFragment { }
 internal struct OdDbObject { }
 internal struct OdDbObjectIterator { }
 internal struct OdDbPolyline { }
-internal struct OdDbSelectionSet { }
 internal struct OdDbSpatialFilter { }
 internal struct OdDbStub { }
 internal struct OdDbSymbolTable { }

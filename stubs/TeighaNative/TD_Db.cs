@@ -94,7 +94,6 @@ internal static unsafe partial class TD_Db
   internal static void odrxDynamicLinker_removeReactor(OdRxDynamicLinker* pLinker, Teigha.Runtime.DynamicLinker linker) { }
   internal static OdDbStub* odDbSymUtilGetTextStyleStandardId(OdDbDatabase* pDb) { return null; }
 
-  internal static int odDbSelectionSet_numEntities(OdDbSelectionSet* pSet) { return 0; }
 }
 
 // Stand-in for the native CAD kernel's geometry functions (NativeMethods) that kept Teigha files call.
