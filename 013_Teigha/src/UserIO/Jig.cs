@@ -107,11 +107,6 @@ namespace Teigha.UserIO
     {
     }
 
-    public JigPromptPointOptions(string message)
-      : base(message)
-    {
-    }
-
     public JigPromptPointOptions(string messageAndKeywords, string globalKeywords)
       : base(messageAndKeywords, globalKeywords)
     {
@@ -120,17 +115,8 @@ namespace Teigha.UserIO
 
   public sealed class JigPromptAngleOptions : JigPromptGeometryOptions
   {
-    public JigPromptAngleOptions()
-    {
-    }
-
     public JigPromptAngleOptions(string message)
       : base(message)
-    {
-    }
-
-    public JigPromptAngleOptions(string messageAndKeywords, string globalKeywords)
-      : base(messageAndKeywords, globalKeywords)
     {
     }
   }
