@@ -10,7 +10,6 @@ namespace Teigha.UserIO
   public sealed class KeywordCollection : IEnumerable
   {
     private List<Keyword> m_keywords = new List<Keyword>();
-    private Keyword m_default;
 
     public KeywordCollection()
     {
@@ -59,12 +58,11 @@ namespace Teigha.UserIO
     }
 
     /// <summary>
-    /// The keyword taken when the user just presses Enter; null when there is none.
+    /// The keyword taken when the user just presses Enter; nothing here sets one, so null.
     /// </summary>
     public Keyword Default
     {
-      get { return m_default; }
-      set { m_default = value; }
+      get { return null; }
     }
 
     public IEnumerator GetEnumerator()
