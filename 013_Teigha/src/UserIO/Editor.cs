@@ -39,14 +39,12 @@ namespace Teigha.UserIO
     }
     public Point3d currentJigMousePosition = new Teigha.Geometry.Point3d();
 
-    private Matrix3d currentUserCoordinateSystem = Matrix3d.Identity;
     /// <summary>
     /// The user coordinate system points are given in, as a transform to world coordinates.
     /// </summary>
     public virtual Matrix3d CurrentUserCoordinateSystem
     {
-      get { return currentUserCoordinateSystem; }
-      set { currentUserCoordinateSystem = value; }
+      get { return Matrix3d.Identity; }
     }
     #endregion
     #region Methods
