@@ -3,20 +3,9 @@ using System;
 namespace Teigha.Runtime
 {
   /// <summary>
-  /// Names the module a dynamic linker event is about.
+  /// The arguments of a dynamic linker event; nothing here raises one.
   /// </summary>
   public sealed class DynamicLinkerEventArgs : EventArgs
   {
-    private string m_fileName;
-
-    public DynamicLinkerEventArgs(string fileName)
-    {
-      m_fileName = fileName;
-    }
-
-    public string FileName
-    {
-      get { return m_fileName; }
-    }
   }
 }
