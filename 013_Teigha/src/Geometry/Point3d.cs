@@ -1,7 +1,6 @@
 namespace Teigha.Geometry
 {
   using System;
-  using System.Runtime.CompilerServices;
 
   using Teigha.Runtime;
 
@@ -18,22 +17,6 @@ namespace Teigha.Geometry
       this.y = y;
       this.z = z;
     }
-
-    public Point3d(double[] xyz)
-    {
-      x = xyz[0];
-      y = xyz[1];
-      z = xyz[2];
-    }
-
-    public Point3d Add(Vector3d value)
-    { return (this + value); }
-
-    public Point3d Subtract(Vector3d value)
-    { return (this - value); }
-
-    public Vector3d GetAsVector()
-    { return new Vector3d(x, y, z); }
 
     public Vector3d GetVectorTo(Point3d point)
     { return (point - this); }
@@ -57,12 +40,6 @@ namespace Teigha.Geometry
         leftSide.data21 * x + leftSide.data22 * y + leftSide.data23 * z + leftSide.data24,
         leftSide.data31 * x + leftSide.data32 * y + leftSide.data33 * z + leftSide.data34);
     }
-
-    /// <summary>
-    /// Drops the z coordinate.
-    /// </summary>
-    public Point2d Convert2d()
-    { return new Point2d(x, y); }
 
     /// <summary>
     /// The point's parameter (its 2d coordinates) on the planar entity.
@@ -91,35 +68,11 @@ namespace Teigha.Geometry
     public static Vector3d operator -(Point3d a, Point3d b)
     { return new Vector3d(a.x - b.x, a.y - b.y, a.z - b.z); }
 
-    public static Point3d operator *(Matrix3d mat, Point3d a)
-    { return a.TransformBy(mat); }
-
-    public double[] ToArray()
-    { return new double[] { x, y, z }; }
-
     public string ToString(string format, IFormatProvider provider)
     { return "(" + x.ToString(format, provider) + "," + y.ToString(format, provider) + "," + z.ToString(format, provider) + ")"; }
 
-    public string ToString(IFormatProvider provider)
-    { return ToString(null, provider); }
-
     public override string ToString()
     { return ToString(null, null); }
-
-    [IndexerName("Coordinate")]
-    public double this[int index]
-    {
-      get
-      {
-        switch (index)
-        {
-          case 0: return x;
-          case 1: return y;
-          case 2: return z;
-          default: throw new ArgumentOutOfRangeException("index");
-        }
-      }
-    }
 
     public static Point3d Origin
     {
