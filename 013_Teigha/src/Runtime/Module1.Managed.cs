@@ -9,20 +9,6 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 [return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdPositive(double x, double tol)
-{
-return x > tol;
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdNegative(double x, double tol)
-{
-return x < -tol;
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
 unsafe internal static bool OdZero(double x, double tol)
 {
 return !((x > tol) || (x < -tol));
@@ -33,20 +19,6 @@ return !((x > tol) || (x < -tol));
 unsafe internal static bool OdEqual(double x, double y, double tol)
 {
 return OdZero(x - y, tol);
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdLess(double x, double y, double tol)
-{
-return x < y - tol;
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdGreater(double x, double y, double tol)
-{
-return x > y + tol;
 }
 
 
