@@ -4,9 +4,6 @@ namespace Teigha.Geometry
 
   public partial struct Point2d
   {
-    public double DistanceTo(Point2d point)
-    { return (point - this).Length; }
-
     public bool IsEqualTo(Point2d a)
     { return IsEqualTo(a, Tolerance.Global); }
 

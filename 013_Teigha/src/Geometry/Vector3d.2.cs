@@ -46,24 +46,6 @@ namespace Teigha.Geometry
     public bool IsEqualTo(Vector3d vector, Tolerance tolerance)
     { return (this - vector).Length <= tolerance.EqualVector; }
 
-    public bool IsZeroLength()
-    { return IsZeroLength(Tolerance.Global); }
-
-    public bool IsZeroLength(Tolerance tolerance)
-    { return Length <= tolerance.EqualVector; }
-
-    public bool IsParallelTo(Vector3d vector)
-    { return IsParallelTo(vector, Tolerance.Global); }
-
-    public bool IsParallelTo(Vector3d vector, Tolerance tolerance)
-    { return GetNormal(tolerance).CrossProduct(vector.GetNormal(tolerance)).Length <= tolerance.EqualVector; }
-
-    public bool IsPerpendicularTo(Vector3d vector)
-    { return IsPerpendicularTo(vector, Tolerance.Global); }
-
-    public bool IsPerpendicularTo(Vector3d vector, Tolerance tolerance)
-    { return Math.Abs(GetNormal(tolerance).DotProduct(vector.GetNormal(tolerance))) <= tolerance.EqualVector; }
-
     /// <summary>
     /// Angle between the two vectors, in [0, pi].
     /// </summary>
@@ -99,9 +81,6 @@ namespace Teigha.Geometry
         leftSide.data31 * m_x + leftSide.data32 * m_y + leftSide.data33 * m_z);
     }
 
-    public Vector2d Convert2d()
-    { return new Vector2d(m_x, m_y); }
-
     public override bool Equals(object obj)
     { return (obj is Vector3d) && IsEqualTo((Vector3d)obj); }
 
@@ -113,9 +92,6 @@ namespace Teigha.Geometry
 
     public static Vector3d operator *(Vector3d a, double value)
     { return new Vector3d(a.m_x * value, a.m_y * value, a.m_z * value); }
-
-    public static Vector3d operator *(double value, Vector3d a)
-    { return a * value; }
 
     public static Vector3d operator /(Vector3d a, double value)
     { return new Vector3d(a.m_x / value, a.m_y / value, a.m_z / value); }
