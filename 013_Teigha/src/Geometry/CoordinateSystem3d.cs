@@ -23,13 +23,7 @@ namespace Teigha.Geometry
 
     public override int GetHashCode() => base.GetHashCode();
 
-    public static bool operator ==(CoordinateSystem3d lhs, CoordinateSystem3d rhs) => lhs.IsEqualTo(rhs);
-
-    public static bool operator !=(CoordinateSystem3d lhs, CoordinateSystem3d rhs) => !lhs.IsEqualTo(rhs);
-
     public string ToString(string format, IFormatProvider provider) => "(" + origin.ToString(format, provider) + "," + xaxis.ToString(format, provider) + "," + yaxis.ToString(format, provider) + ")";
-
-    public string ToString(IFormatProvider provider) => ToString((string)null, provider);
 
     public override string ToString() => ToString((string)null, (IFormatProvider)null);
 

@@ -174,22 +174,6 @@ namespace Teigha.Geometry
     public override int GetHashCode()
     { return base.GetHashCode(); }
 
-    public static bool operator ==(Matrix3d a, Matrix3d b)
-    { return a.IsEqualTo(b); }
-
-    public static bool operator !=(Matrix3d a, Matrix3d b)
-    { return !a.IsEqualTo(b); }
-
-    public double this[int row, int column]
-    {
-      get
-      {
-        if (row < 0 || row > 3 || column < 0 || column > 3)
-          throw new ArgumentOutOfRangeException();
-        return ToArray()[row * 4 + column];
-      }
-    }
-
     public double[] ToArray()
     {
       return new double[] {

@@ -71,14 +71,8 @@ namespace Teigha.Geometry
     public static Vector2d operator -(Vector2d a, Vector2d b)
     { return new Vector2d(a.m_x - b.m_x, a.m_y - b.m_y); }
 
-    public static Vector2d operator -(Vector2d a)
-    { return new Vector2d(-a.m_x, -a.m_y); }
-
     public static Vector2d operator *(Vector2d a, double value)
     { return new Vector2d(a.m_x * value, a.m_y * value); }
-
-    public static Vector2d operator *(double value, Vector2d a)
-    { return a * value; }
 
     public static Vector2d operator /(Vector2d a, double value)
     { return new Vector2d(a.m_x / value, a.m_y / value); }
