@@ -746,18 +746,6 @@ internal partial class Module1
         return slot;
     }
 
-    internal static void CollectFiles(ref List<string> files, string directory, string filter)
-    {
-        if (!string.IsNullOrEmpty(directory) && Directory.Exists(directory))
-        {
-            string[] found = Directory.GetFiles(directory, filter);
-            for (int i = 0; i < found.Length; i++)
-            {
-                files.Add(found[i]);
-            }
-        }
-    }
-
     [SecuritySafeCritical]
     internal static unsafe Database GetDatabase(DatabaseHandle* slot)
     {

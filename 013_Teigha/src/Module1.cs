@@ -415,48 +415,6 @@ if (((void*) (_Ptr) != ((void*)0)))
 }
 
 
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdPositive(double x, double tol)
-{
-return x > tol;
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdNegative(double x, double tol)
-{
-return x < -tol;
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdZero(double x, double tol)
-{
-return !((x > tol) || (x < -tol));
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdEqual(double x, double y, double tol)
-{
-return OdZero(x - y, tol);
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdLess(double x, double y, double tol)
-{
-return x < y - tol;
-}
-
-
-[return: MarshalAs(UnmanagedType.U1)]
-unsafe internal static bool OdGreater(double x, double y, double tol)
-{
-return x > y + tol;
-}
-
-
 unsafe internal static ushort GetOdStringChar(OdString* a, int charIndex)
 {
 return yfy(a, charIndex);
@@ -1200,22 +1158,9 @@ return a;
 }
 
 
-unsafe internal static void SetColorMethod(OdCmEntityColor* a, OdCmEntityColor.ColorMethod colorMethod)
-{
-ypw(((uint*)(a)), colorMethod);
-}
-
-
 unsafe internal static void SetColorRgb(OdCmEntityColor* a, byte red, byte green, byte blue)
 {
 SetRgbBits(((uint*)(a)), red, green, blue);
-}
-
-
-unsafe internal static void SetRgbBits(uint* pRGBM, byte red, byte green, byte blue)
-{
-ypw(pRGBM, OdCmEntityColor.ColorMethod.kByColor);
-*((int*) (pRGBM)) = ((((((int) red) << 8) | ((int) green)) << 8 | *((int*) (pRGBM)) & ~16776960) & ~255) | ((int) blue);
 }
 
 

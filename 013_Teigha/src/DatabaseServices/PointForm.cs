@@ -1,7 +1,6 @@
 using System;
 
 using Teigha.Geometry;
-using Teigha.BoundaryRepresentation;
 using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
