@@ -415,6 +415,34 @@ if (((void*) (_Ptr) != ((void*)0)))
 }
 
 
+[return: MarshalAs(UnmanagedType.U1)]
+unsafe internal static bool OdPositive(double x, double tol)
+{
+return x > tol;
+}
+
+
+[return: MarshalAs(UnmanagedType.U1)]
+unsafe internal static bool OdNegative(double x, double tol)
+{
+return x < -tol;
+}
+
+
+[return: MarshalAs(UnmanagedType.U1)]
+unsafe internal static bool OdLess(double x, double y, double tol)
+{
+return x < y - tol;
+}
+
+
+[return: MarshalAs(UnmanagedType.U1)]
+unsafe internal static bool OdGreater(double x, double y, double tol)
+{
+return x > y + tol;
+}
+
+
 unsafe internal static ushort GetOdStringChar(OdString* a, int charIndex)
 {
 return yfy(a, charIndex);
