@@ -64,4 +64,31 @@ public class FacadeTests
         Assert.IsType<Beam>(picked);
         Assert.Equal(Field(Field(beam.ob, "Identifier"), "ID"), Field(Field(picked.ob, "Identifier"), "ID"));
     }
+
+    [Fact]
+    public void ModelOperation_CreateMISFile_HandsOnTheTypeAskedFor()
+    {
+        var requests = (System.Collections.Generic.List<string>)Operation.t.GetField("Requests").GetValue(null);
+
+        Assert.True(Operation.CreateMISFileFromAll(Operation.MISExportTypeEnum.EPC, "all.mis"));
+        Assert.True(Operation.CreateMISFileFromSelected(Operation.MISExportTypeEnum.STEEL2000, "selected.mis"));
+
+        Assert.Contains("CreateMISFileFromAll EPC all.mis", requests);
+        Assert.Contains("CreateMISFileFromSelected STEEL2000 selected.mis", requests);
+    }
+
+    [Fact]
+    public void ModelUI_FacePickAndViewCount_ReachTheHost()
+    {
+        var answers = (System.Collections.Generic.Queue<object>)GetPath.asmM.GetType("Tekla.Structures.Model.UI.Picker").GetField("Answers").GetValue(null);
+        answers.Clear();
+        foreach (Point p in new[] { new Point(0, 0, 0), new Point(100, 0, 0), new Point(100, 100, 0) }) answers.Enqueue(p.ob);
+
+        Assert.Equal(3, new Picker().PickPoints(Picker.PickPointEnum.PICK_FACE, "Pick a face").Count);
+
+        ModelViewEnumerator views = ViewHandler.GetAllViews();
+        views.Count = 0;
+        Assert.Equal(0, views.Count);
+        Assert.False(views.MoveNext());
+    }
 }

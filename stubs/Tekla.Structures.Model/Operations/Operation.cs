@@ -9,7 +9,7 @@ namespace Tekla.Structures.Model.Operations
 {
     public static class Operation
     {
-        public enum MISExportTypeEnum { DSTV = 0, KISS = 1, EJE = 2, STEEL_12 = 3 }
+        public enum MISExportTypeEnum { DSTV = 0, KISS = 1, EJE = 2, EPC = 3, STEEL2000 = 4 }
 
         /// <summary>Host-only actions asked for, one line each ("RunMacro x.cs", ...).</summary>
         public static readonly List<string> Requests = new List<string>();

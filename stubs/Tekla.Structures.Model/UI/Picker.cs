@@ -12,7 +12,7 @@ namespace Tekla.Structures.Model.UI
     {
         public enum PickObjectEnum { PICK_ONE_OBJECT = 0, PICK_ONE_PART, PICK_ONE_WELD, PICK_ONE_BOLTGROUP, PICK_ONE_REINFORCEMENT }
         public enum PickObjectsEnum { PICK_N_OBJECTS = 0, PICK_N_PARTS, PICK_N_WELDS, PICK_N_BOLTGROUPS, PICK_N_REINFORCEMENTS }
-        public enum PickPointEnum { PICK_ONE_POINT = 0, PICK_TWO_POINTS, PICK_POLYGON, PICK_LINE }
+        public enum PickPointEnum { PICK_ONE_POINT = 0, PICK_TWO_POINTS, PICK_POLYGON, PICK_LINE, PICK_FACE }
 
         /// <summary>What the user picks next, in order.</summary>
         public static readonly Queue<object> Answers = new Queue<object>();
@@ -66,10 +66,10 @@ namespace Tekla.Structures.Model.UI
 
         public ArrayList PickPoints(PickPointEnum Enum) { return PickPoints(Enum, ""); }
 
-        /// <summary>One or two points, or (polygon) every point answer waiting at the head of the queue.</summary>
+        /// <summary>One or two points, or (polygon, face) every point answer waiting at the head of the queue.</summary>
         public ArrayList PickPoints(PickPointEnum Enum, string Prompt)
         {
-            int n = Enum == PickPointEnum.PICK_ONE_POINT ? 1 : Enum == PickPointEnum.PICK_POLYGON ? int.MaxValue : 2;
+            int n = Enum == PickPointEnum.PICK_ONE_POINT ? 1 : Enum == PickPointEnum.PICK_POLYGON || Enum == PickPointEnum.PICK_FACE ? int.MaxValue : 2;
             ArrayList points = new ArrayList();
             while (points.Count < n && NextIsPoint()) points.Add(NextPoint());
             if (points.Count == 0 || (n != int.MaxValue && points.Count < n)) throw Interrupted();

@@ -75,17 +75,19 @@ namespace Tekla.Structures.Model.UI
     {
         private readonly List<View> views;
         private int index = -1;
+        private int count;
 
         public ModelViewEnumerator() : this(new List<View>()) { }
-        internal ModelViewEnumerator(List<View> views) { this.views = new List<View>(views); }
+        internal ModelViewEnumerator(List<View> views) { this.views = new List<View>(views); count = views.Count; }
 
         public View Current { get { return index >= 0 && index < views.Count ? views[index] : null; } }
 
-        public bool MoveNext() { return ++index < views.Count; }
+        public bool MoveNext() { return ++index < Math.Min(count, views.Count); }
 
         public void Reset() { index = -1; }
 
-        public int Count { get { return views.Count; } }
+        /// <summary>How many views the enumerator gives (set lower, it stops early).</summary>
+        public int Count { get { return count; } set { count = value; } }
     }
 
     public sealed class ViewHandler
