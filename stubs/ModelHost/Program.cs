@@ -2,17 +2,20 @@
 // on the parts of an input file and prints the model; `ModelHost.exe dialog <assembly> <dialog name> [<input file>]` opens a plug-in dialog.
 //
 // Input file: plain text, one item a line, '#' starts a comment.
-//   plugin <[Plugin] name>      the first line
+//   plugin <[Plugin] name>      the first line; each plugin line starts a connection (component), and the primary, secondary,
+//                                attr and attributes lines after it, up to the next plugin line, are its own
 //   part <beam|column|polybeam|plate> <profile> <material> <x1> <y1> <z1> <x2> <y2> <z2> [<name>]
 //       beam / column: a Beam from point 1 to point 2 (a column stands vertically: same x and y, z1 < z2);
 //       polybeam: a PolyBeam through the two points; plate: a Beam with a plate profile (e.g. PL20*300) from point 1 to point 2.
-//   primary <part number>        1-based in file order: ConnectionBase.Primary
+//   primary <part number>        1-based in file order across the whole file: ConnectionBase.Primary
 //   secondary <part number>      repeatable: ConnectionBase.Secondaries
 //   pick <part number>           a picked object for a PluginBase's DefineInput, in order with the points
 //   point <x> <y> <z>            a picked point
 //   attr <StructuresField name> <value>
 //   attributes <file>            a dialog's attribute file in <ModelPath>/attributes/ (<file>, or <file>.<dialog name>); read before the attr lines
 // A [StructuresField] no attribute sets holds the host default (HostDefaults: int.MinValue, double.MinValue, "").
+// All connections run at the start, in file order; the first stays selected. When the picks run out while a PluginBase asks
+// for its input (the user stops picking), the host makes no component: the plug-in did not run.
 // The plug-in is kept in the model as a Connection (a PluginBase as a Component): its Modify (a dialog's Modify) runs it again
 // through Connection.Runner (Component.Runner).
 // A MessageBox the plug-in shows while it runs is printed and closed.
@@ -84,7 +87,7 @@ namespace ModelHost
             try
             {
                 Load(pluginAssemblyPath);
-                new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList { Insert(inputFile) });
+                new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList { Insert(inputFile)[0] });
                 PrintModel();
             }
             finally
@@ -95,18 +98,24 @@ namespace ModelHost
             return writer.ToString();
         }
 
-        // Puts the parts into the model and inserts the plug-in as a Connection or Component (which runs it); returns that.
-        private static BaseComponent Insert(string inputFile)
+        // A plugin line of the input file and the lines that are its own.
+        private class Pending
+        {
+            public Type Type;
+            public BaseComponent Component;
+            public ArrayList Secondaries = new ArrayList();
+            public List<KeyValuePair<string, string>> FileAttributes = new List<KeyValuePair<string, string>>(), Attributes = new List<KeyValuePair<string, string>>();
+        }
+
+        // Puts the parts into the model and inserts each plug-in as a Connection or Component (which runs it); returns them in file order.
+        private static List<BaseComponent> Insert(string inputFile)
         {
             Model.Reset();
             Picker.Answers.Clear();
             Inputs.Clear();
             var parts = new List<ModelObject>();
-            BaseComponent component = null;
-            var secondaries = new ArrayList();
-            var fileAttributes = new List<KeyValuePair<string, string>>();
-            var attributes = new List<KeyValuePair<string, string>>();
-            Type type = null;
+            var pending = new List<Pending>();
+            Pending c = null;
             foreach (string raw in File.ReadAllLines(inputFile))
             {
                 string line = raw.Split('#')[0].Trim();
@@ -115,26 +124,29 @@ namespace ModelHost
                 switch (w[0])
                 {
                     case "plugin":
-                        type = PluginType(w[1]);
-                        component = typeof(PluginBase).IsAssignableFrom(type) ? (BaseComponent)new Component() : new Connection();
-                        component.Name = w[1];
+                        pending.Add(c = new Pending { Type = PluginType(w[1]) });
+                        c.Component = typeof(PluginBase).IsAssignableFrom(c.Type) ? (BaseComponent)new Component() : new Connection();
+                        c.Component.Name = w[1];
                         break;
                     case "part": parts.Add(InsertPart(w)); break;
-                    case "primary": ((Connection)component).SetPrimaryObject(parts[int.Parse(w[1]) - 1]); break;
-                    case "secondary": secondaries.Add(parts[int.Parse(w[1]) - 1]); break;
+                    case "primary": ((Connection)c.Component).SetPrimaryObject(parts[int.Parse(w[1]) - 1]); break;
+                    case "secondary": c.Secondaries.Add(parts[int.Parse(w[1]) - 1]); break;
                     case "pick": Picker.Answers.Enqueue(parts[int.Parse(w[1]) - 1]); break;
                     case "point": Picker.Answers.Enqueue(new Point(D(w[1]), D(w[2]), D(w[3]))); break;
-                    case "attr": attributes.Add(new KeyValuePair<string, string>(w[1], line.Substring(line.IndexOf(w[1], 4) + w[1].Length).Trim())); break;
-                    case "attributes": fileAttributes.AddRange(AttributeFile.Read(AttributeFilePath(w[1], type))); break;
+                    case "attr": c.Attributes.Add(new KeyValuePair<string, string>(w[1], line.Substring(line.IndexOf(w[1], 4) + w[1].Length).Trim())); break;
+                    case "attributes": c.FileAttributes.AddRange(AttributeFile.Read(AttributeFilePath(w[1], c.Type))); break;
                     default: throw new FormatException("unknown input line: " + line);
                 }
             }
-            if (component is Connection connection) connection.SetSecondaryObjects(secondaries);
-            Dictionary<string, Type> fields = Fields(DataType(type)).ToDictionary(f => f.Item1, f => f.Item3);
-            foreach (var pair in fileAttributes.Concat(attributes))
-                if (fields.TryGetValue(pair.Key, out Type fieldType)) SetAttribute(component, pair.Key, fieldType, pair.Value);
-            component.Insert();
-            return component;
+            foreach (Pending p in pending)
+            {
+                if (p.Component is Connection connection) connection.SetSecondaryObjects(p.Secondaries);
+                Dictionary<string, Type> fields = Fields(DataType(p.Type)).ToDictionary(f => f.Item1, f => f.Item3);
+                foreach (var pair in p.FileAttributes.Concat(p.Attributes))
+                    if (fields.TryGetValue(pair.Key, out Type fieldType)) SetAttribute(p.Component, pair.Key, fieldType, pair.Value);
+                p.Component.Insert();
+            }
+            return pending.Select(p => p.Component).ToList();
         }
 
         private static double D(string text) { return double.Parse(text, Inv); }
@@ -262,7 +274,16 @@ namespace ModelHost
                 else
                 {
                     var pluginBase = (PluginBase)plugin;
-                    if (!Inputs.TryGetValue(component.Identifier.ID, out List<InputDefinition> input)) Inputs[component.Identifier.ID] = input = pluginBase.DefineInput();
+                    if (!Inputs.TryGetValue(component.Identifier.ID, out List<InputDefinition> input))
+                    {
+                        try { Inputs[component.Identifier.ID] = input = pluginBase.DefineInput(); }
+                        catch (ApplicationException e) when (e.Message == "User interrupt")
+                        {
+                            component.Delete();
+                            Output.WriteLine("plug-in " + component.Name + " did not run: the picks stopped (" + e.Message + ")");
+                            return false;
+                        }
+                    }
                     result = pluginBase.Run(input);
                 }
             }
@@ -338,7 +359,7 @@ namespace ModelHost
                 if (args.Length == 4)
                 {
                     Load(args[1]);
-                    new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList { Insert(args[3]) });
+                    new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList { Insert(args[3])[0] });
                 }
                 Application.Run(OpenDialog(args[1], args[2]));
                 if (args.Length == 4) PrintModel();

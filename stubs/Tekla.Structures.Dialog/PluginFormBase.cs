@@ -37,9 +37,12 @@ namespace Tekla.Structures.Dialog
             return control.GetType().GetProperty(name);
         }
 
+        // A drop-down with no selection (-1) holds no value, as an empty text box.
         private string GetControlValue(Control control)
         {
-            return Convert.ToString(BoundProperty(control).GetValue(control, null), CultureInfo.InvariantCulture);
+            PropertyInfo property = BoundProperty(control);
+            object value = property.GetValue(control, null);
+            return property.Name == "SelectedIndex" && (int)value == -1 ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         /// <summary>Sets the control's bound property (and so the attribute's value).</summary>

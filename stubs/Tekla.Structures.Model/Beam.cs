@@ -41,6 +41,7 @@ namespace Tekla.Structures.Model
         {
             Point s, e;
             Ends(out s, out e);
+            Fit(ref s, ref e);
             Solid solid = new Solid();
             AddMemberPiece(solid, s, e);
             return solid;

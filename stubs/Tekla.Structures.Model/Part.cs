@@ -43,6 +43,23 @@ namespace Tekla.Structures.Model
             return r;
         }
 
+        /// <summary>The fittings of this stored part, in id order: each cuts or extends the end nearer its plane to that plane.</summary>
+        internal void Fit(ref Point start, ref Point end)
+        {
+            if (Identifier == null || !ReferenceEquals(ModelStore.GetGlobal(Identifier), this)) return;
+            foreach (ModelObject o in ModelStore.Objects.Values)
+            {
+                Fitting fitting = o as Fitting;
+                if (fitting == null || fitting.Father == null || fitting.Father.Identifier.ID != Identifier.ID) continue;
+                Vector n = fitting.Plane.AxisX.Cross(fitting.Plane.AxisY), along = new Vector(end - start);
+                double across = Vector.Dot(along, n);
+                if (Math.Abs(across) < 1e-9) continue;
+                double ds = Vector.Dot(new Vector(start - fitting.Plane.Origin), n), de = Vector.Dot(new Vector(end - fitting.Plane.Origin), n);
+                Point cut = start + along * (-ds / across);
+                if (Math.Abs(ds) < Math.Abs(de)) start = cut; else end = cut;
+            }
+        }
+
         internal override object ReportProperty(string name)
         {
             ProfileInfo s = Section;

@@ -194,8 +194,11 @@ namespace VGTekla
             copy.Class = part.Class;
             Name(copy, part.PartNumber.Prefix, part.PartNumber.StartNumber, part.AssemblyNumber.Prefix, part.AssemblyNumber.StartNumber, part.Material.MaterialString, part.Name);
             copy.Position.Plane = part.Position.Plane;
+            copy.Position.PlaneOffset = part.Position.PlaneOffset;
             copy.Position.Rotation = part.Position.Rotation;
+            copy.Position.RotationOffset = part.Position.RotationOffset;
             copy.Position.Depth = part.Position.Depth;
+            copy.Position.DepthOffset = part.Position.DepthOffset;
             return copy;
         }
 

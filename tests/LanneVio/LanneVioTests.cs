@@ -17,9 +17,14 @@ namespace LanneVio.Tests
 
         private static string Run(string input, params string[] extraLines)
         {
+            return RunLines(File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
+        }
+
+        private static string RunLines(IEnumerable<string> lines)
+        {
             NewModelFolder();
             string file = Path.Combine(Tekla.Structures.Model.Model.ModelPath, "input.txt");
-            File.WriteAllLines(file, File.ReadAllLines(Path.Combine(Repo.Root, input)).Concat(extraLines));
+            File.WriteAllLines(file, lines);
             return ModelHost.Host.Run(Dll, file, null);
         }
 
@@ -41,6 +46,15 @@ namespace LanneVio.Tests
             string output = Run("tests/LanneVio/AB601_notube.txt");
             Assert.Contains("plug-in AB601 ran: False", output);
             Assert.Empty(Lines(output, "ContourPlate"));
+        }
+
+        [Fact]
+        public void AB601_PicksStopAfterTheMainMember_NoComponentIsMade()
+        {
+            string output = RunLines(File.ReadAllLines(Path.Combine(Repo.Root, "examples/LanneVio/AB601.txt")).Where(l => !l.StartsWith("pick") || l == "pick 1"));
+            Assert.Contains("plug-in AB601 did not run", output);
+            Assert.Empty(Lines(output, "Component"));
+            Assert.Equal(4, Lines(output, "Beam").Count);
         }
 
         [Fact]
@@ -69,6 +83,16 @@ namespace LanneVio.Tests
             string side = Lines(output, "ContourPlate").Single(l => Points(l, "contour").All(p => p[1] == -12));
             double[] z = Points(side, "contour").Select(p => p[2]).ToArray();
             Assert.Equal(85 + 60 + 95, z.Max() - z.Min(), 1);
+        }
+
+        [Fact]
+        public void TELDANOR_BeamStartingOffTheMainWeb_IsFittedToItAndJoinedAsAtTheWeb()
+        {
+            string output = RunLines(File.ReadAllLines(Path.Combine(Repo.Root, "examples/LanneVio/TELDANOR.txt"))
+                .Select(l => l.Replace("Q345B 0 0 0 4000 0 0 BEAM", "Q345B 200 0 0 4000 0 0 BEAM")));
+            Assert.Contains("points=(200, 0, 0)-(4000, 0, 0)", output);
+            Assert.Equal(3, Lines(output, "ContourPlate").Count);
+            Assert.Equal(2, Lines(output, "BoltArray").Count);
         }
 
         [Theory]

@@ -163,6 +163,8 @@ namespace Tests.RaldaRaModels
             List<Beam> bars = Objects<Beam>().Where(b => b.Profile.ProfileString.StartsWith("PL")).ToList();
             Assert.Equal(2, bars.Count);
             Assert.All(bars, b => Assert.Equal(220, Distance.PointToPoint(b.StartPoint, b.EndPoint), 3));
+            // the second bar is a copy of the first: it keeps the first's rotation
+            Assert.All(bars, b => Assert.Equal(bars[0].Position.RotationOffset, b.Position.RotationOffset));
         }
 
         [Fact]

@@ -158,28 +158,24 @@ namespace SpliceConn.Tests
         [Fact]
         public void Dialog_ModifySameConnections_ReRunsThoseWhoseBeamHasTheSameProfile()
         {
-            Run();
-            Connection first = Objects<Connection>().Single();
-            foreach (string profile in new[] { "HN400*200*8*13", "HN300*150*6.5*9" })
-            {
-                var column = new Beam(new Tekla.Structures.Geometry3d.Point(-150, 5000, -2000), new Tekla.Structures.Geometry3d.Point(-150, 5000, 2000));
-                column.Profile.ProfileString = "HW300*300*10*15";
-                column.Insert();
-                var beam = new Beam(new Tekla.Structures.Geometry3d.Point(0, 5000, 0), new Tekla.Structures.Geometry3d.Point(4000, 5000, 0));
-                beam.Profile.ProfileString = profile;
-                beam.Insert();
-                var connection = new Connection { Name = "WELLARIX" };
-                connection.SetPrimaryObject(column);
-                connection.SetSecondaryObjects(new ArrayList { beam });
-                connection.SetAttribute("Plate04Width", 110.0);
-                connection.Insert();
-            }
-            new Tekla.Structures.Model.UI.ModelObjectSelector().Select(new ArrayList { first });
+            NewModelFolder();
+            ModelHost.Host.Run(Dll, Path.Combine(Repo.Root, "examples", "SpliceConn", "WELLARIX_three.txt"), null);
             Form form = Open();
             Bound(form, "Bolt1NumX").Text = "3";
             Click(form, "button5");
             Assert.Equal(new[] { 3, 3, 0 }, Objects<Connection>().Select(c => Attribute(c, "Bolt1NumX")).ToArray());
             Assert.Equal(new[] { 4, 6, 6 }, BoltCounts().OrderBy(n => n));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Dialog_ModifyAtOnce_LeavesTheDropDownsWithNoSelectionAtTheirDefaults()
+        {
+            Run();
+            string before = string.Join(" ", Objects<ModelObject>().Select(o => o.GetType().Name).OrderBy(n => n));
+            Form form = Open();
+            Click(form, "button3");
+            Assert.Equal(before, string.Join(" ", Objects<ModelObject>().Select(o => o.GetType().Name).OrderBy(n => n)));
             form.Dispose();
         }
 
