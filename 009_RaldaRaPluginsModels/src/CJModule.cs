@@ -22,10 +22,10 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
 
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX主次 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -100,7 +100,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }
@@ -120,10 +120,10 @@ namespace RaldaRa.Plugins.Models
                 左边距 = ShuXing.LuoS_Z,
                 圆孔直径 = ShuXing.LuoS_Hole
             };
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
 
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX主次 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -185,7 +185,6 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -196,9 +195,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Beam.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 SheZhiZuoBX.DaoZuoBX(new ZuoBX(Origin, Vec_X, Vec_Y));
                 double Ox = DianZhuanH.FromID(new Dian(), Beam.ID).Y;
                 double Oy = DianZhuanH.FromID(new Dian(), Beam.ID).Z;
@@ -260,7 +259,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }
@@ -272,9 +271,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢 || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX柱梁 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -402,7 +401,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }
@@ -414,9 +413,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢 || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX柱梁 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -567,7 +566,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }
@@ -579,9 +578,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢 || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX柱梁 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -729,7 +728,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }
@@ -740,9 +739,9 @@ namespace RaldaRa.Plugins.Models
         {
             if ((Z.JMLX截面类型 != JMLX.H型钢 && Z.JMLX截面类型 != JMLX.角钢) || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 SheZhiZuoBX.DaoZuoBX(new ZuoBX(Origin, Vec_X, Vec_Y));
                 double Ox = DianZhuanH.FromID(new Dian(), C.ID).Y;
                 double Oy = DianZhuanH.FromID(new Dian(), C.ID).Z;
@@ -829,7 +828,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }
@@ -840,9 +839,9 @@ namespace RaldaRa.Plugins.Models
         {
             if ((Z.JMLX截面类型 != JMLX.H型钢 && Z.JMLX截面类型 != JMLX.角钢)||C.JMLX截面类型 != JMLX.H型钢)
                 return false;
-            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
+                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 SheZhiZuoBX.DaoZuoBX(new ZuoBX(Origin, Vec_X, Vec_Y));
                 double Ox = DianZhuanH.FromID(new Dian(), C.ID).Y;
                 double Oy = DianZhuanH.FromID(new Dian(), C.ID).Z;
@@ -920,7 +919,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
+
             }
             return false;
         }

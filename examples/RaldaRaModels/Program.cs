@@ -50,7 +50,7 @@ namespace RaldaRaModelsExample
             if (o is Beam beam) return text + " " + beam.Profile.ProfileString + " " + P(beam.StartPoint) + " - " + P(beam.EndPoint);
             if (o is ContourPlate plate) return text + " " + plate.Profile.ProfileString + " " + string.Join(" ", plate.Contour.ContourPoints.ToArray().Select(c => P((Point)c)));
             if (o is PolyBeam poly) return text + " " + poly.Profile.ProfileString + " " + string.Join(" ", poly.Contour.ContourPoints.ToArray().Select(c => P((Point)c)));
-            if (o is BoltGroup bolts) return text + " " + bolts.BoltStandard + " M" + bolts.BoltSize + " parts #" + bolts.PartToBoltTo.Identifier.ID + " #" + bolts.PartToBeBolted.Identifier.ID + ", " + bolts.BoltPositions.Count + " bolts";
+            if (o is BoltGroup bolts) return text + " " + bolts.BoltStandard + " M" + bolts.BoltSize + " parts #" + bolts.PartToBoltTo.Identifier.ID + " #" + bolts.PartToBeBolted.Identifier.ID + ", " + bolts.BoltPositions.Count + (bolts.Bolt ? " bolts" : " holes");
             if (o is BaseWeld weld) return text + " #" + weld.MainObject.Identifier.ID + " to #" + weld.SecondaryObject.Identifier.ID;
             if (o is BooleanPart cut) return text + " cuts #" + cut.Father.Identifier.ID;
             if (o is Fitting fit) return text + " fits #" + fit.Father.Identifier.ID + " at " + P(fit.Plane.Origin);

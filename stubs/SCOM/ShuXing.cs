@@ -3,8 +3,9 @@ namespace SCOM
 {
     public static class ShuXing
     {
-        /// <summary>Section sizes as the steel tables name them: H height, B width, D web thickness, T flange thickness; 柱高D1/D2 height and width, 厚度 flange thickness; W, Wp web thickness and plate thickness.</summary>
-        public enum DoubleName { H, B, D, T, W, Wp, 柱高D1, 柱高D2, 厚度 }
+        /// <summary>Section sizes as the steel tables name them: H height, B width, D web thickness, T flange thickness; 柱高D1/D2 height and width, 厚度 flange thickness; W, Wp web thickness and plate thickness;
+        /// 长度 as its one caller (AB216) takes it, the web thickness.</summary>
+        public enum DoubleName { H, B, D, T, W, Wp, 柱高D1, 柱高D2, 长度, 厚度 }
 
         /// <summary>PP and cd_Axv the profile; M, XgM and cd_SteelGrade the material.</summary>
         public enum StringName { PP, M, XgM, cd_Axv, cd_SteelGrade }
@@ -21,7 +22,8 @@ namespace SCOM
                 case DoubleName.B:
                 case DoubleName.柱高D2: return part.B宽度;
                 case DoubleName.D:
-                case DoubleName.W: return part.F腹板厚度;
+                case DoubleName.W:
+                case DoubleName.长度: return part.F腹板厚度;
                 case DoubleName.Wp: return part.T板厚;
                 default: return part.Y翼缘厚度;
             }

@@ -34,11 +34,11 @@ namespace VGTekla
             return new Dian(X + u.X * d, Y + u.Y * d, Z + u.Z * d);
         }
 
-        /// <summary>Moves along v until the way made along w is d (a bevel climbing a thickness).</summary>
+        /// <summary>Moves forward along v until the way made along w is d, whatever their signs (a bevel climbing a thickness, the edge of a brace).</summary>
         public Dian AddXiangL(XiangL v, XiangL w, double d)
         {
             double c = v.Unit().Dot(w.Unit());
-            return AddXiangL(v, d / c);
+            return AddXiangL(v, Math.Abs(d / c));
         }
 
         public double Juli(Dian p) { return Math.Sqrt((p.X - X) * (p.X - X) + (p.Y - Y) * (p.Y - Y) + (p.Z - Z) * (p.Z - Z)); }

@@ -147,7 +147,7 @@ namespace LanneVio
 
 
                 SCOM.Dian dian_ee = dian_zee.AddXiangL(new SCOM.XiangL(-1, 0, 0), xiangL_2.FX_XiangL(), -0.5 * D);
-                SCOM.Dian dian_ee_1 = dian_zee.AddXiangL(new SCOM.XiangL(1, 0, 0), xiangL_2, -0.5 * D);
+                SCOM.Dian dian_ee_1 = dian_zee.AddXiangL(new SCOM.XiangL(1, 0, 0), xiangL_2, 0.5 * D);
 
 
                 SCOM.Dian dian_zee_2 = dian_ee.JDPlane(xiangL_1, new SCOM.Dian(0.5 * zid_zhu_H, 0, 0), new SCOM.Dian(0.5 * zid_zhu_H, 1, 0), new SCOM.Dian(0.5 * zid_zhu_H, 0, 1));

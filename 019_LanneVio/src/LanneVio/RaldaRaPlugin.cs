@@ -50,7 +50,7 @@ namespace LanneVio
                 int ipart = Primary.ID;
                 double cdD1 = ShuXing.Get_Double(ShuXing.DoubleName.柱高D1, ipart);
                 double cdD2 = ShuXing.Get_Double(ShuXing.DoubleName.柱高D2, ipart);
-                double cdB = ShuXing.Get_Double(ShuXing.DoubleName.D, ipart);
+                double cdB = ShuXing.Get_Double(ShuXing.DoubleName.长度, ipart);
                 double cdT = ShuXing.Get_Double(ShuXing.DoubleName.厚度, ipart);
                 string cdAxv = ShuXing.Get_String(ShuXing.StringName.cd_Axv, ipart);
                 ShuXing.JMLX cdJmlx = ShuXing.Get_Jmlx(ipart);
