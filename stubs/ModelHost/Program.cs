@@ -154,7 +154,7 @@ namespace ModelHost
         private static string AttributeFilePath(string name, Type type)
         {
             string path = Path.Combine(AttributeFile.Folder, name);
-            if (File.Exists(path) || type == null) return path;
+            if (File.Exists(path)) return path;
             var ui = (PluginUserInterfaceAttribute)type.GetCustomAttributes(typeof(PluginUserInterfaceAttribute), false).FirstOrDefault();
             return ui == null ? path : AttributeFile.PathOf(name, ui.Description);
         }

@@ -50,7 +50,7 @@ namespace Tekla.Structures.Model
             foreach (ModelObject o in ModelStore.Objects.Values)
             {
                 Fitting fitting = o as Fitting;
-                if (fitting == null || fitting.Father == null || fitting.Father.Identifier.ID != Identifier.ID) continue;
+                if (fitting == null || !fitting.DependsOn(Identifier.ID)) continue;
                 Vector n = fitting.Plane.AxisX.Cross(fitting.Plane.AxisY), along = new Vector(end - start);
                 double across = Vector.Dot(along, n);
                 if (Math.Abs(across) < 1e-9) continue;

@@ -171,11 +171,12 @@ namespace SpliceConn.Tests
         [Fact]
         public void Dialog_ModifyAtOnce_LeavesTheDropDownsWithNoSelectionAtTheirDefaults()
         {
+            Func<string> kinds = () => string.Join(" ", Objects<ModelObject>().Select(o => o.GetType().Name).OrderBy(n => n));
             Run();
-            string before = string.Join(" ", Objects<ModelObject>().Select(o => o.GetType().Name).OrderBy(n => n));
+            string before = kinds();
             Form form = Open();
             Click(form, "button3");
-            Assert.Equal(before, string.Join(" ", Objects<ModelObject>().Select(o => o.GetType().Name).OrderBy(n => n)));
+            Assert.Equal(before, kinds());
             form.Dispose();
         }
 
