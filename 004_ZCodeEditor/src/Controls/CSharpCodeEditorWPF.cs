@@ -244,7 +244,7 @@ namespace Z.CodeEditor.Controls
                 if (string.IsNullOrEmpty(ComName)) ComName = "AB000";
                 BuildFilePath = String.Concat(AppDomain.CurrentDomain.BaseDirectory, ComName + ".dll");
 
-                Data = new CSharpCodeData();
+                if (Data == null) Data = new CSharpCodeData();
                 Data.YGPluginInfo = new YGPluginInfo(ComType, N1, N2);
                 Data.Name = ComName;
                 Data.FilePath = AppDomain.CurrentDomain.BaseDirectory + @"Coms\" + ComName + FileExtension;
