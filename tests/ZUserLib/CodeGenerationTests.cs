@@ -19,6 +19,16 @@ namespace Tests.ZUserLib
             Assert.Contains("Dian Dian2 = GetDian.GetInputDian(input[input.Count - 1]);", body);
         }
 
+        // Parts picked before the points: the part reads stop short of the points, the point reads start after the part.
+        [Fact]
+        public void PartsAndPointsEachReadTheirOwnInputs()
+        {
+            string manyParts = new YGPluginInfo(2, 2, 1).CodeString8();
+            Assert.Contains("if (input.Count - 1 > 0)" + System.Environment.NewLine + "                Z = new YGPart(GetID.GetInputID(input[0]));", manyParts);
+            Assert.DoesNotContain("if (input.Count > ", manyParts);
+            Assert.Contains("for (int i = 1; i < input.Count; i++)", new YGPluginInfo(2, 1, 5).CodeString8());
+        }
+
         [Theory]
         [InlineData(0, 0)]
         [InlineData(0, 1)]

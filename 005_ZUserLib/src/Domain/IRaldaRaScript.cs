@@ -220,25 +220,26 @@ namespace Z.UserLib.Domain
                     SB.Append("                YGPart C7 = new YGPart(0);" + System.Environment.NewLine);
                     SB.Append("                YGPart C8 = new YGPart(0);" + System.Environment.NewLine);
                     SB.Append("                YGPart C9 = new YGPart(0);" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 0)" + System.Environment.NewLine);
+                    String PC = (this.PluginPoints > 0 && this.PluginPoints < 5) ? " - " + this.PluginPoints.ToString() : string.Empty;
+                    SB.Append("              if (input.Count" + PC + " > 0)" + System.Environment.NewLine);
                     SB.Append("                Z = new YGPart(GetID.GetInputID(input[0]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 1)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 1)" + System.Environment.NewLine);
                     SB.Append("                C1 = new YGPart(GetID.GetInputID(input[1]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 2)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 2)" + System.Environment.NewLine);
                     SB.Append("                C2 = new YGPart(GetID.GetInputID(input[2]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 3)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 3)" + System.Environment.NewLine);
                     SB.Append("                C3 = new YGPart(GetID.GetInputID(input[3]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 4)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 4)" + System.Environment.NewLine);
                     SB.Append("                C4 = new YGPart(GetID.GetInputID(input[4]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 5)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 5)" + System.Environment.NewLine);
                     SB.Append("                C5 = new YGPart(GetID.GetInputID(input[5]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 6)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 6)" + System.Environment.NewLine);
                     SB.Append("                C6 = new YGPart(GetID.GetInputID(input[6]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 7)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 7)" + System.Environment.NewLine);
                     SB.Append("                C7 = new YGPart(GetID.GetInputID(input[7]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 8)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 8)" + System.Environment.NewLine);
                     SB.Append("                C8 = new YGPart(GetID.GetInputID(input[8]));" + System.Environment.NewLine);
-                    SB.Append("              if (input.Count > 9)" + System.Environment.NewLine);
+                    SB.Append("              if (input.Count" + PC + " > 9)" + System.Environment.NewLine);
                     SB.Append("                C9 = new YGPart(GetID.GetInputID(input[9]));" + System.Environment.NewLine);
                 }
                 if (this.PluginPoints > 0 && this.PluginPoints < 5)
@@ -251,7 +252,7 @@ namespace Z.UserLib.Domain
                 else if (this.PluginPoints == 5)
                 {
                     SB.Append("                List<Dian> PList = new List<Dian>();" + System.Environment.NewLine);
-                    SB.Append("                for (int i = 0; i < input.Count; i++)" + System.Environment.NewLine);
+                    SB.Append("                for (int i = " + (this.PluginParts == 1 ? "1" : "0") + "; i < input.Count; i++)" + System.Environment.NewLine);
                     SB.Append("                {" + Environment.NewLine);
                     SB.Append("                    PList.Add(GetDian.GetInputDian(input[i]));" + System.Environment.NewLine);
                     SB.Append("                }" + Environment.NewLine);
