@@ -44,6 +44,7 @@ namespace ManagedCommands
                     else
                     {
                         transaction.Abort();
+                        return;
                     }
                 }
             }
@@ -70,6 +71,10 @@ namespace ManagedCommands
                 options.UserInputControls = UserInputControls.Accept3dCoordinates | UserInputControls.NoNegativeResponseAccepted;
                 options.Message = "\nEnd point";
                 PromptPointResult result = prompts.AcquirePoint(options);
+                if (result.Status != PromptStatus.OK)
+                {
+                    return SamplerStatus.Cancel;
+                }
                 // An unchanged point returns NoChange, so the preview is not redrawn.
                 if (this.endPoint == result.Value)
                 {

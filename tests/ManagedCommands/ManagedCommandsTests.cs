@@ -26,6 +26,14 @@ namespace ManagedCommands.Tests
     }
 
     [Fact]
+    public void DrawLineCancelledInTheDragAddsNothing()
+    {
+      StringWriter output = new StringWriter();
+      Assert.True(CadHost.Host.Run(Path.Combine(Repo.Root, "007_ManagedCommands", "bin", "Debug", "ManagedCommands.dll"), "DrawLine", new StringReader("1,2\n\n"), output));
+      Assert.EndsWith("End point \nModel space:\n", output.ToString().Replace("\r", ""));
+    }
+
+    [Fact]
     public void RectangleJigDragsCornersThenTurnsByRotation()
     {
       // Corners (0,0) and (4,3), turned by 30 degrees about the first corner.
