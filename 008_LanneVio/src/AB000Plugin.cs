@@ -105,6 +105,7 @@ namespace LanneVio
             catch (Exception exc)
             {
                 MessageBox.Show(exc.ToString());
+                return false;
             }
             return true;
         }
