@@ -160,6 +160,7 @@ namespace LanneVio
            catch (Exception e)
             {
                 MessageBox.Show(e.ToString());
+                return false;
             }
 
             return true;
