@@ -27,7 +27,7 @@ namespace RaldaRaModelsExample
             {
                 case "CB_Stiffener": { var s = new CB_Stiffener_ShuXing(); ok = CJModule.CB_Stiffener(Z, C, 0, 0, 0, ref s); break; }
                 case "CB_ColBQBan": { var s = new CB_ColBQBan_ShuXing(); ok = CJModule.CB_ColBQBan(Z, C, ref s); break; }
-                case "CB_BeamBQBan": { var s = new CB_BeamBQBan_ShuXing(); ok = CJModule.CB_BeamBQBan(C, new Dian(0, 200, 3000), x, y, ref s); break; }
+                case "CB_BeamBQBan": { var s = new CB_BeamBQBan_ShuXing { Type_BQB = 1 }; ok = CJModule.CB_BeamBQBan(C, new Dian(0, 200, 3000), x, y, ref s); break; }
                 case "CB_Bracket": { var s = new CB_Bracket_ShuXing(); ok = CJModule.CB_Bracket(Z, C, 0, ref s); break; }
                 case "CB_Bracket_Offset": { var s = new CB_Bracket_ShuXing(); ok = CJModule.CB_Bracket(Z, C, 0, 100.0, ref s); break; }
                 case "CB_Bracket_DaoJ": { var s = new CB_Bracket_ShuXing(); ok = CJModule.CB_Bracket(Z, C, 0, new DaoJ { DX = 20, DY = 20, Type = 1 }, ref s); break; }

@@ -83,7 +83,7 @@ namespace Tests.RaldaRaModels
         [Fact]
         public void BeamFlangePlatesComeInPairsAboveAndBelow()
         {
-            var s = new CB_BeamBQBan_ShuXing();
+            var s = new CB_BeamBQBan_ShuXing { Type_BQB = 1 };
             Assert.True(CJModule.CB_BeamBQBan(C, new Dian(0, 200, 3000), new XiangL(0, 1, 0), new XiangL(0, 0, 1), ref s));
             Assert.Equal(2, s.BQBIDList.Count);
             Assert.All(s.BQBIDList[0], id => Assert.All(Corners(id), p => { Assert.Equal(3195, p.Z, 3); Assert.InRange(Math.Abs(p.X), 100, 135); }));

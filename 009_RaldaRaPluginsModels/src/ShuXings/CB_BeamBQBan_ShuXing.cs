@@ -15,7 +15,7 @@ namespace RaldaRa.Plugins.Models.ShuXings
         public CB_BeamBQBan_ShuXing()
         {
             B_BQB = new Ban_ShuXing();
-            Type_BQB = 1;
+            Type_BQB = 0;
             BQB_L = 150;
             BQB_W = 35;
             Cut_X = 100;
