@@ -230,9 +230,9 @@ using LanneVio;
                 base.SaveValues("standard");
                 base.SaveValues(UUA.ZH10CC.Replace("*", "-"));
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
