@@ -9,7 +9,7 @@ namespace Teigha.BoundaryRepresentation {
   public enum LoopType {
     LoopUnclassified = 0,
     LoopExterior = 1,
-    LoopInterior = 1,
+    LoopInterior = 2,
     LoopWinding = 3,
   }
 }
