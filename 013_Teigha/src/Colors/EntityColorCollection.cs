@@ -213,7 +213,7 @@ namespace Teigha.Colors
     /// <param name="value">An EntityColor to insert.</param>
     public void Insert(int index, EntityColor value)
     {
-      if (index < 0 || index >= m_count)
+      if (index < 0 || index > m_count)
       {
         throw new ArgumentOutOfRangeException("index");
       }
@@ -264,7 +264,8 @@ namespace Teigha.Colors
     public void Remove(EntityColor value)
     {
       int index = IndexOf(value);
-      RemoveAt(index);
+      if (index >= 0)
+        RemoveAt(index);
     }
 
     /// <summary>
@@ -363,7 +364,7 @@ namespace Teigha.Colors
 
     void ICollection.CopyTo(Array array, int index)
     {
-      m_imp.CopyTo(array, index);
+      Array.Copy(m_imp, 0, array, index, m_count);
     }
 
     IEnumerator IEnumerable.GetEnumerator()
