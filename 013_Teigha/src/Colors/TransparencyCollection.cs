@@ -220,7 +220,7 @@ namespace Teigha.Colors
     /// </summary>
     public void Insert(int index, Transparency value)
     {
-      if (index < 0 || index >= m_count) throw new ArgumentOutOfRangeException("index");
+      if (index < 0 || index > m_count) throw new ArgumentOutOfRangeException("index");
 
       if (m_count == Capacity) Grow(1);
       Transparency[] _this = m_imp;
@@ -261,7 +261,9 @@ namespace Teigha.Colors
     }
     public void Remove(Transparency value)
     {
-      this.RemoveAt(this.IndexOf(value));
+      int index = this.IndexOf(value);
+      if (index >= 0)
+        this.RemoveAt(index);
     }
 
     /// <summary>
@@ -335,7 +337,7 @@ namespace Teigha.Colors
       }
       set
       {
-        if (value == m_count)
+        if (value == m_imp.Length)
           return;
         if (value < m_count)
           throw new ArgumentOutOfRangeException("value");
