@@ -30,7 +30,7 @@ namespace Teigha.DatabaseServices
 
     public override bool Equals(object pRange)
     {
-      return pRange is CellRange && (object)this == pRange ? true : false;
+      return pRange is CellRange && this == (CellRange)pRange ? true : false;
     }
 
     public virtual System.Collections.Generic.IEnumerator<CellReference> GetEnumerator()
@@ -144,7 +144,7 @@ namespace Teigha.DatabaseServices
 
     public bool IsNull
     {
-      get { return mnTopRow >= 0 && mnLeftColumn >= 0 && mnBottomRow >= 0 && mnRightColumn >= 0; }
+      get { return !(mnTopRow >= 0 && mnLeftColumn >= 0 && mnBottomRow >= 0 && mnRightColumn >= 0); }
     }
 
     public Cell this[int row, int column]
