@@ -376,9 +376,11 @@ namespace Teigha.DatabaseServices
     {
       DBObjectEventExtender ext;
       System.WeakReference wr = null;
-      if (s_map.TryGetValue(Id, out wr) && wr.IsAlive)
+      if (s_map.TryGetValue(Id, out wr))
       {
-        return (DBObjectEventExtender)wr.Target;
+        ext = (DBObjectEventExtender)wr.Target;
+        if (ext != null)
+          return ext;
       }
       ext = null;
       if (create)
