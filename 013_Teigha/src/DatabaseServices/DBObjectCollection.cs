@@ -23,13 +23,13 @@ namespace Teigha.DatabaseServices
     {
       GetImpObj();
       int num = 0;
-      if (0 < arr.Length)
+      if (0 < ((ICollection)this).Count)
       {
         do
         {
           arr[num + index] = this[num];
         }
-        while (++num < arr.Length);
+        while (++num < ((ICollection)this).Count);
       }
     }
 
@@ -40,13 +40,13 @@ namespace Teigha.DatabaseServices
     {
       GetImpObj();
       int num = 0;
-      if (0 < array.Length)
+      if (0 < ((ICollection)this).Count)
       {
         do
         {
           array.SetValue(this[num], (Int32)(num + index));
         }
-        while (++num < array.Length);
+        while (++num < ((ICollection)this).Count);
       }
     }
 
@@ -123,7 +123,7 @@ namespace Teigha.DatabaseServices
     bool ICollection.IsSynchronized
         { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
     object ICollection.SyncRoot
-        { get { return null; } }
+        { get { return this; } }
 
     #region Private methods
     private DBObject GetWrapper(int index)
