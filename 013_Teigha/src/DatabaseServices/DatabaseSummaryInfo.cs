@@ -34,6 +34,8 @@ namespace Teigha.DatabaseServices
       if ((a == null) != (b == null)) return false;
       if (a != null || b != null)
       {
+        if (a.Count != b.Count)
+          return false;
         foreach (KeyValuePair<string, string> valuePair in a)
         {
           if (!b.ContainsKey(valuePair.Key))
@@ -55,7 +57,16 @@ namespace Teigha.DatabaseServices
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      unchecked
+      {
+        int h = 17;
+        foreach (string s in new string[] { m_title, m_subject, m_author, m_keywords, m_comments,
+                                            m_lastSavedBy, m_revisionNumber, m_hyperlinkBase })
+          h = h * 31 + (s == null ? 0 : s.GetHashCode());
+        if (m_custom != null)
+          h = h * 31 + m_custom.Count;
+        return h;
+      }
     }
 
     public static bool operator ==(DatabaseSummaryInfo a, DatabaseSummaryInfo b)
