@@ -31,7 +31,7 @@ namespace Teigha.DatabaseServices
           while (enumerator.MoveNext())
           {
             DictionaryEntry current = (DictionaryEntry) enumerator.Current;
-            this.m_value.m_custom.Add((string) current.Key, (string) current.Value);
+            this.m_value.m_custom[(string) current.Key] = (string) current.Value;
           }
         }
         finally
