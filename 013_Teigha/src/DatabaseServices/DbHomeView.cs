@@ -25,19 +25,19 @@ namespace Teigha.DatabaseServices
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      return obj as DbHomeView != (DbHomeView) null && (object) this == obj;
+      return obj is DbHomeView && (object) this == obj;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(DbHomeView lhvw, DbHomeView rhvw)
     {
-      return false;
+      return object.ReferenceEquals((object) lhvw, (object) rhvw);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator !=(DbHomeView lhvm, DbHomeView rhvw)
     {
-      return false;
+      return !object.ReferenceEquals((object) lhvm, (object) rhvw);
     }
 
     public void ToggleDefaultSettings()
