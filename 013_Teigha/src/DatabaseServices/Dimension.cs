@@ -667,7 +667,7 @@ public abstract partial class Dimension : Entity
   {
     string suffix = ReadDimensionSuffix(sysvar);
     if(string.IsNullOrEmpty(sysvar))
-      return prefix;
+      return prefix + "<>";
     return prefix + "<>" + suffix;
   }
   private static string WriteDimensionSuffix(string sysvar, string suffix)
