@@ -22,7 +22,20 @@ namespace Teigha.DatabaseServices
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = m_subentId.GetHashCode();
+                if (m_objectIds != null)
+                {
+                    for (int index = 0; index < m_objectIds.Length; ++index)
+                        hash = hash * 31 + m_objectIds[index].m_id.GetHashCode();
+                }
+                return hash;
+            }
+        }
+        public override bool Equals(object obj)
+        {
+            return obj is FullSubentityPath && this == (FullSubentityPath)obj;
         }
         public ObjectId[] GetObjectIds() { return m_objectIds; }
         internal static FullSubentityPath fullSubPathNull;
