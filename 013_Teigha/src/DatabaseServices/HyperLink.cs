@@ -93,13 +93,13 @@ namespace Teigha.DatabaseServices
     public void CopyTo(HyperLink[] arr, Int32 index)
     {
       int num = 0;
-      if (0 < arr.Length)
+      if (0 < Count)
       {
         do
         {
           arr[num + index] = this[num];
         }
-        while (++num < arr.Length);
+        while (++num < Count);
       }
     }
 
@@ -127,13 +127,13 @@ namespace Teigha.DatabaseServices
     void ICollection.CopyTo(System.Array array, Int32 index)
     {
       int num = 0;
-      if (0 < array.Length)
+      if (0 < Count)
       {
         do
         {
           array.SetValue(this[num], (Int32)(num + index));
         }
-        while (++num < array.Length);
+        while (++num < Count);
       }
     }
 
