@@ -140,7 +140,7 @@ public struct IdPair
 
     unsafe void ICollection.CopyTo(Array array, int index) {
       ObjectIdArrayImpl* impObj = GetImpObj();
-      for (int i = 0; i < array.Length; i++)
+      for (int i = 0; i < ((ICollection)this).Count; i++)
       {
         impObj->getPtrAt((uint)i);
         impObj->getPtr();
