@@ -44,7 +44,7 @@ namespace Teigha.DatabaseServices
                     return "ByBlock";
                 if (lw == (int)LineWeight.ByLayer)
                     return "ByLayer";
-                return "";
+                return ((double)lw / 100.0).ToString("N2", culture);
             }
             return base.ConvertTo(context, culture, value, destinationType);
         }
