@@ -364,7 +364,7 @@ namespace Teigha.DatabaseServices
     [Wrapper("AcDbMPolygon::loopDir")]
     public enum LoopDirection
     {
-      Exterior = 2,
+      Exterior = 0,
       Interior = 1,
       Annotation = 2
     }
