@@ -266,7 +266,7 @@ namespace Teigha.DatabaseServices
 
     new protected virtual void ICollection_CopyTo(Array arr, int index)
     {
-      DbDictionaryEnumerator en = this.GetEnumerator();
+      using (DbDictionaryEnumerator en = this.GetEnumerator())
       if (en.MoveNext())
         while (index < arr.Length)
         {
@@ -403,7 +403,7 @@ namespace Teigha.DatabaseServices
       get
       {
         StringCollection result = new StringCollection();
-        DbDictionaryEnumerator en = this.GetEnumerator();
+        using (DbDictionaryEnumerator en = this.GetEnumerator())
         if (en.MoveNext())
           do
           {
@@ -418,7 +418,7 @@ namespace Teigha.DatabaseServices
       get
       {
         ArrayList result = new ArrayList();
-        DbDictionaryEnumerator en = this.GetEnumerator();
+        using (DbDictionaryEnumerator en = this.GetEnumerator())
         if (en.MoveNext())
           do
           {
