@@ -8,7 +8,7 @@ using Teigha.Colors;
 
 namespace Teigha.DatabaseServices
 {
-  [TypeDescriptionProvider("Teigha.ComponentModel.TypeDescriptionProvider`1[[Teigha.DatabaseServices.PolygonMeshVertex, TD_Mgd]], TD_Mgd")]
+  [TypeDescriptionProvider("Teigha.ComponentModel.TypeDescriptionProvider`1[[Teigha.DatabaseServices.PolyFaceMesh, TD_Mgd]], TD_Mgd")]
   [Wrapper("AcDbPolyFaceMesh")]
   public partial class PolyFaceMesh : Entity, IEnumerable
   {
