@@ -5,7 +5,7 @@ using Teigha.Colors;
 
 namespace Teigha.DatabaseServices
 {
-  [Wrapper("AcDbImage")]
+  [Wrapper("AcDbRasterImageDef")]
   public class RasterImageDef : DBObject
   {
     internal unsafe OdDbRasterImageDef* GetImpObj()
