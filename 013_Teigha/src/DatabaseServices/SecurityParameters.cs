@@ -54,7 +54,7 @@ namespace Teigha.DatabaseServices
 
     public sealed override int GetHashCode()
     {
-      return base.GetHashCode();
+      return this.ToString().GetHashCode();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
