@@ -60,7 +60,7 @@ namespace Teigha.DatabaseServices
       string[] arrExtenstions = extensions.Split(';');
 
       for (int i = 0; i < arrExtenstions.Length; i++) {
-        string symbExtension = "." + arrExtenstions[i];
+        string symbExtension = "." + arrExtenstions[i].Trim();
         if (fileName.EndsWith(symbExtension, StringComparison.InvariantCultureIgnoreCase))
           return fileName.Substring(0, fileName.Length - symbExtension.Length);
       }
@@ -79,7 +79,8 @@ namespace Teigha.DatabaseServices
     {
       if(String.IsNullOrEmpty(name))
         return false;
-      return name.StartsWith(BlockPaperSpaceName);
+      return String.Equals(name, BlockTableRecord.ModelSpace, StringComparison.OrdinalIgnoreCase)
+        || name.StartsWith(BlockPaperSpaceName, StringComparison.OrdinalIgnoreCase);
     }
     
     public static string MakeDependentName(string dwgName, string symbolName)
