@@ -52,7 +52,7 @@ namespace Teigha.DatabaseServices
     TitleHorizontalInsideLineWeight = 71,
     TitleHorizontalBottomLineWeight = 72,
     TitleVerticalLeftLineWeight = 73,
-    TitleVerticalInsideLineWeight = 73,
+    TitleVerticalInsideLineWeight = 74,
     TitleVerticalRightLineWeight = 75,
     HeaderHorizontalTopLineWeight = 76,
     HeaderHorizontalInsideLineWeight = 77,
