@@ -73,6 +73,11 @@ namespace Teigha.DatabaseServices
     [UnitType(UnitType.Distance)]
     public double Height
     {
+      get
+      {
+        Extents3d ext = GeometricExtents;
+        return ext.MaxPoint.Y - ext.MinPoint.Y;
+      }
       set
       {
         Scale3d scale = ScaleFactors;
@@ -83,6 +88,11 @@ namespace Teigha.DatabaseServices
     [UnitType(UnitType.Distance)]
     public double Width
     {
+      get
+      {
+        Extents3d ext = GeometricExtents;
+        return ext.MaxPoint.X - ext.MinPoint.X;
+      }
       set
       {
         Scale3d scale = ScaleFactors;
