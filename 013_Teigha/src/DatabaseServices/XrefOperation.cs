@@ -3,7 +3,7 @@ namespace Teigha.DatabaseServices
   public enum XrefOperation
   {
     XrefBindOperation = 1,
-    XrefXBindOperation = 1,
+    XrefXBindOperation = 8,
     XrefOverlayOperation = 3,
     XrefAttachOperation = 0,
     XrefReloadOperation = 5,
