@@ -37,7 +37,7 @@ namespace Teigha.Geometry
             set
             {
                 bool orient = value.orientation2d;
-                Set(value.numElements, value.curve3ds, value.curve2ds, orient, orient);
+                Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, orient);
             }
         }
         #endregion
