@@ -118,7 +118,7 @@ public class DoubleCollection : IList {
   public virtual void Insert(int index, double value) {
     if (index >= 0) {
       int num = m_count;
-      if (index < num) {
+      if (index <= num) {
         if (num == m_imp.Length) {
           Grow(1);
         }
@@ -167,7 +167,10 @@ public class DoubleCollection : IList {
     return true;
   }
   public virtual void Remove(double value) {
-    RemoveAt(IndexOf(value));
+    int index = IndexOf(value);
+    if (index >= 0) {
+      RemoveAt(index);
+    }
   }
   public virtual void RemoveAt(int index) {
     if (index >= 0) {
@@ -206,7 +209,7 @@ public class DoubleCollection : IList {
       return m_imp.Length;
     }
     set {
-      if (value == m_count) {
+      if (value == m_imp.Length) {
         return;
       }
       if (value < m_count) {
