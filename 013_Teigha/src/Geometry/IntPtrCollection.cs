@@ -107,7 +107,7 @@ public partial class IntPtrCollection : IList {
   public virtual void Insert(int index, IntPtr value) {
     if (index >= 0) {
       int num = m_count;
-      if (index < num) {
+      if (index <= num) {
         if (num == m_imp.Length) {
           Grow(1);
         }
@@ -157,7 +157,10 @@ public partial class IntPtrCollection : IList {
     return true;
   }
   public virtual void Remove(IntPtr value) {
-    RemoveAt(IndexOf(value));
+    int index = IndexOf(value);
+    if (index >= 0) {
+      RemoveAt(index);
+    }
   }
   public virtual void RemoveAt(int index) {
     if (index >= 0) {
@@ -196,7 +199,7 @@ public partial class IntPtrCollection : IList {
       return m_imp.Length;
     }
     set {
-      if (value == m_count) {
+      if (value == m_imp.Length) {
         return;
       }
       if (value < m_count) {
