@@ -31,7 +31,7 @@ public class IntegerCollection : IList {
       return m_imp.Length;
     }
     set {
-      if (value == m_count) {
+      if (value == m_imp.Length) {
         return;
       }
       if (value < m_count) {
@@ -143,7 +143,7 @@ public class IntegerCollection : IList {
     return -1;
   }
   public virtual void Insert(int index, int value) {
-    if (index >= 0 && index < m_count) {
+    if (index >= 0 && index <= m_count) {
       if (m_count == Capacity) {
         Grow(1);
       }
