@@ -8,12 +8,14 @@ namespace Teigha.Geometry
     {
         #region Fields
         unsafe int* m_pImp = null;
+        uint m_count = 0;
         #endregion
 
         #region Constructor
         public unsafe ReadOnlyIntegerCollectionOnUnmanagedStorage(int* pArray, uint count)
         {
             m_pImp = pArray;
+            m_count = count;
         }
         #endregion
 
@@ -35,15 +37,16 @@ namespace Teigha.Geometry
 
         unsafe void Copy(int* source, int sourceIndex, int[] destination, int destinationIndex, int length)
         {
-            if (destinationIndex + length >= destination.Length) throw new ArgumentOutOfRangeException("length");
-            if (sourceIndex + length >= this.Count) throw new ArgumentOutOfRangeException("length");
+            if (destinationIndex + length > destination.Length) throw new ArgumentOutOfRangeException("length");
+            if (sourceIndex + length > (int)m_count) throw new ArgumentOutOfRangeException("length");
+            Marshal.Copy(new IntPtr(source + sourceIndex), destination, destinationIndex, length);
         }
 
         public sealed override void CopyTo(int[] array, int index)
         {
             int count = Count;
-            if (count + index >= array.Length) throw new ArgumentOutOfRangeException("length");
-            if (count >= Count) throw new ArgumentOutOfRangeException("length");
+            if (count + index > array.Length) throw new ArgumentOutOfRangeException("length");
+            unsafe { Copy(m_pImp, 0, array, index, count); }
         }
 
         public sealed override void Insert(int index, int value)
@@ -60,14 +63,22 @@ namespace Teigha.Geometry
         {
             int[] array = new int[Count];
             int count = Count;
-            if (count >= array.Length) throw new ArgumentOutOfRangeException("length");
-            if (count >= Count) throw new ArgumentOutOfRangeException("length");
+            if (count > array.Length) throw new ArgumentOutOfRangeException("length");
+            unsafe { Copy(m_pImp, 0, array, 0, count); }
             return array;
         }
 
         public sealed override void TrimToSize()
         {
             throw new System.NotSupportedException("read only collection");
+        }
+
+        public override int Count
+        {
+            get
+            {
+                return (int)m_count;
+            }
         }
 
         public override int Capacity
