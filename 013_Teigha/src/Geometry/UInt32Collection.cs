@@ -144,7 +144,7 @@ namespace Teigha.Geometry
 
     public virtual void Insert(Int32 index, UInt32 value)
     {
-      if (index >= 0 && index < m_count)
+      if (index >= 0 && index <= m_count)
       {
         if (m_count == m_imp.Length)
         {
