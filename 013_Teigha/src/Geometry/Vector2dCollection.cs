@@ -195,7 +195,7 @@ namespace Teigha.Geometry
 
     public void Insert(int index, Vector2d value)
     {
-      if ((index >= 0) && (index < m_count))
+      if ((index >= 0) && (index <= m_count))
       {
         if (m_count == Capacity)
           this.Grow(1);
