@@ -112,6 +112,10 @@ namespace Teigha.GraphicsInterface
     [return: MarshalAs(UnmanagedType.I1)]
     public static bool operator ==(ImageFileTexture a, ImageFileTexture b)
     {
+      if (ReferenceEquals(a, null))
+      {
+        return ReferenceEquals(b, null);
+      }
       return a.Equals(b);
     }
 
@@ -156,7 +160,7 @@ namespace Teigha.GraphicsInterface
 
     public sealed override int GetHashCode()
     {
-      return UnmanagedObject.ToInt32();
+      return UnmanagedObject.GetHashCode();
     }
 
     /// <remarks>
