@@ -11,9 +11,9 @@ namespace Teigha.GraphicsInterface
   [Wrapper("OdGiMentalRayRenderSettingsTraits2")]
   public abstract class MentalRayRenderSettingsTraits2 : MentalRayRenderSettingsTraits
   {
-    internal unsafe OdGiMentalRayRenderSettingsTraits* GetImpObj()
+    internal unsafe OdGiMentalRayRenderSettingsTraits2* GetImpObj()
     {
-      return (OdGiMentalRayRenderSettingsTraits*)(UnmanagedObject.ToPointer());
+      return (OdGiMentalRayRenderSettingsTraits2*)(UnmanagedObject.ToPointer());
     }
 
     protected internal MentalRayRenderSettingsTraits2(IntPtr unmanagedPointer, bool autoDelete)
