@@ -38,9 +38,9 @@ namespace Teigha.GraphicsInterface
       m_red = 0;
       m_alpha = 255;
     }
-    public byte Alpha { get { return m_alpha; } set { if (value != m_alpha) throw new Teigha.Runtime.Exception(); } }
-    public byte Blue { get { return m_blue; } set { if (value != m_blue) throw new Teigha.Runtime.Exception(); } }
-    public byte Green { get { return m_green; } set { if (value != m_green) throw new Teigha.Runtime.Exception(); } }
-    public byte Red { get { return m_red; } set { if (value != m_red) throw new Teigha.Runtime.Exception(); } }
+    public byte Alpha { get { return m_alpha; } set { m_alpha = value; } }
+    public byte Blue { get { return m_blue; } set { m_blue = value; } }
+    public byte Green { get { return m_green; } set { m_green = value; } }
+    public byte Red { get { return m_red; } set { m_red = value; } }
   }
 }
