@@ -34,14 +34,14 @@ namespace Teigha.GraphicsSystem
       add
       {
         if(m_pViewToBeDestroyed == null)
-          addEvent(Events.ViewCreated);
+          addEvent(Events.ViewToBeDestroyed);
         m_pViewToBeDestroyed += value;
       }
       remove
       {
         m_pViewToBeDestroyed -= value;
         if(m_pViewToBeDestroyed == null)
-          removeEvent(Events.ViewCreated);
+          removeEvent(Events.ViewToBeDestroyed);
       }
     }
     ViewToBeDestroyedEventHandler m_pViewToBeDestroyed;
@@ -52,14 +52,14 @@ namespace Teigha.GraphicsSystem
       add
       {
         if(m_pGsToBeUnloaded == null)
-          addEvent(Events.ViewCreated);
+          addEvent(Events.GsToBeUnloaded);
         m_pGsToBeUnloaded += value;
       }
       remove
       {
         m_pGsToBeUnloaded -= value;
         if(m_pGsToBeUnloaded == null)
-          removeEvent(Events.ViewCreated);
+          removeEvent(Events.GsToBeUnloaded);
       }
     }
     GsToBeUnloadedEventHandler m_pGsToBeUnloaded;
