@@ -185,7 +185,7 @@ unsafe internal static void DestroyBxty(std.fi._Bxty* a)
 
 unsafe internal static std.fj* InitStorageFromOther(std.fj* a, std.fj*  b, NilTag A_0)
 {
-return b;
+return a;
 }
 
 
