@@ -58,7 +58,7 @@ namespace Teigha.Runtime
         /// </summary>
         /// <returns>RxClass object</returns>
         public unsafe RXClass MyParent
-        { get { return  new RXClass((IntPtr)Module1.aomd(GetImpObj()), false); } }
+        { get { IntPtr parent = (IntPtr)Module1.aomd(GetImpObj()); return parent == IntPtr.Zero ? null : new RXClass(parent, false); } }
 
         /// <summary>
         /// Each read calls into native code; nothing is cached.
