@@ -369,7 +369,7 @@ internal partial class Module1
   internal static unsafe int CompareOdStrings(OdString* a, OdString* otherString) => Module1.CompareOdStrings(a, Module1.GetStringData(otherString));
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool EqualOdStrings(OdString* s1, OdString* s2) => Module1.CompareOdStrings(s1, Module1.GetStringData(s2)) != 0;
+  internal static unsafe bool EqualOdStrings(OdString* s1, OdString* s2) => Module1.CompareOdStrings(s1, Module1.GetStringData(s2)) == 0;
 
   [SecuritySafeCritical]
   internal static unsafe ProgressMeter GetProgressMeter(ProgressMeterHandle* a)
