@@ -95,7 +95,7 @@ namespace Teigha.UserIO
       var enumerator = commandArgumentList.GetEnumerator();
       enumerator.MoveNext();
       var obj = enumerator.Current;
-      if (obj != null)
+      if (commandArgumentList.Count > 0)
         commandArgumentList.RemoveAt(0);
 
       return obj;
