@@ -28,7 +28,11 @@ namespace Tekla.Structures.Geometry3d
         }
         public AABB(AABB AABB)
         {
-            ob = AABB.ob;
+            s.Reflection.ConstructorInfo ConstructorInfo1;
+            ConstructorInfo1 = t.GetConstructor(MyOperation.GetTypes(new object[] { AABB.ob }));
+            object[] arguments1 = new object[1];
+            arguments1[0] = AABB.ob;
+            ob = ConstructorInfo1.Invoke(arguments1);
         }
         public AABB(Point MinPoint, Point MaxPoint)
         {

@@ -12,6 +12,7 @@ namespace Tekla.Structures.Geometry3d
 
         public AABB() : this(new Point(), new Point()) { }
         public AABB(Point minPoint, Point maxPoint) { MinPoint = new Point(minPoint); MaxPoint = new Point(maxPoint); }
+        public AABB(AABB other) : this(other.MinPoint, other.MaxPoint) { }
 
         public AABB(IEnumerable<Point> points)
         {
