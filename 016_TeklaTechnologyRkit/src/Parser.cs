@@ -401,6 +401,7 @@ namespace Tekla.Technology.Rkit
             {
                 attributeType = GetAttributeType(attributeType);
                 AttributeList attributeList = FindAttribute(robject.Type, attributeType);
+                if (attributeList == null) throw new Exception(string.Format("{0}: unknown attribute '{1}'", name.Position(), name.Value));
                 // Convert the attribute, if possible
                 
                 object attributeConvValue = MatchDomain(attributeList.Domain, attributeValue);
@@ -456,11 +457,17 @@ namespace Tekla.Technology.Rkit
                     m_filename = FindIncludeFile(include);
                     m_line = 1;
                     m_reader = File.OpenText(m_filename);
-                    Parse(current);
-                    m_reader.Close();
-                    m_reader = oldreader;
-                    m_filename = oldname;
-                    m_line = oldline;
+                    try
+                    {
+                        Parse(current);
+                    }
+                    finally
+                    {
+                        m_reader.Close();
+                        m_reader = oldreader;
+                        m_filename = oldname;
+                        m_line = oldline;
+                    }
                     
                     GetToken(";");
                     continue;
