@@ -268,8 +268,14 @@ namespace Tekla.Structures.Model
                 methodInfo = type.GetMethod(name);
 
                 // define parameters
+                System.Collections.ArrayList obList = new System.Collections.ArrayList();
+                foreach (object rebar in RebarList)
+                {
+                    ModelObject mo = rebar as ModelObject;
+                    obList.Add(mo != null ? mo.ob : rebar);
+                }
                 argums = new object[1];
-                argums[0] = RebarList;
+                argums[0] = obList;
                 return new RebarGroup(methodInfo.Invoke(null, argums));
             }
             public static bool IsMacroRunning()
