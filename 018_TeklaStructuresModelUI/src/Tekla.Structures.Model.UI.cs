@@ -268,7 +268,13 @@ namespace Tekla.Structures.Model.UI
         {
             get
             {
-                return (ArrayList)t.GetProperty("Points").GetValue(ob, null);
+                var points_ob=((ArrayList)t.GetProperty("Points").GetValue(ob, null));
+                ArrayList points=new ArrayList();
+                foreach (var item in points_ob)
+                {
+                    points.Add(new Tekla.Structures.Geometry3d.Point(item));
+                }
+                return (points);
             }
         }
         public ArrayList Triangles
