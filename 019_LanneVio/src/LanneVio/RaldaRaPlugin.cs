@@ -133,6 +133,7 @@ namespace LanneVio
             catch (Exception e)
             {
                 MessageBox.Show(e.ToString());
+                return false;
             }
             return true;
         }
