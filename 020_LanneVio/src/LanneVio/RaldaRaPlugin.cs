@@ -222,6 +222,7 @@ namespace LanneVio
             catch (Exception Error)
             {
                 MessageBox.Show(Error.ToString());
+                return false;
             }
             return true;
         }
