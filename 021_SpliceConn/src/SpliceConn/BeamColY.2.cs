@@ -17,6 +17,7 @@ namespace SpliceConn
     {
         public override bool Run()
         {
+            TransformationPlane planeBeforeRun = _model.GetWorkPlaneHandler().GetCurrentTransformationPlane();
             try
             {
                 double h = 0;
@@ -1691,9 +1692,14 @@ namespace SpliceConn
                     CreateFitting(beam11, p98, p98c);
                     CreateWeld(_model.SelectModelObject(Primary) as Part, _model.SelectModelObject(plate19a) as Part);
                 }
-                _model.GetWorkPlaneHandler().SetCurrentTransformationPlane(tran2);
+                _model.GetWorkPlaneHandler().SetCurrentTransformationPlane(transform0);
             }
-            catch (Exception ex) { MessageBox.Show("输入参数错误导致，" + ex.Message + "请尝试在节点界面中每清空一个格子点一下修改，直到不报错了，说明本格子内容输入有误", "优构节点报错提示！"); }
+            catch (Exception ex)
+            {
+                _model.GetWorkPlaneHandler().SetCurrentTransformationPlane(planeBeforeRun);
+                MessageBox.Show("输入参数错误导致，" + ex.Message + "请尝试在节点界面中每清空一个格子点一下修改，直到不报错了，说明本格子内容输入有误", "优构节点报错提示！");
+                return false;
+            }
             return true;
         }
     }
