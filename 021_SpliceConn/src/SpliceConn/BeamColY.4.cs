@@ -54,7 +54,7 @@ namespace SpliceConn
 				Boolean.Father = Part;
 				Boolean.SetOperativePart(tmpPlate);
 				if (!Boolean.Insert()) Console.WriteLine("多边形切割创建失败!");
-				ReturnId = Boolean.Identifier;
+				else ReturnId = Boolean.Identifier;
 				tmpPlate.Delete();
 			}
 			return ReturnId;
