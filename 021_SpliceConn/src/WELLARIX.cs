@@ -477,6 +477,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
             textBox5.Visible = false;
             profileCatalog2.Visible = false;
         }
+        System.IO.StreamReader JJ = null;
         try {
 
             LiutuiTYPE1.Hide();
@@ -514,7 +515,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
             dataGridView1.Rows.Clear();
             //根据项目中的数据库转换为实际路径
             string FilePath = System.IO.Path.Combine(myModel.GetInfo().ModelPath + "\\attributes\\", "YG4.txt");
-            System.IO.StreamReader JJ = System.IO.File.OpenText(FilePath);
+            JJ = System.IO.File.OpenText(FilePath);
             int k1 = 0;
             int Coloumn = 0;
             k1 = dataGridView1.Rows.Add();
@@ -534,7 +535,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
             dataGridView1.Rows.RemoveAt(k1 - 1);
             JJ.Close();
 
-        } catch { }
+        } catch { } finally { if (JJ != null) JJ.Close(); }
     }
 
 
