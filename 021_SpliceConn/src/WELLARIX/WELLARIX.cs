@@ -435,7 +435,12 @@ using System.Diagnostics;
                         object cellValue = dataGridView1.Rows[row].Cells[col].Value;
                         values[col - 1] = cellValue != null ? cellValue.ToString() : "";
                     }
-                    string fileName = dataGridView1.Rows[row].Cells[0].Value.ToString();
+                    object nameValue = dataGridView1.Rows[row].Cells[0].Value;
+                    if (nameValue == null || nameValue.ToString() == "")
+                    {
+                        continue;
+                    }
+                    string fileName = nameValue.ToString();
 
                     Control[] targets = new Control[]
                     {
@@ -456,10 +461,22 @@ using System.Diagnostics;
                     this.SaveValues(fileName.Replace(@"*", @"-"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
+        }
+
+        private bool IsRowEmpty(DataGridViewRow r)
+        {
+            foreach (DataGridViewCell c in r.Cells)
+            {
+                if (c.Value != null && c.Value.ToString() != "")
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         private void WELLARIX_FormClosing(object sender, FormClosingEventArgs e)
@@ -516,6 +533,7 @@ using System.Diagnostics;
                 {
                     MessageBox.Show("选择CAD文件无效！", "文件无效！", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
                     Application.Exit();//退出应用程序
+                    return;
                 }
                 CadApp = (Autodesk.AutoCAD.Interop.AcadApplication)System.Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("28B7AA99-C0F9-4C47-995E-8A8D729603A1")));//打开一个CAD实例
                 ActiveDocument = CadApp.Documents.Open(FileName, null, null);//返回类型为AcadDocument
@@ -565,7 +583,10 @@ using System.Diagnostics;
                         }
                     }
                     
-                    dataGridView1.Rows.RemoveAt(row);
+                    if (row == dataGridView1.RowCount - 2 && IsRowEmpty(dataGridView1.Rows[row]))
+                    {
+                        dataGridView1.Rows.RemoveAt(row);
+                    }
                     ActiveDocument.SelectionSets.Item("NewSelectionSet0197").Delete();
 
                     this.WindowState = FormWindowState.Normal;
@@ -578,7 +599,14 @@ using System.Diagnostics;
             }
             catch
             {
-
+                this.WindowState = FormWindowState.Normal;
+                try
+                {
+                    ActiveDocument.SelectionSets.Item("NewSelectionSet0197").Delete();
+                }
+                catch
+                {
+                }
             }
            
 
