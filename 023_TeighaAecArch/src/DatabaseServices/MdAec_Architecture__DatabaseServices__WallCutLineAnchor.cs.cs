@@ -227,7 +227,7 @@ public sealed class WallCutLineAnchorCollection : IList
   {
     get
     {
-      return null;
+      return this.WallCutLineAnchorList.SyncRoot;
     }
   }
 
