@@ -227,7 +227,7 @@ public sealed class WallStyleComponentCollection : IList
   {
     get
     {
-      return null;
+      return this.WallStyleComponentList.SyncRoot;
     }
   }
 
