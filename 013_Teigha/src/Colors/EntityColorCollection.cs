@@ -144,7 +144,7 @@ namespace Teigha.Colors
       set
       {
         int count = this.m_count;
-        if (value != count)
+        if (value != m_imp.Length)
         {
           if (value < count)
           {

@@ -110,7 +110,9 @@ namespace Teigha.DatabaseServices
 
     public void Remove(HyperLink value)
     {
-      RemoveAt(IndexOf(value));
+      int index = IndexOf(value);
+      if (index >= 0)
+        RemoveAt(index);
     }
 
     public HyperLink this[Int32 index]

@@ -211,7 +211,7 @@ namespace Teigha.Geometry
     }
 
     public virtual void Remove(Int32 value)
-        { RemoveAt(IndexOf(value)); }
+        { Int32 index = IndexOf(value); if (index >= 0) RemoveAt(index); }
 
     public virtual void RemoveAt(Int32 index)
     {
@@ -263,7 +263,7 @@ namespace Teigha.Geometry
       set
       {
         Int32 count = m_count;
-        if (value != count)
+        if (value != m_imp.Length)
         {
           if (value < count)
           {

@@ -173,7 +173,10 @@ public class IntegerCollection : IList {
     return true;
   }
   public virtual void Remove(int value) {
-    RemoveAt(IndexOf(value));
+    int index = IndexOf(value);
+    if (index >= 0) {
+      RemoveAt(index);
+    }
   }
   public virtual void RemoveAt(int index) {
     if (index >= 0) {

@@ -229,7 +229,9 @@ namespace Teigha.Geometry
 
     public void Remove(Vector2d value)
     {
-      this.RemoveAt(this.IndexOf(value));
+      int index = this.IndexOf(value);
+      if (index >= 0)
+        this.RemoveAt(index);
     }
 
     public void RemoveAt(int index)
@@ -285,7 +287,7 @@ namespace Teigha.Geometry
       set
       {
         int num = m_count;
-        if (value != num)
+        if (value != m_imp.Length)
         {
           if (value < num)
             throw new System.ArgumentOutOfRangeException("value");

@@ -175,7 +175,7 @@ namespace Teigha.Geometry
 
         public void Insert(int index, Vector3d value)
         {
-            if (index < 0 || index >= m_count)
+            if (index < 0 || index > m_count)
             {
                 throw new System.ArgumentOutOfRangeException("index");
             }
@@ -218,7 +218,9 @@ namespace Teigha.Geometry
 
         public void Remove(Vector3d value)
         {
-            RemoveAt(IndexOf(value));
+            int index = IndexOf(value);
+            if (index >= 0)
+                RemoveAt(index);
         }
 
         public void RemoveAt(int index)
@@ -277,7 +279,7 @@ namespace Teigha.Geometry
             set
             {
                 int n = m_count;
-                if (value != n)
+                if (value != m_imp.Length)
                 {
                     if (value < n)
                     {
