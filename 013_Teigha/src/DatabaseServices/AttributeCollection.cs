@@ -31,7 +31,7 @@ namespace Teigha.DatabaseServices
 
     Object ICollection.SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
 
     BlockReference mpRef;

@@ -48,7 +48,7 @@ namespace Teigha.DatabaseServices
 
     public virtual Object SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
     public BlockPropertiesTable Table
     {
@@ -147,7 +147,7 @@ namespace Teigha.DatabaseServices
 
     public virtual Object SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
 
     public virtual IEnumerator GetEnumerator()
@@ -228,7 +228,7 @@ namespace Teigha.DatabaseServices
 
     public virtual Object SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -50,7 +50,7 @@ namespace Teigha.DatabaseServices
     {
       get
       {
-        return (object) null;
+        return (object) this;
       }
     }
   }

@@ -187,7 +187,7 @@ namespace Teigha.DatabaseServices
     bool ICollection.IsSynchronized
         { [return: MarshalAs(UnmanagedType.U1)] get { return false; } }
     object ICollection.SyncRoot
-        { get { return null; } }
+        { get { return this; } }
 
     #endregion
 

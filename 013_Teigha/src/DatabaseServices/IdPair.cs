@@ -136,7 +136,7 @@ public struct IdPair
 
     bool ICollection.IsSynchronized => false;
 
-    object ICollection.SyncRoot => null;
+    object ICollection.SyncRoot => this;
 
     unsafe void ICollection.CopyTo(Array array, int index) {
       ObjectIdArrayImpl* impObj = GetImpObj();

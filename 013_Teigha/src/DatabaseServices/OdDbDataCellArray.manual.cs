@@ -99,7 +99,7 @@ namespace Teigha.DatabaseServices
     {
       get
       {
-        return null;
+        return this;
       }
     }
   }

@@ -260,7 +260,7 @@ namespace Teigha.DatabaseServices
     {
       get
       {
-        return null;
+        return this;
       }
     }
 

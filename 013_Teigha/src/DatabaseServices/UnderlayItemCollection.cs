@@ -31,7 +31,7 @@ namespace Teigha.DatabaseServices
 
     object ICollection.SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
 
     void ICollection.CopyTo(Array array, int index)

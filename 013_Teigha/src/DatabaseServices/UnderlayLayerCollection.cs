@@ -34,7 +34,7 @@ namespace Teigha.DatabaseServices
 
     object ICollection.SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
 
     void ICollection.CopyTo(Array arr, int index)

@@ -110,7 +110,7 @@ namespace Teigha.Geometry
         {
             get
             {
-                return null;
+                return this;
             }
         }
         #endregion

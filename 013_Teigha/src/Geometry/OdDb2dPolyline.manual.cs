@@ -196,7 +196,7 @@ namespace Teigha.Geometry
     {
       get
       {
-        return null;
+        return this;
       }
     }
     /// <summary>
@@ -341,7 +341,7 @@ namespace Teigha.Geometry
     {
       get
       {
-        return null;
+        return this;
       }
     }
   }

@@ -98,7 +98,7 @@ namespace Teigha.Geometry
     {
       get
       {
-        return null;
+        return this;
       }
     }
 

@@ -188,11 +188,10 @@ namespace Teigha.Geometry
 
     /// <summary>
     /// Gets an object that can be used to synchronize access to the collection.
-    /// Currently not implemented - always returns a null reference.
     /// </summary>
     public object SyncRoot
     {
-      get { return null; }
+      get { return this; }
     }
 
     /// <summary>

@@ -172,7 +172,7 @@ namespace Teigha.Geometry
     {
       get
       {
-        return null;
+        return this;
       }
     }
 

@@ -103,7 +103,7 @@ namespace Teigha.GraphicsInterface
 
   object ICollection.SyncRoot
   {
-    get { return null; }
+    get { return this; }
   }
   #endregion
  

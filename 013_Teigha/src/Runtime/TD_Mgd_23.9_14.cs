@@ -123,7 +123,7 @@ namespace Teigha.Runtime {
         
         [SpecialName]
         protected virtual object get_SyncRoot() {
-            return null;
+            return this;
         }
         
         [SpecialName]
@@ -195,7 +195,7 @@ namespace Teigha.DatabaseServices {
         
         [SpecialName]
         protected object get_SyncRoot() {
-            return null;
+            return this;
         }
     }
     
@@ -241,7 +241,7 @@ namespace Teigha.DatabaseServices {
         
         [SpecialName]
         internal object get_SyncRoot() {
-            return null;
+            return this;
         }
         
         [SpecialName]

@@ -205,7 +205,7 @@ public sealed class SlabLoopCollection : IList
   {
     get
     {
-      return null;
+      return this.SlabLoopList.SyncRoot;
     }
   }
 

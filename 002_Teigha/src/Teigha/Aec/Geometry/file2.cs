@@ -155,7 +155,7 @@ Segment2dList=new System.Collections.ArrayList();
         get
         {
         
-        return null;
+        return Segment2dList.SyncRoot;
         }
       }
       bool System.Collections.IList.      

@@ -156,7 +156,7 @@ RingList=new System.Collections.ArrayList();
         get
         {
         
-        return null;
+        return RingList.SyncRoot;
         }
       }
       bool System.Collections.IList.      

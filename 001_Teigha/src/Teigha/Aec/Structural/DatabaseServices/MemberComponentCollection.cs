@@ -151,7 +151,7 @@ internal class MemberComponentCollectionEnumerator : IEnumerator
 
     object System.Collections.ICollection.SyncRoot
     {
-      get { return null; }
+      get { return MemberComponentList.SyncRoot; }
     }
 
     bool System.Collections.IList.IsFixedSize

@@ -148,7 +148,7 @@ internal class TrimPlaneCollectionEnumerator : IEnumerator
 
     object System.Collections.ICollection.SyncRoot
     {
-      get { return null; }
+      get { return TrimPlaneList.SyncRoot; }
     }
 
     bool System.Collections.IList.IsFixedSize
