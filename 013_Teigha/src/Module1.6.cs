@@ -312,7 +312,7 @@ internal partial class Module1 {
         case OdXrefSubCommand.kUnload:
             return Teigha.DatabaseServices.XrefOperation.XrefUnloadOperation;
         case OdXrefSubCommand.kXBind:
-            return Teigha.DatabaseServices.XrefOperation.XrefBindOperation;
+            return Teigha.DatabaseServices.XrefOperation.XrefXBindOperation;
         default:
             return Teigha.DatabaseServices.XrefOperation.XrefAttachOperation;
         }

@@ -6,7 +6,7 @@ using Teigha.Colors;
 
 namespace Teigha.DatabaseServices
 {
-  [TypeDescriptionProvider("Teigha.ComponentModel.TypeDescriptionProvider`1[[Teigha.DatabaseServices.PolygonMeshVertex, TD_Mgd]], TD_Mgd")]
+  [TypeDescriptionProvider("Teigha.ComponentModel.TypeDescriptionProvider`1[[Teigha.DatabaseServices.PolyFaceMeshVertex, TD_Mgd]], TD_Mgd")]
   [Wrapper("AcDbPolyFaceMeshVertex")]
   public class PolyFaceMeshVertex : Vertex
   {
