@@ -543,6 +543,7 @@ namespace LanneVio
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                return false;
             }
             return true;
         }

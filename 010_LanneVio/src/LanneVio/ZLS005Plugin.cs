@@ -664,6 +664,7 @@ namespace LanneVio
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }

@@ -266,6 +266,7 @@ namespace LanneVio
             catch (Exception Exc)
             {
                 MessageBox.Show(Exc.ToString());
+                return false;
             }
             return true;
         }
