@@ -93,8 +93,9 @@ public class AB228 : PluginFormBase
             SaveValues("standard");
             SaveValues(LanneVio.UUA.ZH10CC.Replace("*", "-"));
         }
-        catch
+        catch (Exception ex)
         {
+            MessageBox.Show(ex.Message);
         }
     }
 

@@ -48,8 +48,9 @@ public class AB216 : PluginFormBase
             SaveValues("standard");
             SaveValues(UUA.ZH10CC.Replace("*", "-"));
         }
-        catch
+        catch (Exception ex)
         {
+            MessageBox.Show(ex.Message);
         }
     }
 

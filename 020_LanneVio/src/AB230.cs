@@ -94,7 +94,7 @@ public class AB230 : PluginFormBase
             this.SaveValues("standard");
             this.SaveValues(LanneVio.UUA.ZH10CC.Replace("*", "-"));
         }
-        catch { }
+        catch (Exception ex) { MessageBox.Show(ex.Message); }
 	}
 
 	private void okApplyModifyGetOnOffCancel1_OkClicked(object sender, EventArgs e)

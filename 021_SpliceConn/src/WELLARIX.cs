@@ -454,7 +454,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
     private void okApplyModifyGetOnOffCancel1_ModifyClicked(object sender, EventArgs e) {
         try {
             base.Modify(); base.SaveValues("standard"); base.SaveValues(ClassLibrary6.UUA.ZH10CC.Replace("*", "-"));
-        } catch { }
+        } catch (Exception ex) { MessageBox.Show(ex.Message); }
     }
 
     private void okApplyModifyGetOnOffCancel1_OkClicked(object sender, EventArgs e) {

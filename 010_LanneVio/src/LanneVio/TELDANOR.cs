@@ -390,9 +390,9 @@ using LanneVio;
                     SaveValues(row.Cells[0].Value.ToString().Replace("*", "-"));
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -438,9 +438,9 @@ using LanneVio;
                     break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -469,9 +469,9 @@ using LanneVio;
                 }
                 model.CommitChanges();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -499,9 +499,9 @@ using LanneVio;
                 Modify();
                 new Model().CommitChanges();
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -687,9 +687,9 @@ using System.Diagnostics;
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
