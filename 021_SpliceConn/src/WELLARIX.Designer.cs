@@ -1,1025 +1,1165 @@
-partial class WELLARIX
-{
-    private void InitializeComponentPart4()
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Tekla.Structures.Dialog;
+using Tekla.Structures.Dialog.UIControls;
+
+
+    
+    public partial class WELLARIX : PluginFormBase
     {
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WELLARIX));
-        this.tabPage11.Controls.Add(this.comboBox1);
-        this.tabPage11.Controls.Add(this.checkBox126);
-        this.tabPage11.Controls.Add(this.textBox52);
-        this.tabPage11.Controls.Add(this.checkBox121);
-        this.tabPage11.Controls.Add(this.checkBox103);
-        this.tabPage11.Controls.Add(this.groupBox5);
-        this.tabPage11.Controls.Add(this.textBox34);
-        this.tabPage11.Controls.Add(this.checkBox117);
-        this.tabPage11.Controls.Add(this.textBox137);
-        this.tabPage11.Controls.Add(this.checkBox106);
-        this.tabPage11.Controls.Add(this.comboBox6);
-        this.tabPage11.Controls.Add(this.checkBox107);
-        this.tabPage11.Controls.Add(this.textBox123);
-        this.tabPage11.Controls.Add(this.checkBox93);
-        this.tabPage11.Controls.Add(this.textBox122);
-        this.tabPage11.Controls.Add(this.checkBox92);
-        this.tabPage11.Controls.Add(this.textBox121);
-        this.tabPage11.Controls.Add(this.checkBox91);
-        this.tabPage11.Controls.Add(this.textBox120);
-        this.tabPage11.Controls.Add(this.checkBox90);
-        this.tabPage11.Controls.Add(this.textBox119);
-        this.tabPage11.Controls.Add(this.checkBox89);
-        this.tabPage11.Controls.Add(this.textBox25);
-        this.tabPage11.Controls.Add(this.checkBox17);
-        this.tabPage11.Controls.Add(this.textBox26);
-        this.tabPage11.Controls.Add(this.checkBox18);
-        this.tabPage11.Controls.Add(this.textBox27);
-        this.tabPage11.Controls.Add(this.materialCatalog3);
-        this.tabPage11.Controls.Add(this.textBox28);
-        this.tabPage11.Controls.Add(this.checkBox19);
-        this.tabPage11.Controls.Add(this.textBox29);
-        this.tabPage11.Controls.Add(this.checkBox20);
-        this.tabPage11.Controls.Add(this.textBox16);
-        this.tabPage11.Controls.Add(this.checkBox13);
-        this.tabPage11.Controls.Add(this.textBox17);
-        this.tabPage11.Controls.Add(this.checkBox14);
-        this.tabPage11.Controls.Add(this.textBox19);
-        this.tabPage11.Controls.Add(this.materialCatalog2);
-        this.tabPage11.Controls.Add(this.textBox20);
-        this.tabPage11.Controls.Add(this.checkBox15);
-        this.tabPage11.Controls.Add(this.textBox24);
-        this.tabPage11.Controls.Add(this.checkBox16);
-        this.tabPage11.Controls.Add(this.textBox11);
-        this.tabPage11.Controls.Add(this.checkBox9);
-        this.tabPage11.Controls.Add(this.label1);
-        this.tabPage11.Controls.Add(this.label2);
-        this.tabPage11.Controls.Add(this.label8);
-        this.tabPage11.Controls.Add(this.label9);
-        this.tabPage11.Controls.Add(this.textBox12);
-        this.tabPage11.Controls.Add(this.checkBox10);
-        this.tabPage11.Controls.Add(this.textBox13);
-        this.tabPage11.Controls.Add(this.materialCatalog1);
-        this.tabPage11.Controls.Add(this.textBox14);
-        this.tabPage11.Controls.Add(this.checkBox11);
-        this.tabPage11.Controls.Add(this.textBox15);
-        this.tabPage11.Controls.Add(this.checkBox12);
-        this.tabPage11.Controls.Add(this.ImageComboBox1);
-        this.tabPage11.Controls.Add(this.LiutuiTYPE1);
-        this.tabPage11.Controls.Add(this.pictureBox13);
-        this.tabPage11.Controls.Add(this.pictureBox12);
-        this.tabPage11.Controls.Add(this.pictureBox4);
-        this.tabPage11.Controls.Add(this.LiutuiTYPE2);
-        this.tabPage11.Location = new System.Drawing.Point(4, 22);
-        this.tabPage11.Name = "tabPage11";
-        this.tabPage11.Size = new System.Drawing.Size(680, 444);
-        this.tabPage11.TabIndex = 6;
-        this.tabPage11.Text = "牛腿形式";
-
-        this.structuresExtender.SetAttributeName(this.comboBox1, "ZH41F");
-        this.structuresExtender.SetAttributeTypeName(this.comboBox1, "Integer");
-        this.structuresExtender.SetBindPropertyName(this.comboBox1, "SelectedIndex");
-        this.comboBox1.FormattingEnabled = true;
-        this.comboBox1.Items.AddRange(new object[] { "搭接", "对齐" });
-        this.comboBox1.Location = new System.Drawing.Point(472, 317);
-        this.comboBox1.Name = "comboBox1";
-        this.comboBox1.Size = new System.Drawing.Size(77, 20);
-        this.comboBox1.TabIndex = 280;
-        this.comboBox1.Text = "搭接";
-
-        this.structuresExtender.SetAttributeName(this.checkBox126, "ZH41F");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox126, null);
-        this.checkBox126.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox126, "Checked");
-        this.checkBox126.Checked = true;
-        this.checkBox126.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox126, true);
-        this.checkBox126.Location = new System.Drawing.Point(400, 319);
-        this.checkBox126.Name = "checkBox126";
-        this.checkBox126.Size = new System.Drawing.Size(72, 16);
-        this.checkBox126.TabIndex = 279;
-        this.checkBox126.Text = "加腋形式";
-        this.checkBox126.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox52, "ZHF1");
-        this.structuresExtender.SetAttributeTypeName(this.textBox52, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox52, null);
-        this.textBox52.Location = new System.Drawing.Point(38, 400);
-        this.textBox52.Name = "textBox52";
-        this.textBox52.Size = new System.Drawing.Size(50, 21);
-        this.textBox52.TabIndex = 278;
-        this.textBox52.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox121, "ZHF1");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox121, null);
-        this.checkBox121.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox121, "Checked");
-        this.checkBox121.Checked = true;
-        this.checkBox121.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox121, true);
-        this.checkBox121.Location = new System.Drawing.Point(15, 378);
-        this.checkBox121.Name = "checkBox121";
-        this.checkBox121.Size = new System.Drawing.Size(180, 16);
-        this.checkBox121.TabIndex = 277;
-        this.checkBox121.Text = "牛腿加强腹板到柱翼缘的距离";
-        this.checkBox121.UseVisualStyleBackColor = true;
-        this.checkBox121.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox103, "BeamP4B");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox103, null);
-        this.checkBox103.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox103, "Checked");
-        this.checkBox103.Checked = true;
-        this.checkBox103.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox103, true);
-        this.checkBox103.Location = new System.Drawing.Point(132, 64);
-        this.checkBox103.Name = "checkBox103";
-        this.checkBox103.Size = new System.Drawing.Size(15, 14);
-        this.checkBox103.TabIndex = 276;
-        this.checkBox103.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.groupBox5, null);
-        this.structuresExtender.SetAttributeTypeName(this.groupBox5, null);
-        this.structuresExtender.SetBindPropertyName(this.groupBox5, null);
-        this.groupBox5.Location = new System.Drawing.Point(9, 117);
-        this.groupBox5.Name = "groupBox5";
-        this.groupBox5.Size = new System.Drawing.Size(652, 2);
-        this.groupBox5.TabIndex = 275;
-        this.groupBox5.TabStop = false;
-        this.groupBox5.Text = "groupBox5";
-
-        this.structuresExtender.SetAttributeName(this.textBox34, "BeamP4B");
-        this.structuresExtender.SetAttributeTypeName(this.textBox34, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox34, null);
-        this.textBox34.Location = new System.Drawing.Point(152, 62);
-        this.textBox34.Name = "textBox34";
-        this.textBox34.Size = new System.Drawing.Size(43, 21);
-        this.textBox34.TabIndex = 271;
-
-        this.structuresExtender.SetAttributeName(this.checkBox117, "ZH30");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox117, null);
-        this.checkBox117.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox117, "Checked");
-        this.checkBox117.Checked = true;
-        this.checkBox117.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox117, true);
-        this.checkBox117.Location = new System.Drawing.Point(20, 140);
-        this.checkBox117.Name = "checkBox117";
-        this.checkBox117.Size = new System.Drawing.Size(96, 16);
-        this.checkBox117.TabIndex = 270;
-        this.checkBox117.Text = "牛腿形式选择";
-        this.checkBox117.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox137, "ZH41");
-        this.structuresExtender.SetAttributeTypeName(this.textBox137, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox137, null);
-        this.textBox137.Location = new System.Drawing.Point(546, 171);
-        this.textBox137.Name = "textBox137";
-        this.textBox137.Size = new System.Drawing.Size(102, 21);
-        this.textBox137.TabIndex = 266;
-
-        this.structuresExtender.SetAttributeName(this.checkBox106, "ZH41");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox106, null);
-        this.checkBox106.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox106, "Checked");
-        this.checkBox106.Checked = true;
-        this.checkBox106.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox106, true);
-        this.checkBox106.Location = new System.Drawing.Point(468, 172);
-        this.checkBox106.Name = "checkBox106";
-        this.checkBox106.Size = new System.Drawing.Size(72, 16);
-        this.checkBox106.TabIndex = 269;
-        this.checkBox106.Text = "倒角尺寸";
-        this.checkBox106.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.comboBox6, "ZH41A");
-        this.structuresExtender.SetAttributeTypeName(this.comboBox6, "Integer");
-        this.structuresExtender.SetBindPropertyName(this.comboBox6, "SelectedIndex");
-        this.comboBox6.FormattingEnabled = true;
-        this.comboBox6.Items.AddRange(new object[] { "无", "直线", "弧" });
-        this.comboBox6.Location = new System.Drawing.Point(592, 138);
-        this.comboBox6.Name = "comboBox6";
-        this.comboBox6.Size = new System.Drawing.Size(56, 20);
-        this.comboBox6.TabIndex = 268;
-        this.comboBox6.Text = "直线";
-
-        this.structuresExtender.SetAttributeName(this.checkBox107, "ZH41A");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox107, null);
-        this.checkBox107.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox107, "Checked");
-        this.checkBox107.Checked = true;
-        this.checkBox107.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox107, true);
-        this.checkBox107.Location = new System.Drawing.Point(468, 140);
-        this.checkBox107.Name = "checkBox107";
-        this.checkBox107.Size = new System.Drawing.Size(132, 16);
-        this.checkBox107.TabIndex = 267;
-        this.checkBox107.Text = "牛腿腹板倒角类型：";
-        this.checkBox107.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox123, "ZH36");
-        this.structuresExtender.SetAttributeTypeName(this.textBox123, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox123, null);
-        this.textBox123.Location = new System.Drawing.Point(484, 344);
-        this.textBox123.Name = "textBox123";
-        this.textBox123.Size = new System.Drawing.Size(37, 21);
-        this.textBox123.TabIndex = 255;
-        this.textBox123.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox93, "ZH36");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox93, null);
-        this.checkBox93.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox93, "Checked");
-        this.checkBox93.Checked = true;
-        this.checkBox93.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox93, true);
-        this.checkBox93.Location = new System.Drawing.Point(466, 347);
-        this.checkBox93.Name = "checkBox93";
-        this.checkBox93.Size = new System.Drawing.Size(15, 14);
-        this.checkBox93.TabIndex = 254;
-        this.checkBox93.UseVisualStyleBackColor = true;
-        this.checkBox93.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox122, "ZH37");
-        this.structuresExtender.SetAttributeTypeName(this.textBox122, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox122, null);
-        this.textBox122.Location = new System.Drawing.Point(394, 362);
-        this.textBox122.Name = "textBox122";
-        this.textBox122.Size = new System.Drawing.Size(38, 21);
-        this.textBox122.TabIndex = 253;
-        this.textBox122.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox92, "ZH37");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox92, null);
-        this.checkBox92.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox92, "Checked");
-        this.checkBox92.Checked = true;
-        this.checkBox92.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox92, true);
-        this.checkBox92.Location = new System.Drawing.Point(379, 365);
-        this.checkBox92.Name = "checkBox92";
-        this.checkBox92.Size = new System.Drawing.Size(15, 14);
-        this.checkBox92.TabIndex = 252;
-        this.checkBox92.UseVisualStyleBackColor = true;
-        this.checkBox92.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox121, "ZH16");
-        this.structuresExtender.SetAttributeTypeName(this.textBox121, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox121, null);
-        this.textBox121.Location = new System.Drawing.Point(158, 317);
-        this.textBox121.Name = "textBox121";
-        this.textBox121.Size = new System.Drawing.Size(50, 21);
-        this.textBox121.TabIndex = 251;
-        this.textBox121.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox91, "ZH16");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox91, null);
-        this.checkBox91.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox91, "Checked");
-        this.checkBox91.Checked = true;
-        this.checkBox91.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox91, true);
-        this.checkBox91.Location = new System.Drawing.Point(138, 320);
-        this.checkBox91.Name = "checkBox91";
-        this.checkBox91.Size = new System.Drawing.Size(15, 14);
-        this.checkBox91.TabIndex = 250;
-        this.checkBox91.UseVisualStyleBackColor = true;
-        this.checkBox91.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox120, "ZH35");
-        this.structuresExtender.SetAttributeTypeName(this.textBox120, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox120, null);
-        this.textBox120.Location = new System.Drawing.Point(333, 362);
-        this.textBox120.Name = "textBox120";
-        this.textBox120.Size = new System.Drawing.Size(40, 21);
-        this.textBox120.TabIndex = 249;
-        this.textBox120.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox90, "ZH35");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox90, null);
-        this.checkBox90.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox90, "Checked");
-        this.checkBox90.Checked = true;
-        this.checkBox90.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox90, true);
-        this.checkBox90.Location = new System.Drawing.Point(316, 365);
-        this.checkBox90.Name = "checkBox90";
-        this.checkBox90.Size = new System.Drawing.Size(15, 14);
-        this.checkBox90.TabIndex = 248;
-        this.checkBox90.UseVisualStyleBackColor = true;
-        this.checkBox90.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox119, "ZH43");
-        this.structuresExtender.SetAttributeTypeName(this.textBox119, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox119, null);
-        this.textBox119.Location = new System.Drawing.Point(341, 186);
-        this.textBox119.Name = "textBox119";
-        this.textBox119.Size = new System.Drawing.Size(50, 21);
-        this.textBox119.TabIndex = 247;
-        this.textBox119.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox89, "ZH43");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox89, null);
-        this.checkBox89.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox89, "Checked");
-        this.checkBox89.Checked = true;
-        this.checkBox89.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox89, true);
-        this.checkBox89.Location = new System.Drawing.Point(321, 189);
-        this.checkBox89.Name = "checkBox89";
-        this.checkBox89.Size = new System.Drawing.Size(15, 14);
-        this.checkBox89.TabIndex = 246;
-        this.checkBox89.UseVisualStyleBackColor = true;
-        this.checkBox89.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox25, "Plate10Prof");
-        this.structuresExtender.SetAttributeTypeName(this.textBox25, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox25, null);
-        this.textBox25.Location = new System.Drawing.Point(82, 89);
-        this.textBox25.Name = "textBox25";
-        this.textBox25.Size = new System.Drawing.Size(43, 21);
-        this.textBox25.TabIndex = 206;
-
-        this.structuresExtender.SetAttributeName(this.checkBox17, "Plate10Prof");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox17, null);
-        this.checkBox17.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox17, "Checked");
-        this.checkBox17.Checked = true;
-        this.checkBox17.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox17, true);
-        this.checkBox17.Location = new System.Drawing.Point(9, 91);
-        this.checkBox17.Name = "checkBox17";
-        this.checkBox17.Size = new System.Drawing.Size(72, 16);
-        this.checkBox17.TabIndex = 207;
-        this.checkBox17.Text = "梁加劲板";
-        this.checkBox17.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox26, "Plate10PartPre");
-        this.structuresExtender.SetAttributeTypeName(this.textBox26, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox26, null);
-        this.textBox26.Location = new System.Drawing.Point(274, 90);
-        this.textBox26.Name = "textBox26";
-        this.textBox26.Size = new System.Drawing.Size(44, 21);
-        this.textBox26.TabIndex = 208;
-
-        this.structuresExtender.SetAttributeName(this.checkBox18, "Plate10PartPre");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox18, null);
-        this.checkBox18.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox18, "Checked");
-        this.checkBox18.Checked = true;
-        this.checkBox18.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox18, true);
-        this.checkBox18.Location = new System.Drawing.Point(253, 92);
-        this.checkBox18.Name = "checkBox18";
-        this.checkBox18.Size = new System.Drawing.Size(15, 14);
-        this.checkBox18.TabIndex = 209;
-        this.checkBox18.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox27, "Plate10PartSta");
-        this.structuresExtender.SetAttributeTypeName(this.textBox27, "Integer");
-        this.structuresExtender.SetBindPropertyName(this.textBox27, null);
-        this.textBox27.Location = new System.Drawing.Point(324, 90);
-        this.textBox27.Name = "textBox27";
-        this.textBox27.Size = new System.Drawing.Size(42, 21);
-        this.textBox27.TabIndex = 210;
-
-        this.structuresExtender.SetAttributeName(this.materialCatalog3, null);
-        this.structuresExtender.SetAttributeTypeName(this.materialCatalog3, null);
-        this.materialCatalog3.BackColor = System.Drawing.Color.Transparent;
-        this.structuresExtender.SetBindPropertyName(this.materialCatalog3, null);
-        this.materialCatalog3.Location = new System.Drawing.Point(478, 91);
-        this.materialCatalog3.Name = "materialCatalog3";
-        this.materialCatalog3.SelectedMaterial = "";
-        this.materialCatalog3.Size = new System.Drawing.Size(52, 18);
-        this.materialCatalog3.TabIndex = 211;
-        this.materialCatalog3.SelectClicked += new System.EventHandler(this.materialCatalog3_SelectClicked_2);
-        this.materialCatalog3.SelectionDone += new System.EventHandler(this.materialCatalog3_SelectionDone_2);
-
-        this.structuresExtender.SetAttributeName(this.textBox28, "Plate10Mat");
-        this.structuresExtender.SetAttributeTypeName(this.textBox28, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox28, null);
-        this.textBox28.Location = new System.Drawing.Point(408, 90);
-        this.textBox28.Name = "textBox28";
-        this.textBox28.Size = new System.Drawing.Size(64, 21);
-        this.textBox28.TabIndex = 212;
-
-        this.structuresExtender.SetAttributeName(this.checkBox19, "Plate10Mat");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox19, null);
-        this.checkBox19.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox19, "Checked");
-        this.checkBox19.Checked = true;
-        this.checkBox19.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox19, true);
-        this.checkBox19.Location = new System.Drawing.Point(387, 93);
-        this.checkBox19.Name = "checkBox19";
-        this.checkBox19.Size = new System.Drawing.Size(15, 14);
-        this.checkBox19.TabIndex = 213;
-        this.checkBox19.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox29, "Plate10Name");
-        this.structuresExtender.SetAttributeTypeName(this.textBox29, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox29, null);
-        this.textBox29.Location = new System.Drawing.Point(566, 90);
-        this.textBox29.Name = "textBox29";
-        this.textBox29.Size = new System.Drawing.Size(82, 21);
-        this.textBox29.TabIndex = 214;
-
-        this.structuresExtender.SetAttributeName(this.checkBox20, "Plate10Name");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox20, null);
-        this.checkBox20.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox20, "Checked");
-        this.checkBox20.Checked = true;
-        this.checkBox20.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox20, true);
-        this.checkBox20.Location = new System.Drawing.Point(546, 92);
-        this.checkBox20.Name = "checkBox20";
-        this.checkBox20.Size = new System.Drawing.Size(15, 14);
-        this.checkBox20.TabIndex = 215;
-        this.checkBox20.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox16, "BeamP4T");
-        this.structuresExtender.SetAttributeTypeName(this.textBox16, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox16, null);
-        this.textBox16.Location = new System.Drawing.Point(82, 62);
-        this.textBox16.Name = "textBox16";
-        this.textBox16.Size = new System.Drawing.Size(43, 21);
-        this.textBox16.TabIndex = 196;
-
-        this.structuresExtender.SetAttributeName(this.checkBox13, "BeamP4T");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox13, null);
-        this.checkBox13.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox13, "Checked");
-        this.checkBox13.Checked = true;
-        this.checkBox13.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox13, true);
-        this.checkBox13.Location = new System.Drawing.Point(9, 64);
-        this.checkBox13.Name = "checkBox13";
-        this.checkBox13.Size = new System.Drawing.Size(72, 16);
-        this.checkBox13.TabIndex = 197;
-        this.checkBox13.Text = "牛腿翼缘";
-        this.checkBox13.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox17, "BeamP4PartPre");
-        this.structuresExtender.SetAttributeTypeName(this.textBox17, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox17, null);
-        this.textBox17.Location = new System.Drawing.Point(274, 63);
-        this.textBox17.Name = "textBox17";
-        this.textBox17.Size = new System.Drawing.Size(44, 21);
-        this.textBox17.TabIndex = 198;
-
-        this.structuresExtender.SetAttributeName(this.checkBox14, "BeamP4PartPre");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox14, null);
-        this.checkBox14.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox14, "Checked");
-        this.checkBox14.Checked = true;
-        this.checkBox14.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox14, true);
-        this.checkBox14.Location = new System.Drawing.Point(253, 65);
-        this.checkBox14.Name = "checkBox14";
-        this.checkBox14.Size = new System.Drawing.Size(15, 14);
-        this.checkBox14.TabIndex = 199;
-        this.checkBox14.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox19, "BeamP4PartSta");
-        this.structuresExtender.SetAttributeTypeName(this.textBox19, "Integer");
-        this.structuresExtender.SetBindPropertyName(this.textBox19, null);
-        this.textBox19.Location = new System.Drawing.Point(324, 63);
-        this.textBox19.Name = "textBox19";
-        this.textBox19.Size = new System.Drawing.Size(42, 21);
-        this.textBox19.TabIndex = 200;
-
-        this.structuresExtender.SetAttributeName(this.materialCatalog2, null);
-        this.structuresExtender.SetAttributeTypeName(this.materialCatalog2, null);
-        this.materialCatalog2.BackColor = System.Drawing.Color.Transparent;
-        this.structuresExtender.SetBindPropertyName(this.materialCatalog2, null);
-        this.materialCatalog2.Location = new System.Drawing.Point(478, 64);
-        this.materialCatalog2.Name = "materialCatalog2";
-        this.materialCatalog2.SelectedMaterial = "";
-        this.materialCatalog2.Size = new System.Drawing.Size(52, 18);
-        this.materialCatalog2.TabIndex = 201;
-        this.materialCatalog2.SelectClicked += new System.EventHandler(this.materialCatalog2_SelectClicked_2);
-        this.materialCatalog2.SelectionDone += new System.EventHandler(this.materialCatalog2_SelectionDone_2);
-
-        this.structuresExtender.SetAttributeName(this.textBox20, "BeamP4Mat");
-        this.structuresExtender.SetAttributeTypeName(this.textBox20, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox20, null);
-        this.textBox20.Location = new System.Drawing.Point(408, 63);
-        this.textBox20.Name = "textBox20";
-        this.textBox20.Size = new System.Drawing.Size(64, 21);
-        this.textBox20.TabIndex = 202;
-
-        this.structuresExtender.SetAttributeName(this.checkBox15, "BeamP4Mat");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox15, null);
-        this.checkBox15.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox15, "Checked");
-        this.checkBox15.Checked = true;
-        this.checkBox15.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox15, true);
-        this.checkBox15.Location = new System.Drawing.Point(387, 66);
-        this.checkBox15.Name = "checkBox15";
-        this.checkBox15.Size = new System.Drawing.Size(15, 14);
-        this.checkBox15.TabIndex = 203;
-        this.checkBox15.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox24, "BeamP4Name");
-        this.structuresExtender.SetAttributeTypeName(this.textBox24, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox24, null);
-        this.textBox24.Location = new System.Drawing.Point(566, 63);
-        this.textBox24.Name = "textBox24";
-        this.textBox24.Size = new System.Drawing.Size(82, 21);
-        this.textBox24.TabIndex = 204;
-
-        this.structuresExtender.SetAttributeName(this.checkBox16, "BeamP4Name");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox16, null);
-        this.checkBox16.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox16, "Checked");
-        this.checkBox16.Checked = true;
-        this.checkBox16.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox16, true);
-        this.checkBox16.Location = new System.Drawing.Point(546, 65);
-        this.checkBox16.Name = "checkBox16";
-        this.checkBox16.Size = new System.Drawing.Size(15, 14);
-        this.checkBox16.TabIndex = 205;
-        this.checkBox16.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox11, "Plate17Prof");
-        this.structuresExtender.SetAttributeTypeName(this.textBox11, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox11, null);
-        this.textBox11.Location = new System.Drawing.Point(82, 35);
-        this.textBox11.Name = "textBox11";
-        this.textBox11.Size = new System.Drawing.Size(43, 21);
-        this.textBox11.TabIndex = 182;
-
-        this.structuresExtender.SetAttributeName(this.checkBox9, "Plate17Prof");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox9, null);
-        this.checkBox9.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox9, "Checked");
-        this.checkBox9.Checked = true;
-        this.checkBox9.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox9, true);
-        this.checkBox9.Location = new System.Drawing.Point(9, 37);
-        this.checkBox9.Name = "checkBox9";
-        this.checkBox9.Size = new System.Drawing.Size(72, 16);
-        this.checkBox9.TabIndex = 183;
-        this.checkBox9.Text = "牛腿腹板";
-        this.checkBox9.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.label1, null);
-        this.structuresExtender.SetAttributeTypeName(this.label1, null);
-        this.label1.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.label1, null);
-        this.label1.Location = new System.Drawing.Point(85, 13);
-        this.label1.Name = "label1";
-        this.label1.Size = new System.Drawing.Size(143, 12);
-        this.label1.TabIndex = 184;
-        this.label1.Text = "t           b         h";
-
-        this.structuresExtender.SetAttributeName(this.label2, null);
-        this.structuresExtender.SetAttributeTypeName(this.label2, null);
-        this.label2.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.label2, null);
-        this.label2.Location = new System.Drawing.Point(277, 13);
-        this.label2.Name = "label2";
-        this.label2.Size = new System.Drawing.Size(53, 12);
-        this.label2.TabIndex = 185;
-        this.label2.Text = "零件编号";
-
-        this.structuresExtender.SetAttributeName(this.label8, null);
-        this.structuresExtender.SetAttributeTypeName(this.label8, null);
-        this.label8.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.label8, null);
-        this.label8.Location = new System.Drawing.Point(412, 13);
-        this.label8.Name = "label8";
-        this.label8.Size = new System.Drawing.Size(29, 12);
-        this.label8.TabIndex = 186;
-        this.label8.Text = "材料";
-
-        this.structuresExtender.SetAttributeName(this.label9, null);
-        this.structuresExtender.SetAttributeTypeName(this.label9, null);
-        this.label9.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.label9, null);
-        this.label9.Location = new System.Drawing.Point(564, 13);
-        this.label9.Name = "label9";
-        this.label9.Size = new System.Drawing.Size(29, 12);
-        this.label9.TabIndex = 187;
-        this.label9.Text = "名称";
-
-        this.structuresExtender.SetAttributeName(this.textBox12, "Plate17PartPre");
-        this.structuresExtender.SetAttributeTypeName(this.textBox12, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox12, null);
-        this.textBox12.Location = new System.Drawing.Point(274, 36);
-        this.textBox12.Name = "textBox12";
-        this.textBox12.Size = new System.Drawing.Size(44, 21);
-        this.textBox12.TabIndex = 188;
-
-        this.structuresExtender.SetAttributeName(this.checkBox10, "Plate17PartPre");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox10, null);
-        this.checkBox10.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox10, "Checked");
-        this.checkBox10.Checked = true;
-        this.checkBox10.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox10, true);
-        this.checkBox10.Location = new System.Drawing.Point(253, 38);
-        this.checkBox10.Name = "checkBox10";
-        this.checkBox10.Size = new System.Drawing.Size(15, 14);
-        this.checkBox10.TabIndex = 189;
-        this.checkBox10.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox13, "Plate17PartSta");
-        this.structuresExtender.SetAttributeTypeName(this.textBox13, "Integer");
-        this.structuresExtender.SetBindPropertyName(this.textBox13, null);
-        this.textBox13.Location = new System.Drawing.Point(324, 36);
-        this.textBox13.Name = "textBox13";
-        this.textBox13.Size = new System.Drawing.Size(42, 21);
-        this.textBox13.TabIndex = 190;
-
-        this.structuresExtender.SetAttributeName(this.materialCatalog1, null);
-        this.structuresExtender.SetAttributeTypeName(this.materialCatalog1, null);
-        this.materialCatalog1.BackColor = System.Drawing.Color.Transparent;
-        this.structuresExtender.SetBindPropertyName(this.materialCatalog1, null);
-        this.materialCatalog1.Location = new System.Drawing.Point(478, 37);
-        this.materialCatalog1.Name = "materialCatalog1";
-        this.materialCatalog1.SelectedMaterial = "";
-        this.materialCatalog1.Size = new System.Drawing.Size(52, 18);
-        this.materialCatalog1.TabIndex = 191;
-        this.materialCatalog1.SelectClicked += new System.EventHandler(this.materialCatalog1_SelectClicked_2);
-        this.materialCatalog1.SelectionDone += new System.EventHandler(this.materialCatalog1_SelectionDone_2);
-
-        this.structuresExtender.SetAttributeName(this.textBox14, "Plate17Mat");
-        this.structuresExtender.SetAttributeTypeName(this.textBox14, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox14, null);
-        this.textBox14.Location = new System.Drawing.Point(408, 36);
-        this.textBox14.Name = "textBox14";
-        this.textBox14.Size = new System.Drawing.Size(64, 21);
-        this.textBox14.TabIndex = 192;
-
-        this.structuresExtender.SetAttributeName(this.checkBox11, "Plate17Mat");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox11, null);
-        this.checkBox11.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox11, "Checked");
-        this.checkBox11.Checked = true;
-        this.checkBox11.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox11, true);
-        this.checkBox11.Location = new System.Drawing.Point(387, 39);
-        this.checkBox11.Name = "checkBox11";
-        this.checkBox11.Size = new System.Drawing.Size(15, 14);
-        this.checkBox11.TabIndex = 193;
-        this.checkBox11.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox15, "Plate17Name");
-        this.structuresExtender.SetAttributeTypeName(this.textBox15, "String");
-        this.structuresExtender.SetBindPropertyName(this.textBox15, null);
-        this.textBox15.Location = new System.Drawing.Point(566, 36);
-        this.textBox15.Name = "textBox15";
-        this.textBox15.Size = new System.Drawing.Size(82, 21);
-        this.textBox15.TabIndex = 194;
-
-        this.structuresExtender.SetAttributeName(this.checkBox12, "Plate17Name");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox12, null);
-        this.checkBox12.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox12, "Checked");
-        this.checkBox12.Checked = true;
-        this.checkBox12.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox12, true);
-        this.checkBox12.Location = new System.Drawing.Point(546, 38);
-        this.checkBox12.Name = "checkBox12";
-        this.checkBox12.Size = new System.Drawing.Size(15, 14);
-        this.checkBox12.TabIndex = 195;
-        this.checkBox12.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.ImageComboBox1, "ZH30");
-        this.structuresExtender.SetAttributeTypeName(this.ImageComboBox1, "Integer");
-        this.ImageComboBox1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-        this.ImageComboBox1.BackColor = System.Drawing.Color.Transparent;
-        this.ImageComboBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-        this.structuresExtender.SetBindPropertyName(this.ImageComboBox1, "SelectedIndex");
-        this.ImageComboBox1.DefaultValue = "";
-        this.ImageComboBox1.Location = new System.Drawing.Point(20, 172);
-        this.ImageComboBox1.MaximumSize = new System.Drawing.Size(5000, 5000);
-        this.ImageComboBox1.MinimumSize = new System.Drawing.Size(0, 82);
-        this.ImageComboBox1.Name = "ImageComboBox1";
-        this.ImageComboBox1.OptionList = ((Tekla.Structures.Dialog.UIControls.ImageList)(resources.GetObject("ImageComboBox1.OptionList")));
-        this.ImageComboBox1.SelectedIndex = 0;
-        this.ImageComboBox1.SelectedItem = ((object)(resources.GetObject("ImageComboBox1.SelectedItem")));
-        this.ImageComboBox1.Size = new System.Drawing.Size(144, 82);
-        this.ImageComboBox1.TabIndex = 143;
-        this.ImageComboBox1.ImageCBSelectedIndexChanged += new System.EventHandler(this.ImageComboBox1_ImageCBSelectedIndexChanged);
-
-        this.structuresExtender.SetAttributeName(this.LiutuiTYPE1, null);
-        this.structuresExtender.SetAttributeTypeName(this.LiutuiTYPE1, null);
-        this.LiutuiTYPE1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("LiutuiTYPE1.BackgroundImage")));
-        this.structuresExtender.SetBindPropertyName(this.LiutuiTYPE1, null);
-        this.LiutuiTYPE1.Location = new System.Drawing.Point(212, 194);
-        this.LiutuiTYPE1.Name = "LiutuiTYPE1";
-        this.LiutuiTYPE1.Size = new System.Drawing.Size(260, 200);
-        this.LiutuiTYPE1.TabIndex = 144;
-        this.LiutuiTYPE1.TabStop = false;
-        this.LiutuiTYPE1.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.pictureBox13, null);
-        this.structuresExtender.SetAttributeTypeName(this.pictureBox13, null);
-        this.pictureBox13.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox13.BackgroundImage")));
-        this.structuresExtender.SetBindPropertyName(this.pictureBox13, null);
-        this.pictureBox13.Location = new System.Drawing.Point(212, 194);
-        this.pictureBox13.Name = "pictureBox13";
-        this.pictureBox13.Size = new System.Drawing.Size(260, 200);
-        this.pictureBox13.TabIndex = 274;
-        this.pictureBox13.TabStop = false;
-
-        this.structuresExtender.SetAttributeName(this.pictureBox12, null);
-        this.structuresExtender.SetAttributeTypeName(this.pictureBox12, null);
-        this.pictureBox12.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox12.BackgroundImage")));
-        this.structuresExtender.SetBindPropertyName(this.pictureBox12, null);
-        this.pictureBox12.Location = new System.Drawing.Point(212, 194);
-        this.pictureBox12.Name = "pictureBox12";
-        this.pictureBox12.Size = new System.Drawing.Size(260, 200);
-        this.pictureBox12.TabIndex = 273;
-        this.pictureBox12.TabStop = false;
-        this.pictureBox12.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.pictureBox4, null);
-        this.structuresExtender.SetAttributeTypeName(this.pictureBox4, null);
-        this.pictureBox4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox4.BackgroundImage")));
-        this.structuresExtender.SetBindPropertyName(this.pictureBox4, null);
-        this.pictureBox4.Location = new System.Drawing.Point(212, 194);
-        this.pictureBox4.Name = "pictureBox4";
-        this.pictureBox4.Size = new System.Drawing.Size(260, 200);
-        this.pictureBox4.TabIndex = 272;
-        this.pictureBox4.TabStop = false;
-        this.pictureBox4.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.LiutuiTYPE2, null);
-        this.structuresExtender.SetAttributeTypeName(this.LiutuiTYPE2, null);
-        this.LiutuiTYPE2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("LiutuiTYPE2.BackgroundImage")));
-        this.structuresExtender.SetBindPropertyName(this.LiutuiTYPE2, null);
-        this.LiutuiTYPE2.Location = new System.Drawing.Point(212, 194);
-        this.LiutuiTYPE2.Name = "LiutuiTYPE2";
-        this.LiutuiTYPE2.Size = new System.Drawing.Size(260, 200);
-        this.LiutuiTYPE2.TabIndex = 145;
-        this.LiutuiTYPE2.TabStop = false;
-        this.LiutuiTYPE2.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.tabPage12, null);
-        this.structuresExtender.SetAttributeTypeName(this.tabPage12, null);
-        this.tabPage12.BackColor = System.Drawing.SystemColors.Control;
-        this.structuresExtender.SetBindPropertyName(this.tabPage12, null);
-        this.tabPage12.Controls.Add(this.label36);
-        this.tabPage12.Controls.Add(this.label37);
-        this.tabPage12.Controls.Add(this.textBox54);
-        this.tabPage12.Controls.Add(this.checkBox122);
-        this.tabPage12.Controls.Add(this.textBox59);
-        this.tabPage12.Controls.Add(this.checkBox123);
-        this.tabPage12.Controls.Add(this.textBox61);
-        this.tabPage12.Controls.Add(this.checkBox124);
-        this.tabPage12.Controls.Add(this.textBox66);
-        this.tabPage12.Controls.Add(this.checkBox125);
-        this.tabPage12.Controls.Add(this.groupBox6);
-        this.tabPage12.Controls.Add(this.textBox131);
-        this.tabPage12.Controls.Add(this.checkBox101);
-        this.tabPage12.Controls.Add(this.textBox130);
-        this.tabPage12.Controls.Add(this.checkBox100);
-        this.tabPage12.Controls.Add(this.textBox129);
-        this.tabPage12.Controls.Add(this.checkBox99);
-        this.tabPage12.Controls.Add(this.textBox128);
-        this.tabPage12.Controls.Add(this.checkBox98);
-        this.tabPage12.Controls.Add(this.textBox127);
-        this.tabPage12.Controls.Add(this.checkBox97);
-        this.tabPage12.Controls.Add(this.textBox126);
-        this.tabPage12.Controls.Add(this.checkBox96);
-        this.tabPage12.Controls.Add(this.textBox125);
-        this.tabPage12.Controls.Add(this.checkBox95);
-        this.tabPage12.Controls.Add(this.textBox124);
-        this.tabPage12.Controls.Add(this.checkBox94);
-        this.tabPage12.Controls.Add(this.checkBox39);
-        this.tabPage12.Controls.Add(this.textBox37);
-        this.tabPage12.Controls.Add(this.checkBox35);
-        this.tabPage12.Controls.Add(this.label14);
-        this.tabPage12.Controls.Add(this.label15);
-        this.tabPage12.Controls.Add(this.label16);
-        this.tabPage12.Controls.Add(this.label17);
-        this.tabPage12.Controls.Add(this.textBox38);
-        this.tabPage12.Controls.Add(this.checkBox36);
-        this.tabPage12.Controls.Add(this.textBox39);
-        this.tabPage12.Controls.Add(this.materialCatalog9);
-        this.tabPage12.Controls.Add(this.textBox40);
-        this.tabPage12.Controls.Add(this.checkBox37);
-        this.tabPage12.Controls.Add(this.textBox41);
-        this.tabPage12.Controls.Add(this.checkBox38);
-        this.tabPage12.Controls.Add(this.imageComboBox3);
-        this.tabPage12.Controls.Add(this.pictureBox15);
-        this.tabPage12.Controls.Add(this.pictureBox6);
-        this.tabPage12.Controls.Add(this.pictureBox5);
-        this.tabPage12.Location = new System.Drawing.Point(4, 22);
-        this.tabPage12.Name = "tabPage12";
-        this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
-        this.tabPage12.Size = new System.Drawing.Size(680, 444);
-        this.tabPage12.TabIndex = 7;
-        this.tabPage12.Text = "梁加强板";
-
-        this.structuresExtender.SetAttributeName(this.label36, null);
-        this.structuresExtender.SetAttributeTypeName(this.label36, null);
-        this.label36.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.label36, null);
-        this.label36.Location = new System.Drawing.Point(310, 84);
-        this.label36.Name = "label36";
-        this.label36.Size = new System.Drawing.Size(53, 12);
-        this.label36.TabIndex = 324;
-        this.label36.Text = "上翼缘：";
-        this.label36.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.label37, null);
-        this.structuresExtender.SetAttributeTypeName(this.label37, null);
-        this.label37.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.label37, null);
-        this.label37.Location = new System.Drawing.Point(310, 269);
-        this.label37.Name = "label37";
-        this.label37.Size = new System.Drawing.Size(53, 12);
-        this.label37.TabIndex = 323;
-        this.label37.Text = "下翼缘：";
-        this.label37.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox54, "ZHX29");
-        this.structuresExtender.SetAttributeTypeName(this.textBox54, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox54, null);
-        this.textBox54.Location = new System.Drawing.Point(546, 286);
-        this.textBox54.Name = "textBox54";
-        this.textBox54.Size = new System.Drawing.Size(50, 21);
-        this.textBox54.TabIndex = 322;
-        this.textBox54.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox122, "ZHX29");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox122, null);
-        this.checkBox122.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox122, "Checked");
-        this.checkBox122.Checked = true;
-        this.checkBox122.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox122, true);
-        this.checkBox122.Location = new System.Drawing.Point(526, 289);
-        this.checkBox122.Name = "checkBox122";
-        this.checkBox122.Size = new System.Drawing.Size(15, 14);
-        this.checkBox122.TabIndex = 321;
-        this.checkBox122.UseVisualStyleBackColor = true;
-        this.checkBox122.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox59, "ZHX27");
-        this.structuresExtender.SetAttributeTypeName(this.textBox59, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox59, null);
-        this.textBox59.Location = new System.Drawing.Point(546, 350);
-        this.textBox59.Name = "textBox59";
-        this.textBox59.Size = new System.Drawing.Size(50, 21);
-        this.textBox59.TabIndex = 320;
-        this.textBox59.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox123, "ZHX27");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox123, null);
-        this.checkBox123.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox123, "Checked");
-        this.checkBox123.Checked = true;
-        this.checkBox123.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox123, true);
-        this.checkBox123.Location = new System.Drawing.Point(526, 353);
-        this.checkBox123.Name = "checkBox123";
-        this.checkBox123.Size = new System.Drawing.Size(15, 14);
-        this.checkBox123.TabIndex = 319;
-        this.checkBox123.UseVisualStyleBackColor = true;
-        this.checkBox123.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox61, "ZHX26");
-        this.structuresExtender.SetAttributeTypeName(this.textBox61, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox61, null);
-        this.textBox61.Location = new System.Drawing.Point(351, 341);
-        this.textBox61.Name = "textBox61";
-        this.textBox61.Size = new System.Drawing.Size(50, 21);
-        this.textBox61.TabIndex = 318;
-        this.textBox61.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox124, "ZHX26");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox124, null);
-        this.checkBox124.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox124, "Checked");
-        this.checkBox124.Checked = true;
-        this.checkBox124.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox124, true);
-        this.checkBox124.Location = new System.Drawing.Point(331, 344);
-        this.checkBox124.Name = "checkBox124";
-        this.checkBox124.Size = new System.Drawing.Size(15, 14);
-        this.checkBox124.TabIndex = 317;
-        this.checkBox124.UseVisualStyleBackColor = true;
-        this.checkBox124.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.textBox66, "ZHX28");
-        this.structuresExtender.SetAttributeTypeName(this.textBox66, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox66, null);
-        this.textBox66.Location = new System.Drawing.Point(436, 269);
-        this.textBox66.Name = "textBox66";
-        this.textBox66.Size = new System.Drawing.Size(50, 21);
-        this.textBox66.TabIndex = 316;
-        this.textBox66.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.checkBox125, "ZHX28");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox125, null);
-        this.checkBox125.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox125, "Checked");
-        this.checkBox125.Checked = true;
-        this.checkBox125.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox125, true);
-        this.checkBox125.Location = new System.Drawing.Point(416, 272);
-        this.checkBox125.Name = "checkBox125";
-        this.checkBox125.Size = new System.Drawing.Size(15, 14);
-        this.checkBox125.TabIndex = 315;
-        this.checkBox125.UseVisualStyleBackColor = true;
-        this.checkBox125.Visible = false;
-
-        this.structuresExtender.SetAttributeName(this.groupBox6, null);
-        this.structuresExtender.SetAttributeTypeName(this.groupBox6, null);
-        this.structuresExtender.SetBindPropertyName(this.groupBox6, null);
-        this.groupBox6.Location = new System.Drawing.Point(9, 66);
-        this.groupBox6.Name = "groupBox6";
-        this.groupBox6.Size = new System.Drawing.Size(652, 2);
-        this.groupBox6.TabIndex = 265;
-        this.groupBox6.TabStop = false;
-        this.groupBox6.Text = "groupBox6";
-
-        this.structuresExtender.SetAttributeName(this.textBox131, "ZH29");
-        this.structuresExtender.SetAttributeTypeName(this.textBox131, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox131, null);
-        this.textBox131.Location = new System.Drawing.Point(546, 96);
-        this.textBox131.Name = "textBox131";
-        this.textBox131.Size = new System.Drawing.Size(50, 21);
-        this.textBox131.TabIndex = 259;
-
-        this.structuresExtender.SetAttributeName(this.checkBox101, "ZH29");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox101, null);
-        this.checkBox101.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox101, "Checked");
-        this.checkBox101.Checked = true;
-        this.checkBox101.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox101, true);
-        this.checkBox101.Location = new System.Drawing.Point(526, 99);
-        this.checkBox101.Name = "checkBox101";
-        this.checkBox101.Size = new System.Drawing.Size(15, 14);
-        this.checkBox101.TabIndex = 258;
-        this.checkBox101.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox130, "ZH27");
-        this.structuresExtender.SetAttributeTypeName(this.textBox130, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox130, null);
-        this.textBox130.Location = new System.Drawing.Point(546, 160);
-        this.textBox130.Name = "textBox130";
-        this.textBox130.Size = new System.Drawing.Size(50, 21);
-        this.textBox130.TabIndex = 257;
-
-        this.structuresExtender.SetAttributeName(this.checkBox100, "ZH27");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox100, null);
-        this.checkBox100.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox100, "Checked");
-        this.checkBox100.Checked = true;
-        this.checkBox100.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox100, true);
-        this.checkBox100.Location = new System.Drawing.Point(526, 163);
-        this.checkBox100.Name = "checkBox100";
-        this.checkBox100.Size = new System.Drawing.Size(15, 14);
-        this.checkBox100.TabIndex = 256;
-        this.checkBox100.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox129, "ZH26");
-        this.structuresExtender.SetAttributeTypeName(this.textBox129, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox129, null);
-        this.textBox129.Location = new System.Drawing.Point(351, 151);
-        this.textBox129.Name = "textBox129";
-        this.textBox129.Size = new System.Drawing.Size(50, 21);
-        this.textBox129.TabIndex = 255;
-
-        this.structuresExtender.SetAttributeName(this.checkBox99, "ZH26");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox99, null);
-        this.checkBox99.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox99, "Checked");
-        this.checkBox99.Checked = true;
-        this.checkBox99.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox99, true);
-        this.checkBox99.Location = new System.Drawing.Point(331, 154);
-        this.checkBox99.Name = "checkBox99";
-        this.checkBox99.Size = new System.Drawing.Size(15, 14);
-        this.checkBox99.TabIndex = 254;
-        this.checkBox99.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox128, "ZH28");
-        this.structuresExtender.SetAttributeTypeName(this.textBox128, "Double");
-        this.structuresExtender.SetBindPropertyName(this.textBox128, null);
-        this.textBox128.Location = new System.Drawing.Point(436, 79);
-        this.textBox128.Name = "textBox128";
-        this.textBox128.Size = new System.Drawing.Size(50, 21);
-        this.textBox128.TabIndex = 247;
-
-        this.structuresExtender.SetAttributeName(this.checkBox98, "ZH28");
-        this.structuresExtender.SetAttributeTypeName(this.checkBox98, null);
-        this.checkBox98.AutoSize = true;
-        this.structuresExtender.SetBindPropertyName(this.checkBox98, "Checked");
-        this.checkBox98.Checked = true;
-        this.checkBox98.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.structuresExtender.SetIsFilter(this.checkBox98, true);
-        this.checkBox98.Location = new System.Drawing.Point(416, 82);
-        this.checkBox98.Name = "checkBox98";
-        this.checkBox98.Size = new System.Drawing.Size(15, 14);
-        this.checkBox98.TabIndex = 246;
-        this.checkBox98.UseVisualStyleBackColor = true;
-
-        this.structuresExtender.SetAttributeName(this.textBox127, "ZH25");
-        this.structuresExtender.SetAttributeTypeName(this.textBox127, "Double");
+        //_______________________控件初始化________________________
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WELLARIX));
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.pictureBox17 = new System.Windows.Forms.PictureBox();
+            this.pictureBox18 = new System.Windows.Forms.PictureBox();
+            this.comboBox8 = new System.Windows.Forms.ComboBox();
+            this.checkBox105 = new System.Windows.Forms.CheckBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.textBox36 = new System.Windows.Forms.TextBox();
+            this.textBox152 = new System.Windows.Forms.TextBox();
+            this.checkBox120 = new System.Windows.Forms.CheckBox();
+            this.textBox151 = new System.Windows.Forms.TextBox();
+            this.checkBox119 = new System.Windows.Forms.CheckBox();
+            this.textBox150 = new System.Windows.Forms.TextBox();
+            this.checkBox118 = new System.Windows.Forms.CheckBox();
+            this.comboBox7 = new System.Windows.Forms.ComboBox();
+            this.checkBox116 = new System.Windows.Forms.CheckBox();
+            this.textBox144 = new System.Windows.Forms.TextBox();
+            this.textBox145 = new System.Windows.Forms.TextBox();
+            this.checkBox112 = new System.Windows.Forms.CheckBox();
+            this.textBox146 = new System.Windows.Forms.TextBox();
+            this.checkBox113 = new System.Windows.Forms.CheckBox();
+            this.textBox147 = new System.Windows.Forms.TextBox();
+            this.materialCatalog16 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox148 = new System.Windows.Forms.TextBox();
+            this.checkBox114 = new System.Windows.Forms.CheckBox();
+            this.textBox149 = new System.Windows.Forms.TextBox();
+            this.checkBox115 = new System.Windows.Forms.CheckBox();
+            this.textBox139 = new System.Windows.Forms.TextBox();
+            this.checkBox108 = new System.Windows.Forms.CheckBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.textBox140 = new System.Windows.Forms.TextBox();
+            this.checkBox109 = new System.Windows.Forms.CheckBox();
+            this.textBox141 = new System.Windows.Forms.TextBox();
+            this.materialCatalog15 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox142 = new System.Windows.Forms.TextBox();
+            this.checkBox110 = new System.Windows.Forms.CheckBox();
+            this.textBox143 = new System.Windows.Forms.TextBox();
+            this.checkBox111 = new System.Windows.Forms.CheckBox();
+            this.textBox10 = new System.Windows.Forms.TextBox();
+            this.checkBox8 = new System.Windows.Forms.CheckBox();
+            this.textBox9 = new System.Windows.Forms.TextBox();
+            this.checkBox7 = new System.Windows.Forms.CheckBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.textBox8 = new System.Windows.Forms.TextBox();
+            this.checkBox4 = new System.Windows.Forms.CheckBox();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.checkBox3 = new System.Windows.Forms.CheckBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.pictureBox10 = new System.Windows.Forms.PictureBox();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.textBox95 = new System.Windows.Forms.TextBox();
+            this.checkBox69 = new System.Windows.Forms.CheckBox();
+            this.textBox94 = new System.Windows.Forms.TextBox();
+            this.checkBox68 = new System.Windows.Forms.CheckBox();
+            this.textBox93 = new System.Windows.Forms.TextBox();
+            this.checkBox67 = new System.Windows.Forms.CheckBox();
+            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.checkBox66 = new System.Windows.Forms.CheckBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.textBox30 = new System.Windows.Forms.TextBox();
+            this.checkBox5 = new System.Windows.Forms.CheckBox();
+            this.checkBox6 = new System.Windows.Forms.CheckBox();
+            this.textBox31 = new System.Windows.Forms.TextBox();
+            this.materialCatalog4 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox32 = new System.Windows.Forms.TextBox();
+            this.checkBox21 = new System.Windows.Forms.CheckBox();
+            this.textBox33 = new System.Windows.Forms.TextBox();
+            this.checkBox34 = new System.Windows.Forms.CheckBox();
+            this.textBox35 = new System.Windows.Forms.TextBox();
+            this.textBox62 = new System.Windows.Forms.TextBox();
+            this.checkBox30 = new System.Windows.Forms.CheckBox();
+            this.checkBox31 = new System.Windows.Forms.CheckBox();
+            this.textBox63 = new System.Windows.Forms.TextBox();
+            this.materialCatalog7 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox64 = new System.Windows.Forms.TextBox();
+            this.checkBox32 = new System.Windows.Forms.CheckBox();
+            this.textBox65 = new System.Windows.Forms.TextBox();
+            this.checkBox33 = new System.Windows.Forms.CheckBox();
+            this.textBox67 = new System.Windows.Forms.TextBox();
+            this.checkBox26 = new System.Windows.Forms.CheckBox();
+            this.textBox55 = new System.Windows.Forms.TextBox();
+            this.checkBox27 = new System.Windows.Forms.CheckBox();
+            this.textBox56 = new System.Windows.Forms.TextBox();
+            this.materialCatalog6 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox57 = new System.Windows.Forms.TextBox();
+            this.checkBox28 = new System.Windows.Forms.CheckBox();
+            this.textBox58 = new System.Windows.Forms.TextBox();
+            this.checkBox29 = new System.Windows.Forms.CheckBox();
+            this.textBox60 = new System.Windows.Forms.TextBox();
+            this.checkBox22 = new System.Windows.Forms.CheckBox();
+            this.textBox48 = new System.Windows.Forms.TextBox();
+            this.checkBox23 = new System.Windows.Forms.CheckBox();
+            this.textBox49 = new System.Windows.Forms.TextBox();
+            this.materialCatalog5 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox50 = new System.Windows.Forms.TextBox();
+            this.checkBox24 = new System.Windows.Forms.CheckBox();
+            this.textBox51 = new System.Windows.Forms.TextBox();
+            this.checkBox25 = new System.Windows.Forms.CheckBox();
+            this.textBox53 = new System.Windows.Forms.TextBox();
+            this.pictureBox9 = new System.Windows.Forms.PictureBox();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.textBox21 = new System.Windows.Forms.TextBox();
+            this.checkBox137 = new System.Windows.Forms.CheckBox();
+            this.textBox7 = new System.Windows.Forms.TextBox();
+            this.checkBox129 = new System.Windows.Forms.CheckBox();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.comboBox13 = new System.Windows.Forms.ComboBox();
+            this.checkBox131 = new System.Windows.Forms.CheckBox();
+            this.comboBox12 = new System.Windows.Forms.ComboBox();
+            this.checkBox132 = new System.Windows.Forms.CheckBox();
+            this.comboBox9 = new System.Windows.Forms.ComboBox();
+            this.checkBox133 = new System.Windows.Forms.CheckBox();
+            this.comboBox10 = new System.Windows.Forms.ComboBox();
+            this.checkBox134 = new System.Windows.Forms.CheckBox();
+            this.pictureBox16 = new System.Windows.Forms.PictureBox();
+            this.textBox102 = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.checkBox71 = new System.Windows.Forms.CheckBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.checkBox72 = new System.Windows.Forms.CheckBox();
+            this.textBox103 = new System.Windows.Forms.TextBox();
+            this.checkBox73 = new System.Windows.Forms.CheckBox();
+            this.textBox104 = new System.Windows.Forms.TextBox();
+            this.materialCatalog13 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox105 = new System.Windows.Forms.TextBox();
+            this.checkBox74 = new System.Windows.Forms.CheckBox();
+            this.textBox106 = new System.Windows.Forms.TextBox();
+            this.textBox107 = new System.Windows.Forms.TextBox();
+            this.checkBox79 = new System.Windows.Forms.CheckBox();
+            this.textBox108 = new System.Windows.Forms.TextBox();
+            this.checkBox43 = new System.Windows.Forms.CheckBox();
+            this.textBox72 = new System.Windows.Forms.TextBox();
+            this.checkBox44 = new System.Windows.Forms.CheckBox();
+            this.textBox73 = new System.Windows.Forms.TextBox();
+            this.materialCatalog11 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox74 = new System.Windows.Forms.TextBox();
+            this.checkBox45 = new System.Windows.Forms.CheckBox();
+            this.textBox75 = new System.Windows.Forms.TextBox();
+            this.checkBox46 = new System.Windows.Forms.CheckBox();
+            this.textBox77 = new System.Windows.Forms.TextBox();
+            this.checkBox47 = new System.Windows.Forms.CheckBox();
+            this.textBox79 = new System.Windows.Forms.TextBox();
+            this.checkBox48 = new System.Windows.Forms.CheckBox();
+            this.textBox80 = new System.Windows.Forms.TextBox();
+            this.materialCatalog12 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox81 = new System.Windows.Forms.TextBox();
+            this.checkBox49 = new System.Windows.Forms.CheckBox();
+            this.textBox82 = new System.Windows.Forms.TextBox();
+            this.checkBox50 = new System.Windows.Forms.CheckBox();
+            this.textBox84 = new System.Windows.Forms.TextBox();
+            this.checkBox70 = new System.Windows.Forms.CheckBox();
+            this.textBox101 = new System.Windows.Forms.TextBox();
+            this.pictureBox11 = new System.Windows.Forms.PictureBox();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.checkBox136 = new System.Windows.Forms.CheckBox();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.checkBox135 = new System.Windows.Forms.CheckBox();
+            this.profileCatalog2 = new Tekla.Structures.Dialog.UIControls.ProfileCatalog();
+            this.imageComboBox5 = new Tekla.Structures.Dialog.UIControls.ImageComboBox();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.checkBox130 = new System.Windows.Forms.CheckBox();
+            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.checkBox128 = new System.Windows.Forms.CheckBox();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.checkBox85 = new System.Windows.Forms.CheckBox();
+            this.checkBox83 = new System.Windows.Forms.CheckBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.checkBox102 = new System.Windows.Forms.CheckBox();
+            this.textBox118 = new System.Windows.Forms.TextBox();
+            this.checkBox88 = new System.Windows.Forms.CheckBox();
+            this.textBox117 = new System.Windows.Forms.TextBox();
+            this.checkBox87 = new System.Windows.Forms.CheckBox();
+            this.textBox115 = new System.Windows.Forms.TextBox();
+            this.textBox116 = new System.Windows.Forms.TextBox();
+            this.checkBox86 = new System.Windows.Forms.CheckBox();
+            this.textBox114 = new System.Windows.Forms.TextBox();
+            this.checkBox84 = new System.Windows.Forms.CheckBox();
+            this.textBox113 = new System.Windows.Forms.TextBox();
+            this.textBox112 = new System.Windows.Forms.TextBox();
+            this.checkBox82 = new System.Windows.Forms.CheckBox();
+            this.textBox111 = new System.Windows.Forms.TextBox();
+            this.checkBox81 = new System.Windows.Forms.CheckBox();
+            this.textBox110 = new System.Windows.Forms.TextBox();
+            this.checkBox80 = new System.Windows.Forms.CheckBox();
+            this.imageComboBox2 = new Tekla.Structures.Dialog.UIControls.ImageComboBox();
+            this.textBox96 = new System.Windows.Forms.TextBox();
+            this.checkBox75 = new System.Windows.Forms.CheckBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.textBox97 = new System.Windows.Forms.TextBox();
+            this.checkBox76 = new System.Windows.Forms.CheckBox();
+            this.textBox98 = new System.Windows.Forms.TextBox();
+            this.materialCatalog8 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox99 = new System.Windows.Forms.TextBox();
+            this.checkBox77 = new System.Windows.Forms.CheckBox();
+            this.textBox100 = new System.Windows.Forms.TextBox();
+            this.checkBox78 = new System.Windows.Forms.CheckBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.textBox18 = new System.Windows.Forms.TextBox();
+            this.checkBox58 = new System.Windows.Forms.CheckBox();
+            this.checkBox59 = new System.Windows.Forms.CheckBox();
+            this.checkBox60 = new System.Windows.Forms.CheckBox();
+            this.boltCatalogSize1 = new Tekla.Structures.Dialog.UIControls.BoltCatalogSize();
+            this.boltCatalogStandard1 = new Tekla.Structures.Dialog.UIControls.BoltCatalogStandard();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.tabPage11 = new System.Windows.Forms.TabPage();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.checkBox126 = new System.Windows.Forms.CheckBox();
+            this.textBox52 = new System.Windows.Forms.TextBox();
+            this.checkBox121 = new System.Windows.Forms.CheckBox();
+            this.checkBox103 = new System.Windows.Forms.CheckBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.textBox34 = new System.Windows.Forms.TextBox();
+            this.checkBox117 = new System.Windows.Forms.CheckBox();
+            this.textBox137 = new System.Windows.Forms.TextBox();
+            this.checkBox106 = new System.Windows.Forms.CheckBox();
+            this.comboBox6 = new System.Windows.Forms.ComboBox();
+            this.checkBox107 = new System.Windows.Forms.CheckBox();
+            this.textBox123 = new System.Windows.Forms.TextBox();
+            this.checkBox93 = new System.Windows.Forms.CheckBox();
+            this.textBox122 = new System.Windows.Forms.TextBox();
+            this.checkBox92 = new System.Windows.Forms.CheckBox();
+            this.textBox121 = new System.Windows.Forms.TextBox();
+            this.checkBox91 = new System.Windows.Forms.CheckBox();
+            this.textBox120 = new System.Windows.Forms.TextBox();
+            this.checkBox90 = new System.Windows.Forms.CheckBox();
+            this.textBox119 = new System.Windows.Forms.TextBox();
+            this.checkBox89 = new System.Windows.Forms.CheckBox();
+            this.textBox25 = new System.Windows.Forms.TextBox();
+            this.checkBox17 = new System.Windows.Forms.CheckBox();
+            this.textBox26 = new System.Windows.Forms.TextBox();
+            this.checkBox18 = new System.Windows.Forms.CheckBox();
+            this.textBox27 = new System.Windows.Forms.TextBox();
+            this.materialCatalog3 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox28 = new System.Windows.Forms.TextBox();
+            this.checkBox19 = new System.Windows.Forms.CheckBox();
+            this.textBox29 = new System.Windows.Forms.TextBox();
+            this.checkBox20 = new System.Windows.Forms.CheckBox();
+            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.checkBox13 = new System.Windows.Forms.CheckBox();
+            this.textBox17 = new System.Windows.Forms.TextBox();
+            this.checkBox14 = new System.Windows.Forms.CheckBox();
+            this.textBox19 = new System.Windows.Forms.TextBox();
+            this.materialCatalog2 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox20 = new System.Windows.Forms.TextBox();
+            this.checkBox15 = new System.Windows.Forms.CheckBox();
+            this.textBox24 = new System.Windows.Forms.TextBox();
+            this.checkBox16 = new System.Windows.Forms.CheckBox();
+            this.textBox11 = new System.Windows.Forms.TextBox();
+            this.checkBox9 = new System.Windows.Forms.CheckBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.textBox12 = new System.Windows.Forms.TextBox();
+            this.checkBox10 = new System.Windows.Forms.CheckBox();
+            this.textBox13 = new System.Windows.Forms.TextBox();
+            this.materialCatalog1 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox14 = new System.Windows.Forms.TextBox();
+            this.checkBox11 = new System.Windows.Forms.CheckBox();
+            this.textBox15 = new System.Windows.Forms.TextBox();
+            this.checkBox12 = new System.Windows.Forms.CheckBox();
+            this.ImageComboBox1 = new Tekla.Structures.Dialog.UIControls.ImageComboBox();
+            this.LiutuiTYPE1 = new System.Windows.Forms.PictureBox();
+            this.pictureBox13 = new System.Windows.Forms.PictureBox();
+            this.pictureBox12 = new System.Windows.Forms.PictureBox();
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
+            this.LiutuiTYPE2 = new System.Windows.Forms.PictureBox();
+            this.tabPage12 = new System.Windows.Forms.TabPage();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.textBox54 = new System.Windows.Forms.TextBox();
+            this.checkBox122 = new System.Windows.Forms.CheckBox();
+            this.textBox59 = new System.Windows.Forms.TextBox();
+            this.checkBox123 = new System.Windows.Forms.CheckBox();
+            this.textBox61 = new System.Windows.Forms.TextBox();
+            this.checkBox124 = new System.Windows.Forms.CheckBox();
+            this.textBox66 = new System.Windows.Forms.TextBox();
+            this.checkBox125 = new System.Windows.Forms.CheckBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.textBox131 = new System.Windows.Forms.TextBox();
+            this.checkBox101 = new System.Windows.Forms.CheckBox();
+            this.textBox130 = new System.Windows.Forms.TextBox();
+            this.checkBox100 = new System.Windows.Forms.CheckBox();
+            this.textBox129 = new System.Windows.Forms.TextBox();
+            this.checkBox99 = new System.Windows.Forms.CheckBox();
+            this.textBox128 = new System.Windows.Forms.TextBox();
+            this.checkBox98 = new System.Windows.Forms.CheckBox();
+            this.textBox127 = new System.Windows.Forms.TextBox();
+            this.checkBox97 = new System.Windows.Forms.CheckBox();
+            this.textBox126 = new System.Windows.Forms.TextBox();
+            this.checkBox96 = new System.Windows.Forms.CheckBox();
+            this.textBox125 = new System.Windows.Forms.TextBox();
+            this.checkBox95 = new System.Windows.Forms.CheckBox();
+            this.textBox124 = new System.Windows.Forms.TextBox();
+            this.checkBox94 = new System.Windows.Forms.CheckBox();
+            this.checkBox39 = new System.Windows.Forms.CheckBox();
+            this.textBox37 = new System.Windows.Forms.TextBox();
+            this.checkBox35 = new System.Windows.Forms.CheckBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.textBox38 = new System.Windows.Forms.TextBox();
+            this.checkBox36 = new System.Windows.Forms.CheckBox();
+            this.textBox39 = new System.Windows.Forms.TextBox();
+            this.materialCatalog9 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox40 = new System.Windows.Forms.TextBox();
+            this.checkBox37 = new System.Windows.Forms.CheckBox();
+            this.textBox41 = new System.Windows.Forms.TextBox();
+            this.checkBox38 = new System.Windows.Forms.CheckBox();
+            this.imageComboBox3 = new Tekla.Structures.Dialog.UIControls.ImageComboBox();
+            this.pictureBox15 = new System.Windows.Forms.PictureBox();
+            this.pictureBox6 = new System.Windows.Forms.PictureBox();
+            this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.tabPage13 = new System.Windows.Forms.TabPage();
+            this.checkBox104 = new System.Windows.Forms.CheckBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.textBox91 = new System.Windows.Forms.TextBox();
+            this.checkBox64 = new System.Windows.Forms.CheckBox();
+            this.textBox92 = new System.Windows.Forms.TextBox();
+            this.checkBox65 = new System.Windows.Forms.CheckBox();
+            this.textBox90 = new System.Windows.Forms.TextBox();
+            this.checkBox63 = new System.Windows.Forms.CheckBox();
+            this.textBox89 = new System.Windows.Forms.TextBox();
+            this.checkBox62 = new System.Windows.Forms.CheckBox();
+            this.textBox88 = new System.Windows.Forms.TextBox();
+            this.checkBox61 = new System.Windows.Forms.CheckBox();
+            this.textBox87 = new System.Windows.Forms.TextBox();
+            this.checkBox57 = new System.Windows.Forms.CheckBox();
+            this.textBox86 = new System.Windows.Forms.TextBox();
+            this.checkBox56 = new System.Windows.Forms.CheckBox();
+            this.textBox71 = new System.Windows.Forms.TextBox();
+            this.checkBox55 = new System.Windows.Forms.CheckBox();
+            this.textBox70 = new System.Windows.Forms.TextBox();
+            this.checkBox54 = new System.Windows.Forms.CheckBox();
+            this.textBox69 = new System.Windows.Forms.TextBox();
+            this.checkBox53 = new System.Windows.Forms.CheckBox();
+            this.textBox47 = new System.Windows.Forms.TextBox();
+            this.checkBox40 = new System.Windows.Forms.CheckBox();
+            this.textBox42 = new System.Windows.Forms.TextBox();
+            this.checkBox41 = new System.Windows.Forms.CheckBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.textBox43 = new System.Windows.Forms.TextBox();
+            this.checkBox42 = new System.Windows.Forms.CheckBox();
+            this.textBox44 = new System.Windows.Forms.TextBox();
+            this.materialCatalog10 = new Tekla.Structures.Dialog.UIControls.MaterialCatalog();
+            this.textBox45 = new System.Windows.Forms.TextBox();
+            this.checkBox51 = new System.Windows.Forms.CheckBox();
+            this.textBox46 = new System.Windows.Forms.TextBox();
+            this.checkBox52 = new System.Windows.Forms.CheckBox();
+            this.imageComboBox4 = new Tekla.Structures.Dialog.UIControls.ImageComboBox();
+            this.pictureBox8 = new System.Windows.Forms.PictureBox();
+            this.pictureBox7 = new System.Windows.Forms.PictureBox();
+            this.tabPage14 = new System.Windows.Forms.TabPage();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.button15 = new System.Windows.Forms.Button();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column10 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column14 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column11 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cAD中拾取文本ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.清空ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pictureBox14 = new System.Windows.Forms.PictureBox();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.button5 = new System.Windows.Forms.Button();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.checkBox127 = new System.Windows.Forms.CheckBox();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button14 = new System.Windows.Forms.Button();
+            this.label47 = new System.Windows.Forms.Label();
+            this.saveLoad1 = new Tekla.Structures.Dialog.UIControls.SaveLoad();
+            this.tabControl1.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
+            this.tabPage1.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox16)).BeginInit();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox11)).BeginInit();
+            this.tabPage3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            this.tabPage11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LiutuiTYPE1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LiutuiTYPE2)).BeginInit();
+            this.tabPage12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+            this.tabPage13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit();
+            this.tabPage14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabControl1面板
+            // 
+            this.structuresExtender.SetAttributeName(this.tabControl1, null);
+            this.structuresExtender.SetAttributeTypeName(this.tabControl1, null);
+            this.structuresExtender.SetBindPropertyName(this.tabControl1, null);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage11);
+            this.tabControl1.Controls.Add(this.tabPage12);
+            this.tabControl1.Controls.Add(this.tabPage13);
+            this.tabControl1.Controls.Add(this.tabPage14);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0x86)));
+            this.tabControl1.Location = new System.Drawing.Point(3, 88);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(688, 470);
+            this.tabControl1.TabIndex = 10;
+            // 
+            // tabPage4标签页
+            // 
+            this.structuresExtender.SetAttributeName(this.tabPage4, null);
+            this.structuresExtender.SetAttributeTypeName(this.tabPage4, null);
+            this.tabPage4.BackColor = System.Drawing.SystemColors.Control;
+            this.structuresExtender.SetBindPropertyName(this.tabPage4, null);
+            this.tabPage4.Controls.Add(this.pictureBox17);
+            this.tabPage4.Controls.Add(this.pictureBox18);
+            this.tabPage4.Controls.Add(this.comboBox8);
+            this.tabPage4.Controls.Add(this.checkBox105);
+            this.tabPage4.Controls.Add(this.groupBox2);
+            this.tabPage4.Controls.Add(this.textBox36);
+            this.tabPage4.Controls.Add(this.textBox152);
+            this.tabPage4.Controls.Add(this.checkBox120);
+            this.tabPage4.Controls.Add(this.textBox151);
+            this.tabPage4.Controls.Add(this.checkBox119);
+            this.tabPage4.Controls.Add(this.textBox150);
+            this.tabPage4.Controls.Add(this.checkBox118);
+            this.tabPage4.Controls.Add(this.comboBox7);
+            this.tabPage4.Controls.Add(this.checkBox116);
+            this.tabPage4.Controls.Add(this.textBox144);
+            this.tabPage4.Controls.Add(this.textBox145);//垫板厚
+            this.tabPage4.Controls.Add(this.checkBox112);
+            this.tabPage4.Controls.Add(this.textBox146);//钢梁垫板编号
+            this.tabPage4.Controls.Add(this.checkBox113);
+            this.tabPage4.Controls.Add(this.textBox147);//钢梁垫板编号起始
+            this.tabPage4.Controls.Add(this.materialCatalog16);
+            this.tabPage4.Controls.Add(this.textBox148);
+            this.tabPage4.Controls.Add(this.checkBox114);
+            this.tabPage4.Controls.Add(this.textBox149);
+            this.tabPage4.Controls.Add(this.checkBox115);
+            this.tabPage4.Controls.Add(this.textBox139);
+            this.tabPage4.Controls.Add(this.checkBox108);
+            this.tabPage4.Controls.Add(this.label24);
+            this.tabPage4.Controls.Add(this.label25);
+            this.tabPage4.Controls.Add(this.label26);
+            this.tabPage4.Controls.Add(this.label27);
+            this.tabPage4.Controls.Add(this.textBox140);
+            this.tabPage4.Controls.Add(this.checkBox109);
+            this.tabPage4.Controls.Add(this.textBox141);
+            this.tabPage4.Controls.Add(this.materialCatalog15);//材料目录
+            this.tabPage4.Controls.Add(this.textBox142);
+            this.tabPage4.Controls.Add(this.checkBox110);
+            this.tabPage4.Controls.Add(this.textBox143);
+            this.tabPage4.Controls.Add(this.checkBox111);
+            this.tabPage4.Controls.Add(this.textBox10);
+            this.tabPage4.Controls.Add(this.checkBox8);
+            this.tabPage4.Controls.Add(this.textBox9);
+            this.tabPage4.Controls.Add(this.checkBox7);
+            this.tabPage4.Controls.Add(this.pictureBox2);
+            this.tabPage4.Controls.Add(this.textBox8);//钢梁洞口半径
+            this.tabPage4.Controls.Add(this.checkBox4);
+            this.tabPage4.Controls.Add(this.textBox2);
+            this.tabPage4.Controls.Add(this.textBox1);
+            this.tabPage4.Controls.Add(this.checkBox3);
+            this.tabPage4.Controls.Add(this.checkBox1);
+            this.tabPage4.Controls.Add(this.comboBox4);
+            this.tabPage4.Controls.Add(this.checkBox2);
+            this.tabPage4.Controls.Add(this.pictureBox10);
+            this.tabPage4.Location = new System.Drawing.Point(4, 22);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Size = new System.Drawing.Size(680, 444);
+            this.tabPage4.TabIndex = 3;
+            this.tabPage4.Text = "钢梁切割";
+            // 
+            // pictureBox17
+            // 
+            this.structuresExtender.SetAttributeName(this.pictureBox17, null);
+            this.structuresExtender.SetAttributeTypeName(this.pictureBox17, null);
+            this.pictureBox17.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.structuresExtender.SetBindPropertyName(this.pictureBox17, null);
+            this.pictureBox17.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBox17.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox17.Image")));
+            this.pictureBox17.Location = new System.Drawing.Point(515, 217);
+            this.pictureBox17.Name = "pictureBox17";
+            this.pictureBox17.Size = new System.Drawing.Size(135, 140);
+            this.pictureBox17.TabIndex = 415;
+            this.toolTip1.SetToolTip(this.pictureBox17, "优化详图工作 构筑美好生活");
+            this.pictureBox17.TabStop = false;
+            this.pictureBox17.Click += new System.EventHandler(this.pictureBox17_Click);
+            // 
+            // pictureBox18
+            // 
+            this.structuresExtender.SetAttributeName(this.pictureBox18, null);
+            this.structuresExtender.SetAttributeTypeName(this.pictureBox18, null);
+            this.pictureBox18.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.structuresExtender.SetBindPropertyName(this.pictureBox18, null);
+            this.pictureBox18.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBox18.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox18.Image")));
+            this.pictureBox18.Location = new System.Drawing.Point(524, 363);
+            this.pictureBox18.Name = "pictureBox18";
+            this.pictureBox18.Size = new System.Drawing.Size(110, 48);
+            this.pictureBox18.TabIndex = 414;
+            this.toolTip1.SetToolTip(this.pictureBox18, "优化详图工作 构筑美好生活");
+            this.pictureBox18.TabStop = false;
+            this.pictureBox18.Click += new System.EventHandler(this.pictureBox18_Click);
+            // 
+            // comboBox8
+            // 
+            this.structuresExtender.SetAttributeName(this.comboBox8, "ZH1D");
+            this.structuresExtender.SetAttributeTypeName(this.comboBox8, "Integer");
+            this.structuresExtender.SetBindPropertyName(this.comboBox8, "SelectedIndex");
+            this.comboBox8.FormattingEnabled = true;
+            this.comboBox8.Items.AddRange(new object[] {
+            "焊接到梁上",
+            "焊接到柱上",
+            "不焊接"});
+            this.comboBox8.Location = new System.Drawing.Point(130, 144);
+            this.comboBox8.Name = "comboBox8";
+            this.comboBox8.Size = new System.Drawing.Size(96, 20);
+            this.comboBox8.TabIndex = 266;
+            // 
+            // checkBox105
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox105, "ZH1D");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox105, null);
+            this.checkBox105.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox105, "Checked");
+            this.checkBox105.Checked = true;
+            this.checkBox105.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox105, true);
+            this.checkBox105.Location = new System.Drawing.Point(15, 145);
+            this.checkBox105.Name = "checkBox105";
+            this.checkBox105.Size = new System.Drawing.Size(72, 16);
+            this.checkBox105.TabIndex = 265;
+            this.checkBox105.Text = "垫板焊接";
+            this.checkBox105.UseVisualStyleBackColor = true;
+            // 
+            // groupBox2
+            // 
+            this.structuresExtender.SetAttributeName(this.groupBox2, null);
+            this.structuresExtender.SetAttributeTypeName(this.groupBox2, null);
+            this.structuresExtender.SetBindPropertyName(this.groupBox2, null);
+            this.groupBox2.Location = new System.Drawing.Point(8, 82);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(652, 2);
+            this.groupBox2.TabIndex = 264;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "groupBox2";
+            // 
+            // textBox36
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox36, "ZH44");
+            this.structuresExtender.SetAttributeTypeName(this.textBox36, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox36, null);
+            this.textBox36.Location = new System.Drawing.Point(186, 29);
+            this.textBox36.Name = "textBox36";
+            this.textBox36.Size = new System.Drawing.Size(68, 21);
+            this.textBox36.TabIndex = 263;
+            // 
+            // textBox152
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox152, "ZH20");
+            this.structuresExtender.SetAttributeTypeName(this.textBox152, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox152, null);
+            this.textBox152.Location = new System.Drawing.Point(362, 95);
+            this.textBox152.Name = "textBox152";
+            this.textBox152.Size = new System.Drawing.Size(41, 21);
+            this.textBox152.TabIndex = 262;
+            // 
+            // checkBox120
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox120, "ZH20");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox120, null);
+            this.checkBox120.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox120, "Checked");
+            this.checkBox120.Checked = true;
+            this.checkBox120.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox120, true);
+            this.checkBox120.Location = new System.Drawing.Point(343, 98);
+            this.checkBox120.Name = "checkBox120";
+            this.checkBox120.Size = new System.Drawing.Size(15, 14);
+            this.checkBox120.TabIndex = 261;
+            this.checkBox120.UseVisualStyleBackColor = true;
+            // 
+            // textBox151
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox151, "ZH21");
+            this.structuresExtender.SetAttributeTypeName(this.textBox151, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox151, null);
+            this.textBox151.Location = new System.Drawing.Point(455, 137);
+            this.textBox151.Name = "textBox151";
+            this.textBox151.Size = new System.Drawing.Size(53, 21);
+            this.textBox151.TabIndex = 260;
+            // 
+            // checkBox119
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox119, "ZH21");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox119, null);
+            this.checkBox119.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox119, "Checked");
+            this.checkBox119.Checked = true;
+            this.checkBox119.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox119, true);
+            this.checkBox119.Location = new System.Drawing.Point(436, 140);
+            this.checkBox119.Name = "checkBox119";
+            this.checkBox119.Size = new System.Drawing.Size(15, 14);
+            this.checkBox119.TabIndex = 259;
+            this.checkBox119.UseVisualStyleBackColor = true;
+            // 
+            // textBox150
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox150, "ZH19");
+            this.structuresExtender.SetAttributeTypeName(this.textBox150, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox150, null);
+            this.textBox150.Location = new System.Drawing.Point(448, 277);
+            this.textBox150.Name = "textBox150";
+            this.textBox150.Size = new System.Drawing.Size(53, 21);
+            this.textBox150.TabIndex = 258;
+            // 
+            // checkBox118
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox118, "ZH19");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox118, null);
+            this.checkBox118.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox118, "Checked");
+            this.checkBox118.Checked = true;
+            this.checkBox118.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox118, true);
+            this.checkBox118.Location = new System.Drawing.Point(429, 280);
+            this.checkBox118.Name = "checkBox118";
+            this.checkBox118.Size = new System.Drawing.Size(15, 14);
+            this.checkBox118.TabIndex = 257;
+            this.checkBox118.UseVisualStyleBackColor = true;
+            // 
+            // comboBox7
+            // 
+            this.structuresExtender.SetAttributeName(this.comboBox7, "ZH18");
+            this.structuresExtender.SetAttributeTypeName(this.comboBox7, "Integer");
+            this.structuresExtender.SetBindPropertyName(this.comboBox7, "SelectedIndex");
+            this.comboBox7.FormattingEnabled = true;
+            this.comboBox7.Items.AddRange(new object[] {
+            "无",
+            "创建"});
+            this.comboBox7.Location = new System.Drawing.Point(592, 178);
+            this.comboBox7.Name = "comboBox7";
+            this.comboBox7.Size = new System.Drawing.Size(56, 20);
+            this.comboBox7.TabIndex = 255;
+            this.comboBox7.Text = "无";
+            // 
+            // checkBox116
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox116, "ZH18");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox116, null);
+            this.checkBox116.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox116, "Checked");
+            this.checkBox116.Checked = true;
+            this.checkBox116.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox116, true);
+            this.checkBox116.Location = new System.Drawing.Point(477, 179);
+            this.checkBox116.Name = "checkBox116";
+            this.checkBox116.Size = new System.Drawing.Size(108, 16);
+            this.checkBox116.TabIndex = 254;
+            this.checkBox116.Text = "是否创建柱顶板";
+            this.checkBox116.UseVisualStyleBackColor = true;
+            // 
+            // textBox144
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox144, "BeamP1B");
+            this.structuresExtender.SetAttributeTypeName(this.textBox144, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox144, null);
+            this.textBox144.Location = new System.Drawing.Point(137, 29);
+            this.textBox144.Name = "textBox144";
+            this.textBox144.Size = new System.Drawing.Size(43, 21);
+            this.textBox144.TabIndex = 253;
+            // 
+            // textBox145
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox145, "BeamP1T");
+            this.structuresExtender.SetAttributeTypeName(this.textBox145, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox145, null);
+            this.textBox145.Location = new System.Drawing.Point(90, 28);
+            this.textBox145.Name = "textBox145";
+            this.textBox145.Size = new System.Drawing.Size(43, 21);
+            this.textBox145.TabIndex = 243;
+            // 
+            // checkBox112
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox112, "BeamP1T");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox112, null);
+            this.checkBox112.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox112, "Checked");
+            this.checkBox112.Checked = true;
+            this.checkBox112.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox112, true);
+            this.checkBox112.Location = new System.Drawing.Point(14, 30);
+            this.checkBox112.Name = "checkBox112";
+            this.checkBox112.Size = new System.Drawing.Size(72, 16);
+            this.checkBox112.TabIndex = 244;
+            this.checkBox112.Text = "钢梁垫板";
+            this.checkBox112.UseVisualStyleBackColor = true;
+            // 
+            // textBox146
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox146, "BeamP1PartPre");
+            this.structuresExtender.SetAttributeTypeName(this.textBox146, "String");
+            this.structuresExtender.SetBindPropertyName(this.textBox146, null);
+            this.textBox146.Location = new System.Drawing.Point(283, 29);
+            this.textBox146.Name = "textBox146";
+            this.textBox146.Size = new System.Drawing.Size(44, 21);
+            this.textBox146.TabIndex = 245;
+            // 
+            // checkBox113
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox113, "BeamP1PartPre");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox113, null);
+            this.checkBox113.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox113, "Checked");
+            this.checkBox113.Checked = true;
+            this.checkBox113.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox113, true);
+            this.checkBox113.Location = new System.Drawing.Point(262, 31);
+            this.checkBox113.Name = "checkBox113";
+            this.checkBox113.Size = new System.Drawing.Size(15, 14);
+            this.checkBox113.TabIndex = 246;
+            this.checkBox113.UseVisualStyleBackColor = true;
+            // 
+            // textBox147
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox147, "BeamP1PartSta");
+            this.structuresExtender.SetAttributeTypeName(this.textBox147, "Integer");
+            this.structuresExtender.SetBindPropertyName(this.textBox147, null);
+            this.textBox147.Location = new System.Drawing.Point(333, 29);
+            this.textBox147.Name = "textBox147";
+            this.textBox147.Size = new System.Drawing.Size(42, 21);
+            this.textBox147.TabIndex = 247;
+            // 
+            // materialCatalog16
+            // 
+            this.structuresExtender.SetAttributeName(this.materialCatalog16, null);
+            this.structuresExtender.SetAttributeTypeName(this.materialCatalog16, null);
+            this.materialCatalog16.BackColor = System.Drawing.Color.Blue;
+            this.structuresExtender.SetBindPropertyName(this.materialCatalog16, null);
+            this.materialCatalog16.Location = new System.Drawing.Point(487, 30);
+            this.materialCatalog16.Name = "materialCatalog16";
+            this.materialCatalog16.SelectedMaterial = "";
+            this.materialCatalog16.Size = new System.Drawing.Size(52, 18);
+            this.materialCatalog16.TabIndex = 248;
+            this.materialCatalog16.SelectClicked += new System.EventHandler(this.materialCatalog16_SelectClicked);
+            this.materialCatalog16.SelectionDone += new System.EventHandler(this.materialCatalog16_SelectionDone);
+            // 
+            // textBox148
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox148, "BeamP1Mat");
+            this.structuresExtender.SetAttributeTypeName(this.textBox148, "String");
+            this.structuresExtender.SetBindPropertyName(this.textBox148, null);
+            this.textBox148.Location = new System.Drawing.Point(417, 29);
+            this.textBox148.Name = "textBox148";
+            this.textBox148.Size = new System.Drawing.Size(64, 21);
+            this.textBox148.TabIndex = 249;
+            // 
+            // checkBox114
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox114, "BeamP1Mat");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox114, null);
+            this.checkBox114.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox114, "Checked");
+            this.checkBox114.Checked = true;
+            this.checkBox114.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox114, true);
+            this.checkBox114.Location = new System.Drawing.Point(396, 32);
+            this.checkBox114.Name = "checkBox114";
+            this.checkBox114.Size = new System.Drawing.Size(15, 14);
+            this.checkBox114.TabIndex = 250;
+            this.checkBox114.UseVisualStyleBackColor = true;
+            // 
+            // textBox149
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox149, "BeamP1Name");
+            this.structuresExtender.SetAttributeTypeName(this.textBox149, "String");
+            this.structuresExtender.SetBindPropertyName(this.textBox149, null);
+            this.textBox149.Location = new System.Drawing.Point(575, 29);
+            this.textBox149.Name = "textBox149";
+            this.textBox149.Size = new System.Drawing.Size(82, 21);
+            this.textBox149.TabIndex = 251;
+            // 
+            // checkBox115
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox115, "BeamP1Name");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox115, null);
+            this.checkBox115.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox115, "Checked");
+            this.checkBox115.Checked = true;
+            this.checkBox115.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox115, true);
+            this.checkBox115.Location = new System.Drawing.Point(555, 31);
+            this.checkBox115.Name = "checkBox115";
+            this.checkBox115.Size = new System.Drawing.Size(15, 14);
+            this.checkBox115.TabIndex = 252;
+            this.checkBox115.UseVisualStyleBackColor = true;
+            // 
+            // textBox139
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox139, "Plate19Prof");
+            this.structuresExtender.SetAttributeTypeName(this.textBox139, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox139, null);
+            this.textBox139.Location = new System.Drawing.Point(90, 55);
+            this.textBox139.Name = "textBox139";
+            this.textBox139.Size = new System.Drawing.Size(43, 21);
+            this.textBox139.TabIndex = 228;
+            // 
+            // checkBox108
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox108, "Plate19Prof");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox108, null);
+            this.checkBox108.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox108, "Checked");
+            this.checkBox108.Checked = true;
+            this.checkBox108.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox108, true);
+            this.checkBox108.Location = new System.Drawing.Point(14, 57);
+            this.checkBox108.Name = "checkBox108";
+            this.checkBox108.Size = new System.Drawing.Size(60, 16);
+            this.checkBox108.TabIndex = 229;
+            this.checkBox108.Text = "柱顶板";
+            this.checkBox108.UseVisualStyleBackColor = true;
+            // 
+            // label24
+            // 
+            this.structuresExtender.SetAttributeName(this.label24, null);
+            this.structuresExtender.SetAttributeTypeName(this.label24, null);
+            this.label24.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.label24, null);
+            this.label24.Location = new System.Drawing.Point(94, 9);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(167, 12);
+            this.label24.TabIndex = 230;
+            this.label24.Text = "t        b   从梁端伸出距离";
+            // 
+            // label25
+            // 
+            this.structuresExtender.SetAttributeName(this.label25, null);
+            this.structuresExtender.SetAttributeTypeName(this.label25, null);
+            this.label25.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.label25, null);
+            this.label25.Location = new System.Drawing.Point(286, 9);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(53, 12);
+            this.label25.TabIndex = 231;
+            this.label25.Text = "零件编号";
+            // 
+            // label26
+            // 
+            this.structuresExtender.SetAttributeName(this.label26, null);
+            this.structuresExtender.SetAttributeTypeName(this.label26, null);
+            this.label26.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.label26, null);
+            this.label26.Location = new System.Drawing.Point(421, 9);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(29, 12);
+            this.label26.TabIndex = 232;
+            this.label26.Text = "材料";
+            // 
+            // label27
+            // 
+            this.structuresExtender.SetAttributeName(this.label27, null);
+            this.structuresExtender.SetAttributeTypeName(this.label27, null);
+            this.label27.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.label27, null);
+            this.label27.Location = new System.Drawing.Point(573, 9);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(29, 12);
+            this.label27.TabIndex = 233;
+            this.label27.Text = "名称";
+            // 
+            // textBox140
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox140, "Plate19PartPre");
+            this.structuresExtender.SetAttributeTypeName(this.textBox140, "String");
+            this.structuresExtender.SetBindPropertyName(this.textBox140, null);
+            this.textBox140.Location = new System.Drawing.Point(283, 56);
+            this.textBox140.Name = "textBox140";
+            this.textBox140.Size = new System.Drawing.Size(44, 21);
+            this.textBox140.TabIndex = 234;
+            // 
+            // checkBox109
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox109, "Plate19PartPre");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox109, null);
+            this.checkBox109.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox109, "Checked");
+            this.checkBox109.Checked = true;
+            this.checkBox109.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox109, true);
+            this.checkBox109.Location = new System.Drawing.Point(262, 58);
+            this.checkBox109.Name = "checkBox109";
+            this.checkBox109.Size = new System.Drawing.Size(15, 14);
+            this.checkBox109.TabIndex = 235;
+            this.checkBox109.UseVisualStyleBackColor = true;
+            // 
+            // textBox141
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox141, "Plate19PartSta");
+            this.structuresExtender.SetAttributeTypeName(this.textBox141, "Integer");
+            this.structuresExtender.SetBindPropertyName(this.textBox141, null);
+            this.textBox141.Location = new System.Drawing.Point(333, 56);
+            this.textBox141.Name = "textBox141";
+            this.textBox141.Size = new System.Drawing.Size(42, 21);
+            this.textBox141.TabIndex = 236;
+            // 
+            // materialCatalog15
+            // 
+            this.structuresExtender.SetAttributeName(this.materialCatalog15, null);
+            this.structuresExtender.SetAttributeTypeName(this.materialCatalog15, null);
+            this.materialCatalog15.BackColor = System.Drawing.Color.Transparent;
+            this.structuresExtender.SetBindPropertyName(this.materialCatalog15, null);
+            this.materialCatalog15.Location = new System.Drawing.Point(487, 57);
+            this.materialCatalog15.Name = "materialCatalog15";
+            this.materialCatalog15.SelectedMaterial = "";
+            this.materialCatalog15.Size = new System.Drawing.Size(52, 18);
+            this.materialCatalog15.TabIndex = 237;
+            this.materialCatalog15.SelectClicked += new System.EventHandler(this.materialCatalog15_SelectClicked);
+            this.materialCatalog15.SelectionDone += new System.EventHandler(this.materialCatalog15_SelectionDone);
+            // 
+            // textBox142
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox142, "Plate19Mat");
+            this.structuresExtender.SetAttributeTypeName(this.textBox142, "String");
+            this.structuresExtender.SetBindPropertyName(this.textBox142, null);
+            this.textBox142.Location = new System.Drawing.Point(417, 56);
+            this.textBox142.Name = "textBox142";
+            this.textBox142.Size = new System.Drawing.Size(64, 21);
+            this.textBox142.TabIndex = 238;
+            // 
+            // checkBox110
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox110, "Plate19Mat");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox110, null);
+            this.checkBox110.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox110, "Checked");
+            this.checkBox110.Checked = true;
+            this.checkBox110.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox110, true);
+            this.checkBox110.Location = new System.Drawing.Point(396, 59);
+            this.checkBox110.Name = "checkBox110";
+            this.checkBox110.Size = new System.Drawing.Size(15, 14);
+            this.checkBox110.TabIndex = 239;
+            this.checkBox110.UseVisualStyleBackColor = true;
+            // 
+            // textBox143
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox143, "Plate19Name");
+            this.structuresExtender.SetAttributeTypeName(this.textBox143, "String");
+            this.structuresExtender.SetBindPropertyName(this.textBox143, null);
+            this.textBox143.Location = new System.Drawing.Point(575, 56);
+            this.textBox143.Name = "textBox143";
+            this.textBox143.Size = new System.Drawing.Size(82, 21);
+            this.textBox143.TabIndex = 240;
+            // 
+            // checkBox111
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox111, "Plate19Name");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox111, null);
+            this.checkBox111.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox111, "Checked");
+            this.checkBox111.Checked = true;
+            this.checkBox111.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox111, true);
+            this.checkBox111.Location = new System.Drawing.Point(555, 58);
+            this.checkBox111.Name = "checkBox111";
+            this.checkBox111.Size = new System.Drawing.Size(15, 14);
+            this.checkBox111.TabIndex = 241;
+            this.checkBox111.UseVisualStyleBackColor = true;
+            // 
+            // textBox10
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox10, "ZH33");
+            this.structuresExtender.SetAttributeTypeName(this.textBox10, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox10, null);
+            this.textBox10.Location = new System.Drawing.Point(40, 343);
+            this.textBox10.Name = "textBox10";
+            this.textBox10.Size = new System.Drawing.Size(50, 21);
+            this.textBox10.TabIndex = 151;
+            // 
+            // checkBox8
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox8, "ZH33");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox8, null);
+            this.checkBox8.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox8, "Checked");
+            this.checkBox8.Checked = true;
+            this.checkBox8.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox8, true);
+            this.checkBox8.Location = new System.Drawing.Point(20, 346);
+            this.checkBox8.Name = "checkBox8";
+            this.checkBox8.Size = new System.Drawing.Size(15, 14);
+            this.checkBox8.TabIndex = 150;
+            this.checkBox8.UseVisualStyleBackColor = true;
+            // 
+            // textBox9
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox9, "ZH32");
+            this.structuresExtender.SetAttributeTypeName(this.textBox9, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox9, null);
+            this.textBox9.Location = new System.Drawing.Point(153, 272);
+            this.textBox9.Name = "textBox9";
+            this.textBox9.Size = new System.Drawing.Size(73, 21);
+            this.textBox9.TabIndex = 149;
+            // 
+            // checkBox7
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox7, "ZH32");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox7, null);
+            this.checkBox7.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox7, "Checked");
+            this.checkBox7.Checked = true;
+            this.checkBox7.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox7, true);
+            this.checkBox7.Location = new System.Drawing.Point(134, 275);
+            this.checkBox7.Name = "checkBox7";
+            this.checkBox7.Size = new System.Drawing.Size(15, 14);
+            this.checkBox7.TabIndex = 148;
+            this.checkBox7.UseVisualStyleBackColor = true;
+            // 
+            // pictureBox2
+            // 
+            this.structuresExtender.SetAttributeName(this.pictureBox2, null);
+            this.structuresExtender.SetAttributeTypeName(this.pictureBox2, null);
+            this.structuresExtender.SetBindPropertyName(this.pictureBox2, null);
+            this.pictureBox2.Image = global::ClassLibrary6.Properties.Resources.剖口;
+            this.pictureBox2.Location = new System.Drawing.Point(96, 295);
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.Size = new System.Drawing.Size(110, 74);
+            this.pictureBox2.TabIndex = 147;
+            this.pictureBox2.TabStop = false;
+            // 
+            // textBox8
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox8, "ZH34");
+            this.structuresExtender.SetAttributeTypeName(this.textBox8, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox8, null);
+            this.textBox8.Location = new System.Drawing.Point(130, 235);
+            this.textBox8.Name = "textBox8";
+            this.textBox8.Size = new System.Drawing.Size(96, 21);
+            this.textBox8.TabIndex = 146;
+            // 
+            // checkBox4
+            // 
+            this.structuresExtender.SetAttributeName(this.checkBox4, "ZH34");
+            this.structuresExtender.SetAttributeTypeName(this.checkBox4, null);
+            this.checkBox4.AutoSize = true;
+            this.structuresExtender.SetBindPropertyName(this.checkBox4, "Checked");
+            this.checkBox4.Checked = true;
+            this.checkBox4.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.structuresExtender.SetIsFilter(this.checkBox4, true);
+            this.checkBox4.Location = new System.Drawing.Point(15, 237);
+            this.checkBox4.Name = "checkBox4";
+            this.checkBox4.Size = new System.Drawing.Size(96, 16);
+            this.checkBox4.TabIndex = 145;
+            this.checkBox4.Text = "钢梁洞口半径";
+            this.checkBox4.UseVisualStyleBackColor = true;
+            // 
+            // textBox2
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox2, "ZH2");
+            this.structuresExtender.SetAttributeTypeName(this.textBox2, "Double");
+            this.structuresExtender.SetBindPropertyName(this.textBox2, null);
+            this.textBox2.Location = new System.Drawing.Point(130, 207);
+            this.textBox2.Name = "textBox2";
+            this.textBox2.Size = new System.Drawing.Size(96, 21);
+            this.textBox2.TabIndex = 144;
+            // 
+            // textBox1
+            // 
+            this.structuresExtender.SetAttributeName(this.textBox1, "ZH1");
+            this.structuresExtender.SetAttributeTypeName(this.textBox1, "Double");
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+        }
     }
-}
