@@ -11,7 +11,6 @@ using Tekla.Structures.Dialog.UIControls;
 using Tekla.Structures.Geometry3d;
 using Tekla.Structures.Model;
 using Tekla.Structures.Model.UI;
-using TeklaStructuresSettings = Tekla.Structures.Model.UI.ModelObjectSelector;
 using System.IO;
 
 using Autodesk.AutoCAD.Interop.Common;
