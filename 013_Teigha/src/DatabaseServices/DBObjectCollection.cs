@@ -23,13 +23,13 @@ namespace Teigha.DatabaseServices
     {
       GetImpObj();
       int num = 0;
-      if (0 < ((ICollection)this).Count)
+      if (0 < Count)
       {
         do
         {
           arr[num + index] = this[num];
         }
-        while (++num < ((ICollection)this).Count);
+        while (++num < Count);
       }
     }
 
@@ -40,13 +40,13 @@ namespace Teigha.DatabaseServices
     {
       GetImpObj();
       int num = 0;
-      if (0 < ((ICollection)this).Count)
+      if (0 < Count)
       {
         do
         {
           array.SetValue(this[num], (Int32)(num + index));
         }
-        while (++num < ((ICollection)this).Count);
+        while (++num < Count);
       }
     }
 

@@ -31,13 +31,13 @@ namespace Teigha.DatabaseServices
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(DbHomeView lhvw, DbHomeView rhvw)
     {
-      return object.ReferenceEquals((object) lhvw, (object) rhvw);
+      return object.ReferenceEquals(lhvw, rhvw);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator !=(DbHomeView lhvm, DbHomeView rhvw)
     {
-      return !object.ReferenceEquals((object) lhvm, (object) rhvw);
+      return !object.ReferenceEquals(lhvm, rhvw);
     }
 
     public void ToggleDefaultSettings()
