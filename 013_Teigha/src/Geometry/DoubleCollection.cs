@@ -20,7 +20,7 @@ public class DoubleCollection : IList {
     values.CopyTo(array, 0);
   }
   public DoubleCollection() {
-    m_imp = new double[10];
+    m_imp = new double[DefaultSize];
   }
   internal DoubleCollection(double[] values, int count) {
     m_imp = values;

@@ -20,7 +20,7 @@ public partial class IntPtrCollection : IList {
     values.CopyTo(array, 0);
   }
   public IntPtrCollection() {
-    m_imp = new IntPtr[10];
+    m_imp = new IntPtr[DefaultSize];
   }
   internal IntPtrCollection(IntPtr[] values, int count) {
     m_imp = values;

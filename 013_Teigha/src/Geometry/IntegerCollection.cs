@@ -24,7 +24,7 @@ public class IntegerCollection : IList {
     values.CopyTo(array, 0);
   }
   public IntegerCollection() {
-    m_imp = new int[10];
+    m_imp = new int[DefaultSize];
   }
   public virtual int Capacity {
     get {
