@@ -185,7 +185,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "筑星2022—梁柱翼缘—牛腿单板连接    编号004";
 		this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WELLARIX_FormClosing);
-		this.Load += new System.EventHandler(this.Class1_Load);
+		this.Load += new System.EventHandler(this.WELLARIX_Load);
 		this.tabControl1.ResumeLayout(false);
 		this.tabPage4.ResumeLayout(false);
 		this.tabPage4.PerformLayout();

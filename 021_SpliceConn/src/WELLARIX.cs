@@ -465,7 +465,7 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
         base.ToggleSelection();
     }
 
-    private void Class1_Load(object sender, EventArgs e) {
+    private void WELLARIX_Load(object sender, EventArgs e) {
 
 
         if (imageComboBox2.SelectedIndex == 3) {

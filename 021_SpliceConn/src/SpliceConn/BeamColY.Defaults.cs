@@ -14,7 +14,7 @@ namespace SpliceConn
 {
     public partial class BeamColY : ConnectionBase
     {
-        private void Falsel()//使用默认值
+        private void UseDefaultValues()//使用默认值
         {
             ZH1 = _data.ZH1;
             if (IsDefaultValue(this.ZH1))

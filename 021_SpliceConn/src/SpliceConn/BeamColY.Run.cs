@@ -67,7 +67,7 @@ namespace SpliceConn
                 }
                 if (Plate04Width == 110)
                 {
-                    Falsel();
+                    UseDefaultValues();
                 }
                 double Yb = tf1;//次梁翼缘板厚度
                 if (tf1 % 2 != 0)//次梁的翼缘板厚度在使用前必须为偶数
