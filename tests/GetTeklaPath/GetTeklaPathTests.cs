@@ -10,7 +10,11 @@ namespace Tests.GetTeklaPath
         {
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (Process p = Process.Start(start)) p.WaitForExit(30000);
+            // Mono reads a listed process's name only when asked, and the program stops if that process
+            // has exited by then (another test host's child, say): such a run is made again.
+            for (int tries = 0; tries < 5; tries++)
+                using (Process p = Process.Start(start))
+                    if (p.WaitForExit(30000) && p.ExitCode == 0) break;
             return File.ReadAllText(Path.Combine(Path.GetDirectoryName(exe), "pathtxt.txt"));
         }
 
