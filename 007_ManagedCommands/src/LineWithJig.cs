@@ -80,13 +80,11 @@ namespace ManagedCommands
                 {
                     return SamplerStatus.NoChange;
                 }
-                else if (result.Status == PromptStatus.OK)
+                else
                 {
                     this.endPoint = result.Value;
                     return SamplerStatus.OK;
                 }
-
-                return SamplerStatus.Cancel;
             }
 
             public override bool Update()

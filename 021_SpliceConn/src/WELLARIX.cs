@@ -533,7 +533,6 @@ public partial class WELLARIX : Tekla.Structures.Dialog.PluginFormBase {
                 }
             dataGridView1.Rows.RemoveAt(k1);
             dataGridView1.Rows.RemoveAt(k1 - 1);
-            JJ.Close();
 
         } catch { } finally { if (JJ != null) JJ.Close(); }
     }

@@ -38,15 +38,13 @@ namespace Teigha.Geometry
         unsafe void Copy(int* source, int sourceIndex, int[] destination, int destinationIndex, int length)
         {
             if (destinationIndex + length > destination.Length) throw new ArgumentOutOfRangeException("length");
-            if (sourceIndex + length > (int)m_count) throw new ArgumentOutOfRangeException("length");
+            if (sourceIndex + length > Count) throw new ArgumentOutOfRangeException("length");
             Marshal.Copy(new IntPtr(source + sourceIndex), destination, destinationIndex, length);
         }
 
         public sealed override void CopyTo(int[] array, int index)
         {
-            int count = Count;
-            if (count + index > array.Length) throw new ArgumentOutOfRangeException("length");
-            unsafe { Copy(m_pImp, 0, array, index, count); }
+            unsafe { Copy(m_pImp, 0, array, index, Count); }
         }
 
         public sealed override void Insert(int index, int value)
@@ -62,9 +60,7 @@ namespace Teigha.Geometry
         public sealed override int[] ToArray()
         {
             int[] array = new int[Count];
-            int count = Count;
-            if (count > array.Length) throw new ArgumentOutOfRangeException("length");
-            unsafe { Copy(m_pImp, 0, array, 0, count); }
+            unsafe { Copy(m_pImp, 0, array, 0, Count); }
             return array;
         }
 
