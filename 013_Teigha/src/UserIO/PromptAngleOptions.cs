@@ -17,12 +17,14 @@ namespace Teigha.UserIO
     private bool m_UseDefaultValue;
 
     public PromptAngleOptions(string messageAndKeywords, string globalKeywords)
+      : base(messageAndKeywords, globalKeywords)
     {
       this.m_message = messageAndKeywords;
       this.m_globalKeywords = globalKeywords;
     }
 
     public PromptAngleOptions(string message)
+      : base(message)
     {
       this.m_message = message;
     }

@@ -10,12 +10,14 @@ namespace Teigha.UserIO
     private bool m_AllowNone;
 
     public PromptKeywordOptions(string messageAndKeywords, string globalKeywords)
+      : base(messageAndKeywords, globalKeywords)
     {
       this.m_message = messageAndKeywords;
       this.m_globalKeywords = globalKeywords;
     }
 
     public PromptKeywordOptions(string message)
+      : base(message)
     {
       this.m_message = message;
     }

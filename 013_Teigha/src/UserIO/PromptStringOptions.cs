@@ -10,6 +10,7 @@ namespace Teigha.UserIO
     private bool m_UseDefaultValue;
 
     public PromptStringOptions(string message)
+      : base(message)
     {
       this.m_message = message;
     }
