@@ -22,10 +22,10 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
 
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX主次 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -100,7 +100,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -120,10 +120,10 @@ namespace RaldaRa.Plugins.Models
                 左边距 = ShuXing.LuoS_Z,
                 圆孔直径 = ShuXing.LuoS_Hole
             };
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
 
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX主次 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -185,6 +185,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -195,9 +196,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Beam.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 SheZhiZuoBX.DaoZuoBX(new ZuoBX(Origin, Vec_X, Vec_Y));
                 double Ox = DianZhuanH.FromID(new Dian(), Beam.ID).Y;
                 double Oy = DianZhuanH.FromID(new Dian(), Beam.ID).Z;
@@ -259,7 +260,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -271,9 +272,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢 || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX柱梁 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -401,7 +402,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -413,9 +414,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢 || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX柱梁 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -566,7 +567,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -578,9 +579,9 @@ namespace RaldaRa.Plugins.Models
         {
             if (Z.JMLX截面类型 != JMLX.H型钢 || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 double ZuoBX柱梁 = ModuleBase.GetColBeamZuoBX(Z.ID, C.ID);
                 XiangL Vec_X = XiangLZhuanH.FromID(new XiangL(1, 0, 0), C.ID);
                 if (Vec_X.X < 0)
@@ -728,7 +729,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -739,9 +740,9 @@ namespace RaldaRa.Plugins.Models
         {
             if ((Z.JMLX截面类型 != JMLX.H型钢 && Z.JMLX截面类型 != JMLX.角钢) || C.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 SheZhiZuoBX.DaoZuoBX(new ZuoBX(Origin, Vec_X, Vec_Y));
                 double Ox = DianZhuanH.FromID(new Dian(), C.ID).Y;
                 double Oy = DianZhuanH.FromID(new Dian(), C.ID).Z;
@@ -828,7 +829,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }
@@ -839,9 +840,9 @@ namespace RaldaRa.Plugins.Models
         {
             if ((Z.JMLX截面类型 != JMLX.H型钢 && Z.JMLX截面类型 != JMLX.角钢)||C.JMLX截面类型 != JMLX.H型钢)
                 return false;
+            ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
             try
             {
-                ZuoBX YuanZuoBX = SheZhiZuoBX.GetMoxingZBX();
                 SheZhiZuoBX.DaoZuoBX(new ZuoBX(Origin, Vec_X, Vec_Y));
                 double Ox = DianZhuanH.FromID(new Dian(), C.ID).Y;
                 double Oy = DianZhuanH.FromID(new Dian(), C.ID).Z;
@@ -919,7 +920,7 @@ namespace RaldaRa.Plugins.Models
             }
             catch
             {
-
+                SheZhiZuoBX.GuiHuanMoxingZBX(YuanZuoBX);
             }
             return false;
         }

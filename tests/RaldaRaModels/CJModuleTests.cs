@@ -187,5 +187,17 @@ namespace Tests.RaldaRaModels
             Assert.False(CJModule.BB_CutHPK(Z, tube, new Dian(), new XiangL(1, 0, 0), new XiangL(0, 1, 0), true, ref sh));
             Assert.Equal(3, new Model().GetModelObjectSelector().GetAllObjects().GetSize());
         }
+
+        [Fact]
+        public void AfterAnErrorTheWorkPlaneIsPutBack()
+        {
+            // a beam on the column flange: its axis never meets the web plane
+            Setup(new Point(200, 0, 3000), new Point(3000, 0, 3000));
+            TransformationPlane before = new TransformationPlane(new Point(100, 200, 300), new Vector(0, 1, 0), new Vector(-1, 0, 0));
+            new Model().GetWorkPlaneHandler().SetCurrentTransformationPlane(before);
+            var s = new CB_Stiffener_ShuXing();
+            Assert.False(CJModule.CB_Stiffener(Z, C, 0, 0, 0, ref s));
+            Assert.Equal(before.TransformationMatrixToGlobal.Transform(new Point(1, 2, 3)), new Model().GetWorkPlaneHandler().GetCurrentTransformationPlane().TransformationMatrixToGlobal.Transform(new Point(1, 2, 3)));
+        }
     }
 }
