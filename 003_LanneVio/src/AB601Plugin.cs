@@ -159,6 +159,7 @@ namespace LanneVio
         }
         public override bool Run(List<InputDefinition> input)
         {
+            ZuoBX Q = SheZhiZuoBX.GetMoxingZBX();
             try
             {
                 YGPart C1 = new YGPart(0); YGPart C2 = new YGPart(0); YGPart C3 = new YGPart(0); YGPart C4 = new YGPart(0);
@@ -169,7 +170,6 @@ namespace LanneVio
                 GetValuesFromDialog();
                 if (C2.JMLX截面类型 == ShuXing.JMLX.方管 || C2.JMLX截面类型 == ShuXing.JMLX.圆管)
                 {
-                    ZuoBX Q = SheZhiZuoBX.GetMoxingZBX();
                     SheZhiZuoBX.DaoID(C1.ID);
                     //处理主构件的延长
                     Dian C2D1 = GetDian.Get_StartDian(C2.ID); Dian C2D2 = GetDian.Get_EndDian(C2.ID);
@@ -542,6 +542,7 @@ namespace LanneVio
             }
             catch (Exception ex)
             {
+                SheZhiZuoBX.GuiHuanMoxingZBX(Q);
                 MessageBox.Show(ex.ToString());
                 return false;
             }

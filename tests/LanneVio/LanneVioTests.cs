@@ -95,6 +95,15 @@ namespace LanneVio.Tests
             Assert.Equal(2, Lines(output, "BoltArray").Count);
         }
 
+        [Fact]
+        public void TELDANOR_BeamStandingUpFromTheMainBeam_ReturnsFalseAndTakesBackTheTemporaryFitting()
+        {
+            string output = RunLines(File.ReadAllLines(Path.Combine(Repo.Root, "examples/LanneVio/TELDANOR.txt"))
+                .Select(l => l.Replace("Q345B 0 0 0 4000 0 0 BEAM", "Q345B 0 0 0 0 0 3000 BEAM")));
+            Assert.Contains("plug-in TELDANOR ran: False", output);
+            Assert.Empty(Lines(output, "Fitting"));
+        }
+
         [Theory]
         [InlineData("examples/LanneVio/AB000.txt", "AB000")]
         [InlineData("examples/LanneVio/AB106.txt", "AB106")]

@@ -169,6 +169,8 @@ namespace LanneVio
 
         public override bool Run()
         {
+            ZuoBX modelCs = SheZhiZuoBX.GetMoxingZBX();
+            int alignId = 0;
             try
             {
                 YGPart mainPart = new YGPart(Primary.ID);
@@ -200,11 +202,10 @@ namespace LanneVio
                 {
                     D13 = 0;
                 }
-                ZuoBX modelCs = SheZhiZuoBX.GetMoxingZBX();
                 Dian alignOrigin = new Dian(0, 0, 0);
                 Dian alignY = new Dian(0, 200, 0);
                 Dian alignZ = new Dian(0, 0, 200);
-                int alignId = CJID.DuiQ_3Dian(beam.ID, alignOrigin, alignY, alignZ);
+                alignId = CJID.DuiQ_3Dian(beam.ID, alignOrigin, alignY, alignZ);
                 if (beam.F腹板厚度 == 0)
                 {
                     beam.F腹板厚度 = ShuXing.Get_Double(ShuXing.DoubleName.腹板厚度, beam.ID);
@@ -624,6 +625,7 @@ namespace LanneVio
                     CJID.DuoBX_Cut(beam.ID, cutContour, 2 * beam.B宽度 + cutDepth);
                 }
                 Caozuo.DelID(alignId);
+                alignId = 0;
                 CJID.DuiQ_3Dian(beam.ID, cutRef, cutRef.AddY(100), cutRef.AddZ(100));
                 if (XL3 == 0)
                 {
@@ -664,6 +666,8 @@ namespace LanneVio
             }
             catch (Exception)
             {
+                if (alignId != 0) Caozuo.DelID(alignId);
+                SheZhiZuoBX.GuiHuanMoxingZBX(modelCs);
                 return false;
             }
             return true;
