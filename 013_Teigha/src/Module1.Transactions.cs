@@ -715,6 +715,10 @@ internal partial class Module1
     internal unsafe static NativeBlock59* FindInObjectSet(NativeBlock41* a, NativeBlock59* b, GlenFalcon* _Keyval)
     {
         LowerBoundInObjectSet(a, b, _Keyval);
+        if (*(long*)b == *(long*)a || (ulong)*(long*)_Keyval < (ulong)*(long*)IteratorValue(b))
+        {
+            *(long*)b = *(long*)a;
+        }
         return b;
     }
     internal unsafe static BoxVector* CopyBoxVector(BoxVector* a, BoxVector* source)

@@ -510,7 +510,7 @@ internal partial class Module1
 
   internal static unsafe RxSystemServicesImpl* GetSystemServicesPtr(SystemServicesHolder* a) => (RxSystemServicesImpl*) *(long*) a;
 
-  internal static unsafe void ReleaseBufferRefCounter(ArchiveFrame.Buffer* a) => Module1.IncrementRefCounter((OdRefCounter*) a);
+  internal static unsafe void ReleaseBufferRefCounter(ArchiveFrame.Buffer* a) => Module1.ReleaseArchiveBuffer(a);
 
   internal static unsafe ArchiveFrame.Buffer* GetBufferHeader(ArchiveFrame* a) => (ArchiveFrame.Buffer*) (*(long*) a - 16L);
 

@@ -18,8 +18,9 @@ namespace Teigha.DatabaseServices
       return (object) null;
     }
 
-    protected override void DeleteUnmanagedObject()
+    protected override unsafe void DeleteUnmanagedObject()
     {
+      TD_Db.operator_delete((void*)UnmanagedObject.ToPointer(), 8UL);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -115,7 +115,7 @@ namespace Teigha.DatabaseServices
 
     public sealed override unsafe void SetIdFilter (ObjectId[] ids)
     {
-      TD_Db.OdDbSubentityOverrule_setXRecordFilter( (SizedRecord70 *)GetImpObj(), ids );
+      TD_Db.OdRxOverrule_setIdFilter( (OdRxOverrule *)GetImpObj(), ids );
     }
   }
 }

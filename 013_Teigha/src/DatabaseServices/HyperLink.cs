@@ -117,6 +117,10 @@ namespace Teigha.DatabaseServices
 
     public HyperLink this[Int32 index]
     {
+      get
+      {
+        return new HyperLink((IntPtr)TD_Db.OdDbHyperlinkCollection_item(GetImpObj(), index), false);
+      }
       set
       {
         RemoveAt(index);

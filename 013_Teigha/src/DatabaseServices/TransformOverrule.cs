@@ -28,7 +28,7 @@ namespace Teigha.DatabaseServices
     
     public sealed override unsafe void SetIdFilter (ObjectId[] ids)
     {
-      TD_Db.OdDbTransformOverrule_setXRecordFilter( (SizedRecord71 *)GetImpObj(), ids );
+      TD_Db.OdRxOverrule_setIdFilter( (OdRxOverrule *)GetImpObj(), ids );
     }
   }
 }
